@@ -1,0 +1,26 @@
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+namespace ABI.Windows.ApplicationModel.Contacts
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+#if EMBED
+    internal
+#else
+    public
+#endif
+    struct ContactPanelLaunchFullAppRequestedEventArgs
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.ApplicationModel.Contacts.IContactPanelLaunchFullAppRequestedEventArgs)))) : null;
+        public static unsafe global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : new global::System.IntPtr(null);
+        public static global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs FromAbi(global::System.IntPtr thisPtr) => (global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs)global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs.FromAbi(thisPtr);
+        public static global::System.IntPtr FromManaged(global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs obj) => obj is not null ? CreateMarshaler(obj).GetRef() : global::System.IntPtr.Zero;
+        public static global::WinRT.MarshalInterfaceHelper<global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs>.MarshalerArray CreateMarshalerArray(global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs>.GetAbiArray(box);
+        public static global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs>.FromAbiArray(box, FromAbi);
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Windows.ApplicationModel.Contacts.ContactPanelLaunchFullAppRequestedEventArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,17 @@
+namespace ABI.Windows.ApplicationModel.Contacts.DataProvider
+{
+    /// <summary>
+    /// Marshaling helpers for the request event args class, handled as a plain inspectable object.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public unsafe struct ContactListCreateOrUpdateContactRequestEventArgs
+    {
+        /// <summary>
+        /// A null reference yields a zero native pointer rather than an exception.
+        /// </summary>
+        public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

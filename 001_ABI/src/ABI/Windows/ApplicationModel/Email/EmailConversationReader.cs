@@ -1,0 +1,19 @@
+#pragma warning disable 0108
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <summary>
+    /// Static helpers for crossing the native boundary. GetAbi short-circuits on null to return
+    /// zero, and the other members release marshaler, pointer or array.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct EmailConversationReader
+    {
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

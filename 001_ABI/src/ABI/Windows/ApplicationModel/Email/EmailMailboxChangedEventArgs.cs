@@ -1,0 +1,19 @@
+#pragma warning disable 0108
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <summary>
+    /// Holds no instance state. GetAbi returns zero for null before reaching the helper, and each
+    /// disposal member hands its argument to the inspectable marshaler.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct EmailMailboxChangedEventArgs
+    {
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,19 @@
+#pragma warning disable 0108
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <summary>
+    /// Carries no instance data. GetAbi checks for null and returns zero, and disposing marshaler,
+    /// pointer or boxed array is handed to the inspectable marshaler.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct EmailMessageBatch
+    {
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,19 @@
+#pragma warning disable 0108
+namespace ABI.Windows.ApplicationModel.Email
+{
+    /// <summary>
+    /// Static helpers with no fields. GetAbi returns zero for a null reference, and the disposal
+    /// members free native resources created during marshaling.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct EmailQueryTextSearch
+    {
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

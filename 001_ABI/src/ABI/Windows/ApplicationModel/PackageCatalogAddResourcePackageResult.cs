@@ -1,0 +1,29 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value null
+namespace ABI.Windows.ApplicationModel
+{
+    /// <summary>
+    /// Marshaling helpers for the add resource package result; they forward to the shared
+    /// inspectable marshaler.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct PackageCatalogAddResourcePackageResult
+    {
+        public static unsafe nint GetAbi(global::WinRT.IObjectReference value)
+        {
+            // A null result reference is sent as a zero pointer rather than going through the
+            // helper.
+            if (((object)value) != null)
+            {
+                return global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+            }
+            return default;
+        }
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+
+    }
+}
+#pragma warning restore 0169
+#pragma warning restore 0649

@@ -1,0 +1,40 @@
+using System;
+
+namespace ABI.Windows.ApplicationModel.Payments
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+#if EMBED
+    internal 
+#else
+    public 
+#endif
+    unsafe struct PaymentCanMakePaymentResult
+    {
+        public static nint GetAbi(WinRT.IObjectReference value)
+        {
+            if(value is null)
+            {
+                return IntPtr.Zero;
+            }
+            else
+            {
+                return WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+            }
+        }
+
+        public static void DisposeMarshaler(WinRT.IObjectReference value)
+        {
+            WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        }
+
+        public static void DisposeAbi(IntPtr abi)
+        {
+            WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        }
+
+        public static void DisposeAbiArray(object box)
+        {
+            WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        }
+    }
+}

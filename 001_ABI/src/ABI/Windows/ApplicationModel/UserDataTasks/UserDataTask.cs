@@ -1,0 +1,24 @@
+namespace ABI.Windows.ApplicationModel.UserDataTasks
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+
+    /// <summary>
+    /// Marshaling helpers for a runtime class. They treat the object as a plain inspectable
+    /// interface pointer.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public struct UserDataTask
+    {
+        /// <summary>
+        /// A null reference maps to a zero pointer, so the native side sees null and not an invalid
+        /// address.
+        /// </summary>
+        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? IntPtr.Zero : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static unsafe void DisposeMarshaler(WinRT.IObjectReference value) { WinRT.MarshalInspectable<object>.DisposeMarshaler(value); }
+        public static unsafe void DisposeAbi(IntPtr abi) { WinRT.MarshalInspectable<object>.DisposeAbi(abi); }
+        public static void DisposeAbiArray(Object box) { WinRT.MarshalInspectable<object>.DisposeAbiArray(box); }
+    }
+}

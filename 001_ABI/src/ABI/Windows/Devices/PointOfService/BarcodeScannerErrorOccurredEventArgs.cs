@@ -1,0 +1,25 @@
+#pragma warning disable CS0649
+
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Devices.PointOfService
+{
+    /// <summary>
+    /// Marshaling host for error event args; all work is delegated to the generic inspectable
+    /// marshaler.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    public struct BarcodeScannerErrorOccurredEventArgs
+    {
+        /// <summary>
+        /// Returns a zero pointer for null so the native side sees an absent object.
+        /// </summary>
+        public static nint GetAbi(WinRT.IObjectReference value) => value is null ? IntPtr.Zero : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

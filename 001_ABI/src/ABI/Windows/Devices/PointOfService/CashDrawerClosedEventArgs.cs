@@ -1,0 +1,25 @@
+#pragma warning disable CS0649
+
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Devices.PointOfService
+{
+    /// <summary>
+    /// Static ABI helpers for drawer closed event args; all calls delegate to the inspectable
+    /// marshaler.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    public struct CashDrawerClosedEventArgs
+    {
+        /// <summary>
+        /// Null maps to zero so native callers see a null interface pointer.
+        /// </summary>
+        public static nint GetAbi(WinRT.IObjectReference value) => value is null ? IntPtr.Zero : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

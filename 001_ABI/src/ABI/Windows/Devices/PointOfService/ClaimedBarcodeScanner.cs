@@ -1,0 +1,24 @@
+#pragma warning disable CS0649
+
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace ABI.Windows.Devices.PointOfService
+{
+    /// <summary>
+    /// Marshaling host for the claimed scanner; members only delegate to the inspectable marshaler.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [StructLayout(LayoutKind.Sequential, Size = 1)]
+    public struct ClaimedBarcodeScanner
+    {
+        /// <summary>
+        /// A null reference maps to a zero pointer for the native caller.
+        /// </summary>
+        public static nint GetAbi(WinRT.IObjectReference value) => value is null ? IntPtr.Zero : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,27 @@
+namespace ABI.Windows.Gaming.Input
+{
+    /// <summary>
+    /// Marshaller for the projected type <see cref="global::Windows.Gaming.Input.RacingWheel"/>.
+    /// </summary>
+    /// <remarks>
+    /// This type is used to convert between the projected and native ABI representations of type <see cref="global::Windows.Gaming.Input.RacingWheel"/> when an instance of
+    /// the type, or an array of that type, is passed as a parameter or return value in a projected method signature.
+    /// It only contains static methods and is not meant to be used directly in user code.
+    /// </remarks>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct RacingWheel
+    {
+        /// <summary>
+        /// A null reference gives a zero pointer instead of throwing, so a missing RacingWheel
+        /// crosses the boundary as null.
+        /// </summary>
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        /// <summary>
+        /// This releases what GetAbi produced. Callers must pair the two calls, or the reference
+        /// leaks.
+        /// </summary>
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

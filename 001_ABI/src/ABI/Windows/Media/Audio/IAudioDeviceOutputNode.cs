@@ -1,0 +1,60 @@
+#pragma warning disable 0169 // warning CS0169: The field '...' is never used
+#pragma warning disable 0414 // warning CS0414: The field '...' is assigned but its value is never used
+#pragma warning disable 0649 // warning CS0649: Field '...' is never assigned to
+#pragma warning disable 1591 // warning CS1591: Missing XML comment for publicly visible type or member '...'
+using System;
+
+namespace ABI.Windows.Media.Audio
+{
+    /// <summary>
+    /// Lets a native-backed device output node be cast to this interface at run time. An output
+    /// node has no outgoing connections, so only IAudioNode members are forwarded here. The Guid
+    /// must match the native interface ID.
+    /// </summary>
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("362EDBFF-FF1C-4434-9E0F-BD2EF522AC82")]
+    internal interface IAudioDeviceOutputNode : global::Windows.Media.Audio.IAudioDeviceOutputNode
+    {
+
+        /// <summary>
+        /// Not meant to be called by the user. Disposes the underlying object immediately
+        /// rather than waiting for the finalizer to run.
+        /// </summary>
+        void global::System.IDisposable.Dispose() => ((global::System.IDisposable)(WinRT.IWinRTObject)this).Dispose();
+
+        /// <summary>
+        /// Each call is cast through IWinRTObject to reach the native node; casting this interface
+        /// directly would recurse into these same members.
+        /// </summary>
+        void global::Windows.Media.Audio.IAudioNode.Start() => ((global::Windows.Media.Audio.IAudioNode)(WinRT.IWinRTObject)this).Start();
+
+        void global::Windows.Media.Audio.IAudioNode.Stop() => ((global::Windows.Media.Audio.IAudioNode)(WinRT.IWinRTObject)this).Stop();
+
+        void global::Windows.Media.Audio.IAudioNode.Reset() => ((global::Windows.Media.Audio.IAudioNode)(WinRT.IWinRTObject)this).Reset();
+
+        void global::Windows.Media.Audio.IAudioNode.DisableEffectsByDefinition(global::Windows.Media.Effects.IAudioEffectDefinition definition) => ((global::Windows.Media.Audio.IAudioNode)(WinRT.IWinRTObject)this).DisableEffectsByDefinition(definition);
+
+        void global::Windows.Media.Audio.IAudioNode.EnableEffectsByDefinition(global::Windows.Media.Effects.IAudioEffectDefinition definition) => ((global::Windows.Media.Audio.IAudioNode)(WinRT.IWinRTObject)this).EnableEffectsByDefinition(definition);
+
+        /// <summary>
+        /// Both accessors forward, so the value always comes from the native node.
+        /// </summary>
+        bool global::Windows.Media.Audio.IAudioNode.ConsumeInput { get => ((global::Windows.Media.Audio.IAudioNode)(WinRT.IWinRTObject)this).ConsumeInput; set => ((global::Windows.Media.Audio.IAudioNode)(WinRT.IWinRTObject)this).ConsumeInput = value; }
+
+        /// <summary>
+        /// The effect list is read from the native node on each access, not copied.
+        /// </summary>
+        global::System.Collections.Generic.IList<global::Windows.Media.Effects.IAudioEffectDefinition> global::Windows.Media.Audio.IAudioNode.EffectDefinitions => ((global::Windows.Media.Audio.IAudioNode)(WinRT.IWinRTObject)this).EffectDefinitions;
+
+        /// <summary>
+        /// Gain is forwarded on get and set, with no managed copy in between.
+        /// </summary>
+        double global::Windows.Media.Audio.IAudioNode.OutgoingGain { get => ((global::Windows.Media.Audio.IAudioNode)(WinRT.IWinRTObject)this).OutgoingGain; set => ((global::Windows.Media.Audio.IAudioNode)(WinRT.IWinRTObject)this).OutgoingGain = value; }
+
+
+        /// <summary>
+        /// The function pointer to the vtable for this projected interface.
+        /// </summary>
+        public static unsafe IntPtr AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,33 @@
+namespace ABI.Windows.Media.Core
+{
+    using global::System;
+    using global::System.Linq;
+    using global::System.Runtime.InteropServices;
+
+    using global::WinRT;
+    using global::Windows.Foundation;
+    using global::Windows.Foundation.Collections;
+
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+#if EMBED
+    internal
+#else
+    public
+#endif
+    struct HighDynamicRangeControl
+    {
+        public static IObjectReference CreateMarshaler(global::Windows.Media.Core.HighDynamicRangeControl obj) => obj is null ? null : MarshalInspectable<global::Windows.Media.Core.HighDynamicRangeControl>.CreateMarshaler(obj, true).As(GuidGenerator.GetIID(typeof(global::Windows.Media.Core.IHighDynamicRangeControl).GetHelperType()));
+        public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+        public static global::Windows.Media.Core.HighDynamicRangeControl FromAbi(IntPtr thisPtr) => global::Windows.Media.Core.HighDynamicRangeControl.FromAbi(thisPtr);
+        public static IntPtr FromManaged(global::Windows.Media.Core.HighDynamicRangeControl obj) => obj is null ? IntPtr.Zero : CreateMarshaler(obj).GetRef();
+        public static MarshalInterfaceHelper<global::Windows.Media.Core.HighDynamicRangeControl>.MarshalerArray CreateMarshalerArray(global::Windows.Media.Core.HighDynamicRangeControl[] array) => MarshalInterfaceHelper<global::Windows.Media.Core.HighDynamicRangeControl>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::Windows.Media.Core.HighDynamicRangeControl>.GetAbiArray(box);
+        public static global::Windows.Media.Core.HighDynamicRangeControl[] FromAbiArray(object box) => MarshalInterfaceHelper<global::Windows.Media.Core.HighDynamicRangeControl>.FromAbiArray(box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::Windows.Media.Core.HighDynamicRangeControl[] array) => MarshalInterfaceHelper<global::Windows.Media.Core.HighDynamicRangeControl>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::Windows.Media.Core.HighDynamicRangeControl>.MarshalerArray array) => MarshalInterfaceHelper<global::Windows.Media.Core.HighDynamicRangeControl>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.CompilerServices;
+#nullable enable
+
+namespace ABI.Windows.Media.Editing
+{
+    /// <summary>
+    /// Marshalling helpers for this runtime class; nint here has the same size as IntPtr.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct BackgroundAudioTrack
+    {
+        /// <summary>
+        /// Null maps to IntPtr.Zero; other references are marshalled as inspectable objects.
+        /// </summary>
+        public static unsafe global::System.IntPtr GetAbi(WinRT.IObjectReference value) =>
+          value is null ? global::System.IntPtr.Zero : WinRT.MarshalInterfaceHelper<global::System.Object>.GetAbi(value);
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

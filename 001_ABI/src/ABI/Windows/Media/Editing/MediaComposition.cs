@@ -1,0 +1,38 @@
+namespace ABI.Windows.Media.Editing
+{
+    using global::System;
+
+    /// <summary>
+    /// This is hidden from IntelliSense. Its static methods marshal MediaComposition objects to and
+    /// from ABI pointers and arrays.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct MediaComposition 
+    {
+        /// <summary>
+        /// A null object gives null. Otherwise the reference is narrowed to the IMediaComposition
+        /// interface ID.
+        /// </summary>
+        public static WinRT.IObjectReference CreateMarshaler(global::Windows.Media.Editing.MediaComposition obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.Media.Editing.MediaComposition>.CreateMarshaler(obj).As<global::WinRT.Interop.IUnknownVftbl>(WinRT.GuidGenerator.GetIID(typeof(global::Windows.Media.Editing.IMediaComposition).GetHelperType())) : null; 
+        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static global::Windows.Media.Editing.MediaComposition FromAbi(IntPtr thisPtr) => global::Windows.Media.Editing.MediaComposition.FromAbi(thisPtr);
+        /// <summary>
+        /// A null composition becomes IntPtr.Zero.
+        /// </summary>
+        public static IntPtr FromManaged(global::Windows.Media.Editing.MediaComposition obj) => obj is not null ? CreateMarshaler(obj).GetRef() : IntPtr.Zero;
+        public static global::WinRT.MarshalInterfaceHelper<global::Windows.Media.Editing.MediaComposition>.MarshalerArray CreateMarshalerArray(global::Windows.Media.Editing.MediaComposition[] array) => global::WinRT.MarshalInterfaceHelper<global::Windows.Media.Editing.MediaComposition>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Windows.Media.Editing.MediaComposition>.GetAbiArray(box);
+        public static global::Windows.Media.Editing.MediaComposition[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Windows.Media.Editing.MediaComposition>.FromAbiArray(box, FromAbi);
+        /// <summary>
+        /// Each element goes through FromManaged, so null entries stay null pointers.
+        /// </summary>
+        public static (int length, IntPtr data) FromManagedArray(global::Windows.Media.Editing.MediaComposition[] array) => global::WinRT.MarshalInterfaceHelper<global::Windows.Media.Editing.MediaComposition>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Windows.Media.Editing.MediaComposition>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Windows.Media.Editing.MediaComposition>.DisposeMarshalerArray(array);
+        /// <summary>
+        /// Release uses the shared object-typed helper, not a type-specific one.
+        /// </summary>
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.ComponentModel;
+using WinRT;
+
+namespace ABI.Windows.Networking.Sockets
+{
+    // Windows.Networking.Sockets.ServerMessageWebSocketControl
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public struct ServerMessageWebSocketControl
+    {
+        /// <summary>
+        /// A null reference maps to IntPtr.Zero.
+        /// </summary>
+        public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+
+        /// <summary>
+        /// The ABI pointer is released through the object marshaller.
+        /// </summary>
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.ComponentModel;
+using WinRT;
+#pragma warning disable CS0169 // The field '...' is never used
+namespace ABI.Windows.Networking.Vpn
+{
+    using global::System.Collections.Specialized;
+    using global::System.Collections.ObjectModel;
+    using global::System.Linq;
+    using global::ABI.System.Collections.Generic;
+    using global::ABI.System.Collections.Specialized;
+    using global::ABI.Windows.Networking.Vpn;
+    using global::Windows.Networking.Vpn;
+
+
+    // Projected class Windows.Networking.Vpn.VpnPlugInProfile
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public struct VpnPlugInProfile
+    {
+        /// <summary>
+        /// The plug-in profile is marshaled as a plain object, and a null profile becomes
+        /// IntPtr.Zero without reaching the helper.
+        /// </summary>
+        public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+        /// <summary>
+        /// Use the reference that went to GetAbi. Unlike GetAbi, this does not check for null
+        /// itself.
+        /// </summary>
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public unsafe static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,19 @@
+namespace ABI.Windows.Security.Credentials
+{
+    /// <summary>
+    /// Static marshalling helpers for a runtime class whose ABI form is a plain inspectable
+    /// pointer.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct KeyCredential
+    {
+        /// <summary>
+        /// A null reference becomes IntPtr.Zero, so a null value reaches native code as a null
+        /// pointer.
+        /// </summary>
+        public static global::System.IntPtr GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

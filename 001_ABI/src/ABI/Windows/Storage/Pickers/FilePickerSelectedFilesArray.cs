@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel;
+using WinRT;
+namespace ABI.Windows.Storage.Pickers
+{
+    /// <summary>
+    /// Marshalling helpers for this runtime class. A null reference yields IntPtr.Zero from GetAbi.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    unsafe public struct FilePickerSelectedFilesArray
+    {public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+}}

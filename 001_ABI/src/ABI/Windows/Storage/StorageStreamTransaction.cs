@@ -1,0 +1,35 @@
+using static WinRT.ExceptionHelpers;
+
+using System;
+using System.ComponentModel;
+using WinRT;
+using WinRT.Interop;
+
+namespace ABI.Windows.Storage
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct StorageStreamTransaction
+    {
+        /// <summary>
+        /// Null maps to IntPtr.Zero; otherwise the pointer comes from the generic interface helper.
+        /// </summary>
+        public static IntPtr GetAbi(IObjectReference value) => value is { } ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+
+        public static void DisposeMarshaler(IObjectReference value)
+        {
+            // Releases the marshaler state for this value through the inspectable helper.
+            MarshalInspectable<object>.DisposeMarshaler(value);
+        }
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+
+        /// <summary>
+        /// The box is expected to hold native pointers produced for these objects; they are freed
+        /// here.
+        /// </summary>
+        public static void DisposeAbiArray(object box)
+        {
+            MarshalInspectable<object>.DisposeAbiArray(box);
+        }
+    }
+
+}

@@ -1,0 +1,15 @@
+namespace ABI.Windows.System.RemoteSystems
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct RemoteSystemSessionJoinResult
+    {
+        /// <summary>
+        /// A null reference maps straight to IntPtr.Zero; only non-null references go through the
+        /// helper. The Dispose methods release what marshaling produced for the join result.
+        /// </summary>
+        public static global::System.IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,15 @@
+namespace ABI.Windows.System.RemoteSystems
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct RemoteSystemSessionMessageChannel
+    {
+        /// <summary>
+        /// Null short-circuits to IntPtr.Zero so native code gets a null channel pointer without
+        /// calling the helper. The Dispose methods release the marshaler, ABI pointer or ABI array.
+        /// </summary>
+        public static global::System.IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

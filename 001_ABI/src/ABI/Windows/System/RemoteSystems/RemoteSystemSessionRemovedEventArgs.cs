@@ -1,0 +1,16 @@
+namespace ABI.Windows.System.RemoteSystems
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct RemoteSystemSessionRemovedEventArgs
+    {
+        /// <summary>
+        /// For a null reference the result is IntPtr.Zero and the helper is skipped. The Dispose
+        /// methods release the resources marshaling created, whether a marshaler, an ABI pointer or
+        /// an array.
+        /// </summary>
+        public static global::System.IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,15 @@
+namespace ABI.Windows.System.RemoteSystems
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct RemoteSystemSessionWatcher
+    {
+        /// <summary>
+        /// IntPtr.Zero is returned for null and only non-null references go through the helper. The
+        /// Dispose methods free whatever marshaling allocated for the session watcher.
+        /// </summary>
+        public static global::System.IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

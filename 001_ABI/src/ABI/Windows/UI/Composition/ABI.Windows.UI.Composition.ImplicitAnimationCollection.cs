@@ -1,0 +1,25 @@
+#pragma warning disable 0169
+
+#nullable enable
+
+namespace ABI.Windows.UI.Composition
+{
+    /// <summary>
+    /// Marshaling helpers for ImplicitAnimationCollection. It is treated as a plain inspectable
+    /// object, so it shares the generic object marshaler.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public unsafe struct ImplicitAnimationCollection
+    {
+        /// <summary>
+        /// A null reference becomes a null pointer, and the helper is never called with null.
+        /// </summary>
+        public static nint GetAbi(WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,58 @@
+using ABI.Windows.UI.Composition;
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using WinRT;
+using WinRT.Interop;
+
+namespace ABI.Windows.UI.Composition
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public struct AnimationPropertyInfo
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Composition.AnimationPropertyInfo obj) => 
+            obj is null ? null : MarshalInspectable<global::Windows.UI.Composition.AnimationPropertyInfo>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(typeof(global::Windows.UI.Composition.IAnimationPropertyInfo).GetHelperType()));
+
+        public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => 
+            value is null ? global::System.IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static global::Windows.UI.Composition.AnimationPropertyInfo FromAbi(IntPtr thisPtr) => 
+            global::Windows.UI.Composition.AnimationPropertyInfo.FromAbi(thisPtr);
+
+        public static global::System.IntPtr FromManaged(global::Windows.UI.Composition.AnimationPropertyInfo obj) => 
+            obj is null ? global::System.IntPtr.Zero : CreateMarshaler(obj).GetRef();
+
+        public static global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Composition.AnimationPropertyInfo>.MarshalerArray CreateMarshalerArray(global::Windows.UI.Composition.AnimationPropertyInfo[] array) => 
+            MarshalInterfaceHelper<global::Windows.UI.Composition.AnimationPropertyInfo>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+
+        public static (int length, IntPtr data) GetAbiArray(object box) => 
+            MarshalInterfaceHelper<global::Windows.UI.Composition.AnimationPropertyInfo>.GetAbiArray(box);
+
+        public static global::Windows.UI.Composition.AnimationPropertyInfo[] FromAbiArray(object box) => 
+            MarshalInterfaceHelper<global::Windows.UI.Composition.AnimationPropertyInfo>.FromAbiArray(box, FromAbi);
+
+        public static unsafe (int length, IntPtr data) FromManagedArray(global::Windows.UI.Composition.AnimationPropertyInfo[] array) => 
+            MarshalInterfaceHelper<global::Windows.UI.Composition.AnimationPropertyInfo>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value)
+        {
+            MarshalInspectable<object>.DisposeMarshaler(value);
+        }
+
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Composition.AnimationPropertyInfo>.MarshalerArray array)
+        {
+            MarshalInterfaceHelper<global::Windows.UI.Composition.AnimationPropertyInfo>.DisposeMarshalerArray(array);
+        }
+
+        public static void DisposeAbi(IntPtr abi)
+        {
+            MarshalInspectable<object>.DisposeAbi(abi);
+        }
+
+        public static void DisposeAbiArray(object box)
+        {
+            MarshalInspectable<object>.DisposeAbiArray(box);
+        }
+    }
+}

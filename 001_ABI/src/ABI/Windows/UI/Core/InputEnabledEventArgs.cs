@@ -1,0 +1,20 @@
+using System.ComponentModel;
+using WinRT;
+
+#pragma warning disable
+
+namespace ABI.Windows.UI.Core
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public struct InputEnabledEventArgs
+    {
+        /// <summary>
+        /// A null reference becomes IntPtr.Zero without calling the interface helper, so native
+        /// callers receive a null pointer.
+        /// </summary>
+        public static nint GetAbi(IObjectReference value) => value is null ? global::System.IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(nint abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+
+#nullable enable
+namespace ABI.Windows.UI.Core
+{
+    /// <summary>
+    /// ABI helper for the cursor class; cursor values travel as inspectable interface pointers with
+    /// no extra state.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct CoreCursor
+    {
+        /// <summary>
+        /// A null reference becomes a zero pointer rather than an error.
+        /// </summary>
+        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? default : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

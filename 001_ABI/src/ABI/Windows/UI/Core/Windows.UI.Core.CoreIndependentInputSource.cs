@@ -1,0 +1,21 @@
+using System;
+
+#nullable enable
+namespace ABI.Windows.UI.Core
+{
+    /// <summary>
+    /// ABI helper for this runtime class; it forwards to the generic inspectable marshalers and
+    /// keeps no state.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct CoreIndependentInputSource
+    {
+        /// <summary>
+        /// A null reference becomes a zero pointer, which native code sees as null.
+        /// </summary>
+        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? default : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

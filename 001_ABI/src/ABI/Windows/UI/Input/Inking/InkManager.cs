@@ -1,0 +1,22 @@
+namespace ABI.Windows.UI.Input.Inking
+{
+    /// <summary>
+    /// Marshaling helpers for this runtime class, hidden from editor browsing and used by
+    /// projection code.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct InkManager
+    {
+        /// <summary>
+        /// Null input short-circuits to a zero pointer, so a missing manager crosses the boundary
+        /// as a null pointer.
+        /// </summary>
+        public static nint GetAbi(WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+     }
+}

@@ -1,0 +1,21 @@
+namespace ABI.Windows.UI.Input.Inking
+{
+    /// <summary>
+    /// Marshaling helpers for this runtime class, hidden from IntelliSense and meant for generated
+    /// callers.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct InkPresenterRuler
+    {
+        /// <summary>
+        /// A null ruler reference becomes a zero pointer, so the interface helper never sees null.
+        /// </summary>
+        public static nint GetAbi(WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+     }
+}

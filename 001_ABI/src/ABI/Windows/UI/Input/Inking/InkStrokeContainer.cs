@@ -1,0 +1,5 @@
+using WinRT;
+
+namespace ABI.Windows.UI.Input.Inking
+{
+}

@@ -1,0 +1,24 @@
+namespace ABI.Windows.UI.Input.Inking
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+#if EMBED
+    internal
+#else
+    public
+#endif
+    struct InkStrokesErasedEventArgs
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Input.Inking.IInkStrokesErasedEventArgs))));
+        public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs FromAbi(global::System.IntPtr thisPtr) => global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs.FromAbi(thisPtr);
+        public static global::System.IntPtr FromManaged(global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs obj) => obj is null ? global::System.IntPtr.Zero : CreateMarshaler(obj).GetRef();
+        public static global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs>.MarshalerArray CreateMarshalerArray(global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs>.GetAbiArray(box);
+        public static global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs>.FromAbiArray(box, FromAbi);
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Input.Inking.InkStrokesErasedEventArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+#nullable enable
+
+namespace ABI.Windows.UI.Input.Spatial
+{
+    /// <summary>
+    /// Marshaling helpers for this pose class, passed across the boundary as an inspectable object.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct SpatialPointerInteractionSourcePose
+    {
+        /// <summary>
+        /// A null reference yields a zero pointer; otherwise the existing reference supplies the
+        /// pointer.
+        /// </summary>
+        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is object ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

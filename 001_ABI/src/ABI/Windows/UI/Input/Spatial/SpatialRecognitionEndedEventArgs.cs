@@ -1,0 +1,20 @@
+using System;
+#nullable enable
+
+namespace ABI.Windows.UI.Input.Spatial
+{
+    /// <summary>
+    /// Marshaling helpers for this event args class as an inspectable object; projection use only.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct SpatialRecognitionEndedEventArgs
+    {
+        /// <summary>
+        /// A null reference maps to a zero pointer across the boundary.
+        /// </summary>
+        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is object ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

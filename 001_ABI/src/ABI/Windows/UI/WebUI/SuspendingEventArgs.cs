@@ -1,0 +1,38 @@
+using System;
+using System.ComponentModel;
+using WinRT;
+using WinRT.Interop;
+
+namespace ABI.Windows.UI.WebUI
+{
+    /// <summary>
+    /// Static marshaling helpers for the projected SuspendingEventArgs. A null object becomes null
+    /// or IntPtr.Zero and is never dereferenced.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public struct SuspendingEventArgs
+    {
+        /// <summary>
+        /// Marshals through the ISuspendingEventArgs interface from Windows.ApplicationModel.
+        /// </summary>
+        public static IObjectReference CreateMarshaler(global::Windows.UI.WebUI.SuspendingEventArgs obj) => obj is not null ? MarshalInterface<global::Windows.ApplicationModel.ISuspendingEventArgs>.CreateMarshaler(obj) : null;
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static global::Windows.UI.WebUI.SuspendingEventArgs FromAbi(IntPtr thisPtr) => global::Windows.UI.WebUI.SuspendingEventArgs.FromAbi(thisPtr);
+        /// <summary>
+        /// GetRef returns a reference the caller must release with DisposeAbi.
+        /// </summary>
+        public static IntPtr FromManaged(global::Windows.UI.WebUI.SuspendingEventArgs obj) => obj is not null ? CreateMarshaler(obj).GetRef() : IntPtr.Zero;
+        public static MarshalInterfaceHelper<global::Windows.UI.WebUI.SuspendingEventArgs>.MarshalerArray CreateMarshalerArray(global::Windows.UI.WebUI.SuspendingEventArgs[] array) => MarshalInterfaceHelper<global::Windows.UI.WebUI.SuspendingEventArgs>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::Windows.UI.WebUI.SuspendingEventArgs>.GetAbiArray(box);
+        public static global::Windows.UI.WebUI.SuspendingEventArgs[] FromAbiArray(object box) => MarshalInterfaceHelper<global::Windows.UI.WebUI.SuspendingEventArgs>.FromAbiArray(box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::Windows.UI.WebUI.SuspendingEventArgs[] array) => MarshalInterfaceHelper<global::Windows.UI.WebUI.SuspendingEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        /// <summary>
+        /// Disposal goes through the inspectable helper, whatever the interface used to create the
+        /// marshaler.
+        /// </summary>
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::Windows.UI.WebUI.SuspendingEventArgs>.MarshalerArray array) => MarshalInterfaceHelper<global::Windows.UI.WebUI.SuspendingEventArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

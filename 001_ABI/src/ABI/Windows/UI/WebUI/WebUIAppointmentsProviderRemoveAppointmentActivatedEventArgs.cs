@@ -1,0 +1,42 @@
+using System;
+using System.ComponentModel;
+using WinRT;
+using WinRT.Interop;
+
+namespace ABI.Windows.UI.WebUI
+{
+    /// <summary>
+    /// Static marshaling helpers for the projected remove-appointment activation args. A null
+    /// object becomes null or IntPtr.Zero and is never dereferenced.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public struct WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs
+    {
+        /// <summary>
+        /// Marshals through IAppointmentsProviderRemoveAppointmentActivatedEventArgs from
+        /// Windows.ApplicationModel.Activation, not through a WebUI-specific interface.
+        /// </summary>
+        public static IObjectReference CreateMarshaler(global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs obj) => obj is not null ? MarshalInterface<global::Windows.ApplicationModel.Activation.IAppointmentsProviderRemoveAppointmentActivatedEventArgs>.CreateMarshaler(obj) : null;
+        public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs FromAbi(IntPtr thisPtr) => global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs.FromAbi(thisPtr);
+        /// <summary>
+        /// GetRef returns a reference the caller must release with DisposeAbi.
+        /// </summary>
+        public static IntPtr FromManaged(global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs obj) => obj is not null ? CreateMarshaler(obj).GetRef() : IntPtr.Zero;
+        /// <summary>
+        /// Each element is marshaled on its own, and null entries become null marshalers.
+        /// </summary>
+        public static MarshalInterfaceHelper<global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs>.MarshalerArray CreateMarshalerArray(global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs[] array) => MarshalInterfaceHelper<global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs>.GetAbiArray(box);
+        public static global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs[] FromAbiArray(object box) => MarshalInterfaceHelper<global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs>.FromAbiArray(box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs[] array) => MarshalInterfaceHelper<global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        /// <summary>
+        /// Disposal goes through the inspectable helper, whatever the interface used to create the
+        /// marshaler.
+        /// </summary>
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs>.MarshalerArray array) => MarshalInterfaceHelper<global::Windows.UI.WebUI.WebUIAppointmentsProviderRemoveAppointmentActivatedEventArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.ComWrappers;
+using WinRT;
+using WinRT.Interop;
+
+#pragma warning disable CS0108 // hides inherited member
+#pragma warning disable CS0169 // never used
+#pragma warning disable CS1591 // public XML doc comment
+
+namespace ABI.Windows.UI.Xaml.Automation.Peers
+{
+    /// <summary>
+    /// ABI-side view of the peer interface that reports whether the peer acts as a dialog.
+    /// </summary>
+    [Guid("DF2E0265-1D74-57FA-8094-F81C2F626B8C")]
+    [System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    unsafe interface IAutomationPeer9 : global::Windows.UI.Xaml.Automation.Peers.IAutomationPeer9
+    {
+        public static IntPtr AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The flag goes out as one byte, 1 or 0, and is left at 0 when the peer throws.
+        /// </summary>
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_IsDialog_0(IntPtr thisPtr, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Automation.Peers.IAutomationPeer9>(thisPtr).IsDialog();
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.CompilerServices;
+using WinRT;
+#pragma warning disable
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    /// <summary>
+    /// Static helpers for Pivot. GetAbi never calls the helper for null and returns IntPtr.Zero,
+    /// and the Dispose methods delegate unchanged.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct Pivot
+    {
+        public static unsafe IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static void DisposeMarshaler(IObjectReference value) { MarshalInspectable<object>.DisposeMarshaler(value); }
+        public static unsafe void DisposeAbi(IntPtr abi) { MarshalInspectable<object>.DisposeAbi(abi); }
+
+        public static unsafe void DisposeAbiArray(object box) { MarshalInspectable<object>.DisposeAbiArray(box); }
+    }
+}
+#pragma warning restore

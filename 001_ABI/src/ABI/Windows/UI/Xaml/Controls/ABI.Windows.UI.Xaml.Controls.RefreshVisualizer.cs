@@ -1,0 +1,27 @@
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    #if EMBED
+    internal
+    #else
+    public
+    #endif
+    struct RefreshVisualizer
+    {
+        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Windows.UI.Xaml.Controls.RefreshVisualizer obj) => obj != null ? WinRT.MarshalInspectable<global::Windows.UI.Xaml.Controls.RefreshVisualizer>.CreateMarshaler(obj, true).As<WinRT.Interop.IUnknownVftbl>(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IRefreshVisualizer)))) : null;
+        public static unsafe global::System.IntPtr GetAbi(WinRT.IObjectReference value) => value != null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static unsafe global::Windows.UI.Xaml.Controls.RefreshVisualizer FromAbi(global::System.IntPtr thisPtr) => global::Windows.UI.Xaml.Controls.RefreshVisualizer.FromAbi(thisPtr);
+
+        public static unsafe global::System.IntPtr FromManaged(global::Windows.UI.Xaml.Controls.RefreshVisualizer obj) => obj is not null ? CreateMarshaler(obj).GetRef() : default;
+
+        public static unsafe WinRT.MarshalInterfaceHelper<global::Windows.UI.Xaml.Controls.RefreshVisualizer>.MarshalerArray CreateMarshalerArray(global::Windows.UI.Xaml.Controls.RefreshVisualizer[] array) => WinRT.MarshalInterfaceHelper<global::Windows.UI.Xaml.Controls.RefreshVisualizer>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+        public static unsafe (int length, global::System.IntPtr data) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Windows.UI.Xaml.Controls.RefreshVisualizer>.GetAbiArray(box);
+        public static unsafe global::Windows.UI.Xaml.Controls.RefreshVisualizer[] FromAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Windows.UI.Xaml.Controls.RefreshVisualizer>.FromAbiArray(box, FromAbi);
+        public static unsafe (int length, global::System.IntPtr data) FromManagedArray(global::Windows.UI.Xaml.Controls.RefreshVisualizer[] array) => WinRT.MarshalInterfaceHelper<global::Windows.UI.Xaml.Controls.RefreshVisualizer>.FromManagedArray(array, (o) => FromManaged(o));
+        public static unsafe void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static unsafe void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Windows.UI.Xaml.Controls.RefreshVisualizer>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Windows.UI.Xaml.Controls.RefreshVisualizer>.DisposeMarshalerArray(array);
+
+        public static unsafe void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+using Windows.UI.Xaml.Controls;
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    #nullable enable
+    /// <summary>
+    /// Lets native code complete a button-click deferral on the managed object.
+    /// </summary>
+    [global::System.Runtime.InteropServices.Guid("BD0D3637-19CE-4946-8E77-BD03FE8EBE03")]
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    internal interface IContentDialogButtonClickDeferral : global::Windows.UI.Xaml.Controls.IContentDialogButtonClickDeferral
+    {
+        public static nint AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_Complete_0(nint thisPtr)
+        {
+            try
+            {
+                var __this = WinRT.ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IContentDialogButtonClickDeferral>((IntPtr)thisPtr);
+                // An exception from Complete comes back to the caller as an error code.
+                __this.Complete();
+            }
+            catch (Exception __exception__)
+            {
+                WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.WindowsRuntime;
+using System.Runtime.CompilerServices;
+using WinRT.Interop;
+
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value null
+
+namespace ABI.Windows.UI.Xaml.Controls
+{
+    /// <summary>
+    /// Native entry point for reading the IsInertial flag of a view-changing event. Its Guid is one
+    /// digit away from the view-changed interface and must stay distinct from it.
+    /// </summary>
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("4DD04F7F-7A11-4B2E-9933-577DF39252B6")]
+    internal interface IScrollViewerViewChangingEventArgs : global::Windows.UI.Xaml.Controls.IScrollViewerViewChangingEventArgs
+    {
+        public static new nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_IsInertial_2(IntPtr thisPtr, byte* value)
+        {
+            // Starts at false. IsInertial is written as 1 or 0 only after the property read
+            // succeeds.
+            bool __value = default;
+            *value = default;
+            try
+            {
+                __value = WinRT.ComWrappersSupport.FindObject<global::Windows.UI.Xaml.Controls.IScrollViewerViewChangingEventArgs>(thisPtr).IsInertial;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

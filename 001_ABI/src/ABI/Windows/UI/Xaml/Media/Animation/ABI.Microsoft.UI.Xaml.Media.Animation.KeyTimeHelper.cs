@@ -1,0 +1,37 @@
+#pragma warning disable 0169 // The field '...' is never used
+#pragma warning disable 0649 // Field '...' is never assigned to, and will always have its default value null
+#pragma warning disable 0628 // new protected member declared in sealed type
+#pragma warning disable 0414 // The private field '...' is assigned but its value is never used
+#nullable enable
+namespace ABI.Windows.UI.Xaml.Media.Animation
+{
+    /// <summary>
+    /// Same inspectable-reference helpers as KeySpline; a null reference becomes a zero pointer.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public unsafe struct KeyTimeHelper
+    {
+        /// <summary>
+        /// A null reference returns a zero pointer without calling into the marshaling helper.
+        /// </summary>
+        public static nint GetAbi(global::WinRT.IObjectReference value)
+        {
+            return value is null ? global::System.IntPtr.Zero : WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        }
+
+        public static void DisposeMarshaler(WinRT.IObjectReference value)
+        {
+            WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        }
+
+        public static void DisposeAbi(nint abi)
+        {
+            WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        }
+
+        public static void DisposeAbiArray(object box)
+        {
+            WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace ABI.Windows.UI.Xaml.Media.Imaging
+{
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Collections.Specialized;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+    using global::WinRT.Interop;
+
+    /// <summary>
+    /// Marshaling helpers for the runtime class, hidden from IntelliSense.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct SoftwareBitmapSource
+    {
+        /// <summary>
+        /// A null reference becomes a zero pointer; otherwise the existing ABI pointer is returned.
+        /// </summary>
+        public static nint GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static void DisposeMarshaler(IObjectReference value)
+        {
+            MarshalInspectable<object>.DisposeMarshaler(value);
+        }
+
+        public static void DisposeAbi(IntPtr abi)
+        {
+            // Frees a native pointer that this marshaler produced; it should be called only once
+            // per pointer.
+            MarshalInspectable<object>.DisposeAbi(abi);
+        }
+
+        public static unsafe void DisposeAbiArray(object box)
+        {
+            MarshalInspectable<object>.DisposeAbiArray(box);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel;
+using WinRT;
+using Windows.Foundation;
+
+namespace ABI.Windows.Web.Http.Headers
+{
+    /// <summary>
+    /// This holds the marshalling helpers for the connection option header value, which is passed
+    /// as an inspectable object reference.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public unsafe struct HttpConnectionOptionHeaderValue
+    {
+        /// <summary>
+        /// A null object reference marshals to a zero pointer.
+        /// </summary>
+        public static IntPtr GetAbi(IObjectReference value) => value is object ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static void DisposeMarshaler(IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+} // ABI.Windows.Web.Http.Headers

@@ -1,0 +1,24 @@
+using System;
+
+namespace ABI.Windows.Web.Http.Headers
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct HttpContentDispositionHeaderValue
+    {
+        /// <summary>
+        /// Returns IntPtr.Zero for null so the native side receives an empty pointer, not an error.
+        /// </summary>
+        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is object ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        /// <summary>
+        /// Releases a native pointer once native code is done; releasing it twice over-releases the
+        /// object.
+        /// </summary>
+        public static void DisposeAbi(IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static unsafe void DisposeAbiArray(object box)
+        {
+            WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace ABI.Windows.Web.Http.Headers
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct HttpCookiePairHeaderValueCollection
+    {
+        /// <summary>
+        /// A null reference produces IntPtr.Zero instead of throwing at the boundary.
+        /// </summary>
+        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is object ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        /// <summary>
+        /// Frees a native pointer handed out earlier; releasing the same pointer twice
+        /// over-releases it.
+        /// </summary>
+        public static void DisposeAbi(IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static unsafe void DisposeAbiArray(object box)
+        {
+            WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        }
+    }
+}

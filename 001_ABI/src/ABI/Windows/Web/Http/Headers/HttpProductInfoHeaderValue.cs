@@ -1,0 +1,23 @@
+using System;
+
+namespace ABI.Windows.Web.Http.Headers
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct HttpProductInfoHeaderValue
+    {
+        /// <summary>
+        /// A null reference maps to IntPtr.Zero rather than raising an error.
+        /// </summary>
+        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is object ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        /// <summary>
+        /// Releases a native pointer handed out earlier; a double release over-releases the object.
+        /// </summary>
+        public static void DisposeAbi(IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static unsafe void DisposeAbiArray(object box)
+        {
+            WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        }
+    }
+}

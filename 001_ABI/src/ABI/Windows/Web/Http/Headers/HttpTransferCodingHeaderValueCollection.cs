@@ -1,0 +1,24 @@
+using System;
+
+namespace ABI.Windows.Web.Http.Headers
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct HttpTransferCodingHeaderValueCollection
+    {
+        /// <summary>
+        /// Null is passed to native code as IntPtr.Zero; otherwise the interface pointer is
+        /// returned.
+        /// </summary>
+        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is object ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        /// <summary>
+        /// Call exactly once for each pointer handed to native code, after native use ends.
+        /// </summary>
+        public static void DisposeAbi(IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static unsafe void DisposeAbiArray(object box)
+        {
+            WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace ABI.Windows.Web.UI
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+#if EMBED
+    internal
+#else
+    public
+#endif
+    struct WebViewControlDeferredPermissionRequest
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.Web.UI.WebViewControlDeferredPermissionRequest obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.Web.UI.WebViewControlDeferredPermissionRequest>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.Web.UI.IWebViewControlDeferredPermissionRequest)))) : null;
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static global::Windows.Web.UI.WebViewControlDeferredPermissionRequest FromAbi(nint thisPtr) => global::Windows.Web.UI.WebViewControlDeferredPermissionRequest.FromAbi(thisPtr);
+        public static nint FromManaged(global::Windows.Web.UI.WebViewControlDeferredPermissionRequest obj) => obj is not null ? CreateMarshaler(obj).GetRef() : default;
+        public static global::WinRT.MarshalInterfaceHelper<global::Windows.Web.UI.WebViewControlDeferredPermissionRequest>.MarshalerArray CreateMarshalerArray(global::Windows.Web.UI.WebViewControlDeferredPermissionRequest[] array) => global::WinRT.MarshalInterfaceHelper<global::Windows.Web.UI.WebViewControlDeferredPermissionRequest>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Windows.Web.UI.WebViewControlDeferredPermissionRequest>.GetAbiArray(box);
+        public static global::Windows.Web.UI.WebViewControlDeferredPermissionRequest[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Windows.Web.UI.WebViewControlDeferredPermissionRequest>.FromAbiArray(box, (o) => FromAbi(o));
+        public static (int length, nint data) FromManagedArray(global::Windows.Web.UI.WebViewControlDeferredPermissionRequest[] array) => global::WinRT.MarshalInterfaceHelper<global::Windows.Web.UI.WebViewControlDeferredPermissionRequest>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Windows.Web.UI.WebViewControlDeferredPermissionRequest>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Windows.Web.UI.WebViewControlDeferredPermissionRequest>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

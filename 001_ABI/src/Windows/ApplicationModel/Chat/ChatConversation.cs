@@ -1,0 +1,37 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+namespace Windows.ApplicationModel.Chat
+{
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    public sealed partial class ChatConversation : global::System.Runtime.InteropServices.ICustomQueryInterface, Windows.ApplicationModel.Chat.IChatItem, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface([In] ref System.Guid iid, out System.IntPtr ppv)
+        {
+            // Null unless forwarding succeeds.
+            ppv = (System.IntPtr)0;
+            // Overridable interfaces and IInspectable use default handling; every other interface,
+            // IChatItem included, is asked of the native object.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef;
+            // Non-negative HRESULT from TryAs means the native object supports iid.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // The caller owns the reference GetRef adds, so ppv stays valid after using
+                    // releases objRef.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.InteropServices;
+namespace Windows.ApplicationModel.Contacts.DataProvider
+{
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608)]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    public sealed partial class ContactListSyncManagerSyncRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface([In] ref System.Guid iid, out System.IntPtr ppv)
+        {
+            // Null unless the lookup succeeds.
+            ppv = (System.IntPtr)0;
+            // Overridable interfaces and IInspectable are never forwarded.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef;
+            // Any non-negative HRESULT from TryAs means the native object supports iid; otherwise
+            // NotHandled.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // A caller-owned reference comes from GetRef, so ppv is still valid after
+                    // objRef is released by using.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

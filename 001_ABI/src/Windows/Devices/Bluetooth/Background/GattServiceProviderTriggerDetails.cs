@@ -1,0 +1,39 @@
+#nullable enable
+#pragma warning disable CS0108 // hides inherited member
+#pragma warning disable CS8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.
+namespace Windows.Devices.Bluetooth.Background
+{
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+    [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 262144u)]
+    [WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [WinRT.ProjectedRuntimeClass(nameof(_default))]
+    [WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    public sealed partial class GattServiceProviderTriggerDetails : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Interface queries are forwarded to the wrapped native object. NotHandled leaves them to
+        /// the runtime's default handling.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            // Overridable interfaces and IInspectable stay with the managed wrapper rather than
+            // the native object.
+            if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            // A negative HRESULT means the native object lacks iid, and ppv stays zero.
+            if ((this as WinRT.IWinRTObject).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var vftblT) >= 0)
+            {
+                using (vftblT)
+                {
+                    // GetRef's reference belongs to the caller. Disposal drops only vftblT's own.
+                    ppv = vftblT.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,39 @@
+#nullable enable
+#pragma warning disable CS0108 // hides inherited member
+#pragma warning disable CS8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.
+namespace Windows.Devices.Bluetooth.GenericAttributeProfile
+{
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+    [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 262144u)]
+    [WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [WinRT.ProjectedRuntimeClass(nameof(_default))]
+    [WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    public sealed partial class GattWriteResult : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Forwards interface queries to the wrapped native object. NotHandled returns the query to
+        /// runtime default handling.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            // Overridable interfaces and IInspectable are answered by the managed wrapper, not the
+            // native object.
+            if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            // A failing HRESULT means iid is unsupported natively, so ppv stays zero.
+            if ((this as WinRT.IWinRTObject).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var vftblT) >= 0)
+            {
+                using (vftblT)
+                {
+                    // The caller owns GetRef's reference. Disposal releases only vftblT's own.
+                    ppv = vftblT.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+using WinRT.Interop;
+
+#pragma warning disable 
+
+namespace Windows.Devices.PointOfService
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class MagneticStripeReaderErrorOccurredEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Answers a COM QueryInterface for this wrapper by asking the native object for the same
+        /// iid.
+        /// </summary>
+        CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = IntPtr.Zero;
+            // Overridable interfaces and IInspectable are never taken from the native object; the
+            // runtime handles them.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // GetRef adds a reference for the caller first, so disposing objRef afterwards
+                    // leaves ppv pointing at a live object.
+                    ppv = objRef.GetRef();
+                    return CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace Windows.Devices.Usb
+{
+    /// <summary>
+    /// Indicates the type of a control transfer.
+    /// </summary>
+    [WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [WinRT.ProjectedRuntimeClass("_default")]
+    [WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class UsbControlRequestType : global::System.Runtime.InteropServices.ICustomQueryInterface,WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Forwards native interface queries to the wrapped runtime object, except interfaces the
+        /// wrapper overrides itself.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            // NotHandled for overridden interfaces and IInspectable lets the wrapper, not the
+            // native object, answer them.
+            if ((IsOverridableInterface(iid)) || (typeof(global::WinRT.IInspectable).GUID == iid))
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            // A negative HRESULT from TryAs leaves the query unhandled.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // GetRef adds a caller-owned reference; disposing objRef releases only the
+                    // temporary one from TryAs.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            else
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+        }
+    }
+}

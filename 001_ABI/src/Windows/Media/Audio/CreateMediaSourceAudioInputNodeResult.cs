@@ -1,0 +1,34 @@
+using Windows.Foundation.Metadata;
+
+namespace Windows.Media.Audio {
+[global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+[global::WinRT.ProjectedRuntimeClass("_default")]
+[global::WinRT.ObjectReferenceWrapper("_inner")]
+[global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
+[global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
+public sealed partial class CreateMediaSourceAudioInputNodeResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+{
+    /// <summary>
+    /// This handles COM queries on the wrapper. NotHandled returns the decision to the runtime.
+    /// </summary>
+    global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+    {
+        ppv = default;
+        // IInspectable and overridable interfaces must come from the managed wrapper, not the
+        // native object.
+        if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+        {
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        // A non-negative HRESULT from TryAs means iid is supported natively.
+        if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+        using (objRef)
+        {
+            ppv = objRef.GetRef();
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+        }
+        // ppv stays zero because the native object lacks iid.
+        return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+    }
+}
+}

@@ -1,0 +1,16 @@
+namespace Windows.Media.ClosedCaptioning
+{
+    /// <summary>
+    /// Static-only runtime class; callers get its static interface through As with the interface
+    /// type.
+    /// </summary>
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    public static class ClosedCaptionProperties
+    {
+        public static I As<I>()
+        {
+            return _factory.AsInterface<I>();
+        }
+        internal static global::WinRT.BaseActivationFactory _factory = new global::WinRT.BaseActivationFactory("Windows.Media.ClosedCaptioning", "Windows.Media.ClosedCaptioning.ClosedCaptionProperties");
+    }
+}

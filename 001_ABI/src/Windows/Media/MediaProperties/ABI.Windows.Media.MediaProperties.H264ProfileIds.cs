@@ -1,0 +1,15 @@
+namespace Windows.Media.MediaProperties
+{
+    /// <summary>
+    /// Static-only runtime class; its values are read through the interface returned by As.
+    /// </summary>
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    public static class H264ProfileIds
+    {
+        public static I As<I>()
+        {
+            return _factory.AsInterface<I>();
+        }
+        internal static global::WinRT.BaseActivationFactory _factory = new global::WinRT.BaseActivationFactory("Windows.Media.MediaProperties", "Windows.Media.MediaProperties.H264ProfileIds");
+    }
+}

@@ -1,0 +1,73 @@
+namespace Windows.Networking.NetworkOperators
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
+    [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class MobileBroadbandDeviceServiceDataReceivedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Event data carrying the bytes received on a device service data session. Identity is the
+        /// native pointer.
+        /// </summary>
+        private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private Windows.Networking.NetworkOperators.IMobileBroadbandDeviceServiceDataReceivedEventArgs _default => _defaultLazy.Value;
+        /// <summary>
+        /// A zero pointer yields null rather than a wrapper.
+        /// </summary>
+        public static Windows.Networking.NetworkOperators.MobileBroadbandDeviceServiceDataReceivedEventArgs FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Windows.Networking.NetworkOperators.MobileBroadbandDeviceServiceDataReceivedEventArgs>.FromAbi(thisPtr);
+        /// <summary>
+        /// Compares native pointers, so two wrappers over one event object are equal, and null
+        /// equals null.
+        /// </summary>
+        public static bool operator ==(MobileBroadbandDeviceServiceDataReceivedEventArgs x, MobileBroadbandDeviceServiceDataReceivedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(MobileBroadbandDeviceServiceDataReceivedEventArgs x, MobileBroadbandDeviceServiceDataReceivedEventArgs y) => !(x == y);
+        public bool Equals(MobileBroadbandDeviceServiceDataReceivedEventArgs other) => this == other;
+        public override bool Equals(object obj) => obj is MobileBroadbandDeviceServiceDataReceivedEventArgs that && this == that;
+        /// <summary>
+        /// Hashes the pointer used by equality.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private Windows.Networking.NetworkOperators.IMobileBroadbandDeviceServiceDataReceivedEventArgs AsInternal(InterfaceTag<Windows.Networking.NetworkOperators.IMobileBroadbandDeviceServiceDataReceivedEventArgs> _) => _default;
+        /// <summary>
+        /// The buffer is read from the native object on each access and not kept here.
+        /// </summary>
+        public Windows.Storage.Streams.IBuffer ReceivedData => _default.ReceivedData;
+        private bool IsOverridableInterface(global::System.Guid iid)
+        {
+            return false;
+        }
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            // IInspectable is left to the runtime, and no IID is overridden.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            // Other IIDs are queried on the native object. On failure ppv stays zero.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // GetRef adds the caller's reference, and the using block drops only objRef's
+                    // own.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        /// <summary>
+        /// Wraps _inner for the default interface. The cast is checked at run time.
+        /// </summary>
+        private Windows.Networking.NetworkOperators.IMobileBroadbandDeviceServiceDataReceivedEventArgs CreateDefaultInterface() => (Windows.Networking.NetworkOperators.IMobileBroadbandDeviceServiceDataReceivedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(Windows.Networking.NetworkOperators.IMobileBroadbandDeviceServiceDataReceivedEventArgs), _inner);
+    }
+}

@@ -1,0 +1,42 @@
+#pragma warning disable 109
+using System;
+using WinRT;
+
+#nullable enable
+
+namespace Windows.Security.Authentication.Identity
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
+    public sealed partial class EnterpriseKeyCredentialRegistrationInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Forwards an interface query to the wrapped native object and reports Handled only when
+        /// it supplies the interface.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            // Overridable interfaces and IInspectable stay NotHandled so the runtime answers them.
+            if (IsOverridableInterface(iid) || typeof(IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            // A non-negative HRESULT from TryAs means success.
+            if (((IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // The pointer carries its own reference for the caller; disposing objRef on
+                    // return leaves it intact.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

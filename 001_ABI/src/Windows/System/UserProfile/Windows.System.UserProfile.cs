@@ -1,0 +1,3 @@
+namespace Windows.System.UserProfile
+{
+}

@@ -1,0 +1,38 @@
+namespace Windows.UI.Composition.Scenes
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 524288u)]
+    [global::WinRT.ProjectedRuntimeClass(nameof(_default))]
+    public sealed partial class SceneMeshRendererComponent : global::Windows.UI.Composition.Scenes.SceneRendererComponent, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Answers COM interface queries by forwarding them to the native renderer component, apart
+        /// from interfaces reserved to the runtime.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            // Overridable interfaces and IInspectable stay with the runtime, so they are never
+            // taken from the native object.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            // A failing HRESULT, which is below zero, leaves ppv at its default and returns
+            // NotHandled.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // GetRef hands out a separate reference, so disposing objRef does not release
+                    // what ppv points at.
+                    ppv = ((global::WinRT.IObjectReference)objRef).GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

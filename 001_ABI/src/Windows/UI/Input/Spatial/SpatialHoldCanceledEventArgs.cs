@@ -1,0 +1,54 @@
+namespace Windows.UI.Input.Spatial
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
+#if EMBED
+    internal
+#else
+    public
+#endif
+    sealed partial class SpatialHoldCanceledEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private ISpatialHoldCanceledEventArgs _default => _defaultLazy.Value;
+        public static global::Windows.UI.Input.Spatial.SpatialHoldCanceledEventArgs FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Input.Spatial.SpatialHoldCanceledEventArgs>.FromAbi(thisPtr);
+        public static bool operator ==(global::Windows.UI.Input.Spatial.SpatialHoldCanceledEventArgs x, global::Windows.UI.Input.Spatial.SpatialHoldCanceledEventArgs y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
+        public static bool operator !=(global::Windows.UI.Input.Spatial.SpatialHoldCanceledEventArgs x, global::Windows.UI.Input.Spatial.SpatialHoldCanceledEventArgs y) => !(x == y);
+        public bool Equals(global::Windows.UI.Input.Spatial.SpatialHoldCanceledEventArgs other) => this == other;
+        public override bool Equals(object obj) => obj is global::Windows.UI.Input.Spatial.SpatialHoldCanceledEventArgs that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+
+        private ISpatialHoldCanceledEventArgs AsInternal(InterfaceTag<ISpatialHoldCanceledEventArgs> _) => _default;
+
+        public global::Windows.UI.Input.Spatial.SpatialInteractionSourceKind InteractionSourceKind
+        {
+            get => _default.InteractionSourceKind;
+        }
+        private bool IsOverridableInterface(global::System.Guid iid) { return false; }
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> wrapper;
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out wrapper) >= 0)
+            {
+                using (wrapper)
+                {
+                    ppv = wrapper.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private ISpatialHoldCanceledEventArgs CreateDefault() => (ISpatialHoldCanceledEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ISpatialHoldCanceledEventArgs), _inner);
+    }
+}

@@ -1,0 +1,44 @@
+namespace Windows.UI.WebUI
+{
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    public sealed partial class WebUIDeviceActivatedEventArgs : 
+        global::Windows.ApplicationModel.Activation.IDeviceActivatedEventArgs,
+        global::Windows.ApplicationModel.Activation.IApplicationViewActivatedEventArgs,
+        global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser,
+        global::Windows.ApplicationModel.Activation.IActivatedEventArgs,
+        global::Windows.UI.WebUI.IActivatedEventArgsDeferral,
+        global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Forwards QueryInterface for any other ID to the native object, including interfaces this
+        /// class does not list, so COM callers see what the runtime object supports.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            // IInspectable and IDs that IsOverridableInterface accepts are not forwarded.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            // A failed HRESULT leaves ppv zero and returns NotHandled.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // GetRef adds a reference owned by the caller, which outlives disposing
+                    // objRef.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

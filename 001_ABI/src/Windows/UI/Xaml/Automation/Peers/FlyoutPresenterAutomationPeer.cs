@@ -1,0 +1,69 @@
+namespace Windows.UI.Xaml.Automation.Peers
+{
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    public partial class FlyoutPresenterAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>Creates a new instance of the <see cref="FlyoutPresenterAutomationPeer"/> class.</summary>
+        /// <param name="owner">Specifies the <see cref="FlyoutPresenter"/> to be associated with.</param>
+        public FlyoutPresenterAutomationPeer(global::Windows.UI.Xaml.Controls.FlyoutPresenter owner) : base(global::WinRT.DerivedComposed.Instance)
+        {
+            // True only when a subclass is constructed. The native peer must then call back into
+            // managed overrides.
+            var __isOverridden = GetType() != typeof(global::Windows.UI.Xaml.Automation.Peers.FlyoutPresenterAutomationPeer);
+            // Null tells the factory to build a plain peer with no outer object.
+            var __manuallyOverriddenObj = __isOverridden ? this : null;
+            var _flyoutPresenterAutomationPeerFactory = _IFlyoutPresenterAutomationPeerFactory.Instance;
+            // The raw inner pointer returned through out is owned here and released in the finally
+            // block.
+            var __objRef_CreateInstanceWithOwner = _flyoutPresenterAutomationPeerFactory.CreateInstanceWithOwner(owner, __manuallyOverriddenObj, out var __innerInstance);
+            try
+            {
+                // Sets _inner, which the lazy wrapper below uses. This must run first.
+                global::WinRT.ComWrappersHelper.Init(__isOverridden, this, __objRef_CreateInstanceWithOwner, __innerInstance, out _inner);
+                // The cast to the default interface is deferred until first use.
+                _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlyoutPresenterAutomationPeer>(() =>
+                {
+                    return (global::Windows.UI.Xaml.Automation.Peers.IFlyoutPresenterAutomationPeer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IFlyoutPresenterAutomationPeer), _inner);
+                });
+                // Empty because this peer maps no extra interfaces.
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+            }
+            finally
+            {
+                // Runs whether Init succeeds or throws, so the inner pointer is released once.
+                global::System.Runtime.InteropServices.Marshal.Release(__innerInstance);
+            }
+        }
+        /// <summary>
+        /// Handles native QueryInterface calls by delegating to the wrapped peer.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
+        {
+            // Cleared first so that NotHandled paths return a null pointer.
+            ppv = global::System.IntPtr.Zero;
+            // Overridable interfaces and IInspectable go to the runtime, so managed overrides and
+            // identity win.
+            if (IsOverridableInterface(iid) ||
+                typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            var _obj = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef);
+            // A negative HRESULT means the native object lacks the interface.
+            if (_obj < 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            // The temporary reference is disposed, and the caller keeps its own from GetRef.
+            using (objRef)
+            {
+                ppv = objRef.GetRef();
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+        }
+    }
+}

@@ -1,0 +1,68 @@
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+namespace Windows.UI.Xaml.Automation.Peers
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
+    [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public partial class TextBoxAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer, global::System.Runtime.InteropServices.ICustomQueryInterface
+
+    {
+        // A method named GetInterface implemented either by this type or one
+        // of its base types hides the GetInterface method on ICustomQueryInterface.
+        // Since calling ICustomQueryInterface.GetInterface may be required to implement
+        // this method, then if it is hidden, the hiding method must be implemented
+        // on ICustomQueryInterface.GetInterface, which this method does. This method
+        // may in turn call the hiding method if no more-derived implementation was found.
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            // Null on every NotHandled path.
+            ppv = global::System.IntPtr.Zero;
+            // Deferred so a subclass override of these interfaces takes effect.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid) { return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled; }
+            // A non-negative HRESULT means the query succeeded.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // The caller takes ownership of this reference. Disposing objRef frees only
+                    // the wrapper.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        /// <summary>
+        /// Creates the native peer for a TextBox owner. The lazy map is empty because no extra
+        /// interfaces are added.
+        /// </summary>
+        public TextBoxAutomationPeer(global::Windows.UI.Xaml.Controls.TextBox owner) : base(global::WinRT.DerivedComposed.Instance)
+        {
+            // Only subclasses are passed as the outer object.
+            var __isDerivedComponent = GetType() != typeof(TextBoxAutomationPeer);
+            var __this = __isDerivedComponent ? this : null;
+            global::System.IntPtr thisPtr = _ITextBoxAutomationPeerFactory.Instance.CreateInstanceWithOwner(owner, __this, out var __innerPtr);
+            try
+            {
+                // Initializes _inner for the lazy default wrapper.
+                global::WinRT.ComWrappersHelper.Init(__isDerivedComponent, this, thisPtr, __innerPtr, out _inner);
+
+                _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.ITextBoxAutomationPeer>(() =>
+                {
+                    return (global::Windows.UI.Xaml.Automation.Peers.ITextBoxAutomationPeer)(new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.ITextBoxAutomationPeer), _inner));
+                });
+
+                _lazyInterfaces = new System.Collections.Generic.Dictionary<System.Type, object> {
+                };
+            }
+            finally
+            {
+                // The factory's inner reference is released on every path.
+                global::System.Runtime.InteropServices.Marshal.Release(__innerPtr);
+            }
+        }
+    }
+}

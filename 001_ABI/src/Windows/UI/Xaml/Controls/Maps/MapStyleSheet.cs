@@ -1,0 +1,35 @@
+namespace Windows.UI.Xaml.Controls.Maps
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+    public sealed partial class MapStyleSheet : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Forwards interface queries to the native style sheet. Overridable interfaces and
+        /// IInspectable are left unhandled.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            // ppv is zero whenever NotHandled is returned.
+            ppv = default;
+            // The runtime handles these interfaces on the managed object itself.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID.Equals(iid)) return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            var nativeObject = ((global::WinRT.IWinRTObject)this).NativeObject;
+            // A non-negative HRESULT is success. Anything else gives NotHandled.
+            if(nativeObject.TryAs(iid, out var objRef) >= 0)
+            {
+                // Only the temporary reference is released here.
+                using (objRef)
+                {
+                    // The caller takes ownership of the reference returned through ppv.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

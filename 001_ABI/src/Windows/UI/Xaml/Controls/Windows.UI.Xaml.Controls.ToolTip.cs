@@ -1,0 +1,68 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0414 // The field 'xxx' is assigned but its value is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value null
+#nullable enable
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
+    [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+#if EMBED
+    internal
+#else
+    public 
+#endif
+    partial class ToolTip : global::Windows.UI.Xaml.Controls.ContentControl, 
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        global::WinRT.IWinRTObject,
+        global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        public ToolTip() : base(global::WinRT.DerivedComposed.Instance)
+        {
+            var baseInspectable = GetType() == typeof(ToolTip) ? null : this;
+            var thisPtr = _IToolTipFactory.Instance.CreateInstance(baseInspectable, out var inner);
+            try
+            {
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(ToolTip), this, thisPtr, inner, out _inner);
+                _defaultLazy = new(() => (global::Windows.UI.Xaml.Controls.IToolTip)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IToolTip), _inner));
+                _lazyInterfaces = new() { { typeof(global::Windows.UI.Xaml.Controls.IToolTip2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.IToolTip2>(() => (global::Windows.UI.Xaml.Controls.IToolTip2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IToolTip2), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject)) } };
+            }
+            finally
+            {
+                global::System.Runtime.InteropServices.Marshal.Release(inner);
+            }
+        }
+
+        /// <summary>
+        /// Creates a projection over an existing unmanaged object.
+        /// </summary>
+        /// <param name="objRef">The object reference to wrap.</param>
+        protected internal ToolTip(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IToolTip))));
+            _defaultLazy = new(() => (global::Windows.UI.Xaml.Controls.IToolTip)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IToolTip), _inner));
+            _lazyInterfaces = new() { { typeof(global::Windows.UI.Xaml.Controls.IToolTip2), new global::System.Lazy<global::Windows.UI.Xaml.Controls.IToolTip2>(() => (global::Windows.UI.Xaml.Controls.IToolTip2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IToolTip2), _inner ?? ((global::WinRT.IWinRTObject) this).NativeObject)) } };
+        }
+
+        unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,69 @@
+#nullable enable
+namespace Windows.UI.Xaml.Controls
+{
+    [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [WinRT.ProjectedRuntimeClassAttribute("_default")]
+    [WinRT.ObjectReferenceWrapperAttribute("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 458752u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17763.0")]
+#if EMBED
+    internal
+#else
+    public 
+#endif
+    sealed partial class TreeViewDragItemsStartingEventArgs :
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        WinRT.IWinRTObject,
+        global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private ITreeViewDragItemsStartingEventArgs _default => _defaultLazy.Value;
+
+        public static TreeViewDragItemsStartingEventArgs FromAbi(nint thisPtr) =>
+            thisPtr == global::System.IntPtr.Zero ? null : WinRT.MarshalInspectable<TreeViewDragItemsStartingEventArgs>.FromAbi(thisPtr);
+
+        public static bool operator ==(TreeViewDragItemsStartingEventArgs x, TreeViewDragItemsStartingEventArgs y) => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(TreeViewDragItemsStartingEventArgs x, TreeViewDragItemsStartingEventArgs y) => !(x == y);
+        public bool Equals(TreeViewDragItemsStartingEventArgs other) => this == other;
+        public override bool Equals(object obj) => obj is TreeViewDragItemsStartingEventArgs that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
+
+        private ITreeViewDragItemsStartingEventArgs AsInternal(InterfaceTag<ITreeViewDragItemsStartingEventArgs> _) => _default;
+
+        public bool Cancel
+        {
+            get => _default.Cancel;
+            set => _default.Cancel = value;
+        }
+        public global::Windows.ApplicationModel.DataTransfer.DataPackage Data => _default.Data;
+        public global::System.Collections.Generic.IList<object> Items => _default.Items;
+        private bool IsOverridableInterface(global::System.Guid iid)
+        {
+            return false;
+        }
+
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+
+            if (IsOverridableInterface(iid) || (typeof(WinRT.IInspectable).GUID == iid))
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+
+            if ((((WinRT.IWinRTObject)this).NativeObject).TryAs(iid, out WinRT.ObjectReference<WinRT.Interop.IUnknownVftbl> objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            else 
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

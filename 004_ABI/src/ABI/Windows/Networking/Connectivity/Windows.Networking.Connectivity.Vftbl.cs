@@ -1,0 +1,3 @@
+namespace ABI.Windows.Networking.Connectivity
+{
+}
