@@ -1,5 +1,4 @@
 using Microsoft.WindowsAPICodePack.Shell;
-using Microsoft.WindowsAPICodePack.Shell.PropertySystem;
 using cssys;
 using System;
 using System.Windows.Input;

@@ -5,8 +5,8 @@ namespace TelneDex
 {
     public class ProgressDialog : SMessageBox
 	{
-		protected TelneDex.Indicator _indicator;
-		protected TelneDex.Indicator _indicatorr;
+		protected Indicator _indicator;
+		protected Indicator _indicatorr;
 		protected ProgressBar _prog;
 		protected Button _cancel;
 

@@ -59,7 +59,7 @@ namespace TelneDex
                 // by the enum name. ButtonTemplateURI or ButtonTemplateKey must be set after it,
                 // or they are overwritten.
                 _buttonType = value;
-                _buttonUri = mellatix.Resource.Uri( "TelneDex", "resources/MessageBox.xaml" );
+                _buttonUri = cssys.Resource.Uri( "TelneDex", "resources/MessageBox.xaml" );
                 _buttonKey=value.ToString();
             }
         }
@@ -179,13 +179,13 @@ namespace TelneDex
 
         #region private function
         protected String _result = "";
-        protected Uri _uri = mellatix.Resource.Uri( "TelneDex", "resources/MessageBox.xaml" );
+        protected Uri _uri = cssys.Resource.Uri( "TelneDex", "resources/MessageBox.xaml" );
         protected string _key = "DefaultMessageBox";
         /// <summary>
         /// By default, content and buttons come from the same resource file, and the button key is
         /// "OK".
         /// </summary>
-        protected Uri _buttonUri = mellatix.Resource.Uri( "TelneDex", "resources/MessageBox.xaml" );
+        protected Uri _buttonUri = cssys.Resource.Uri( "TelneDex", "resources/MessageBox.xaml" );
         protected string _buttonKey = ButtonType.OK.ToString();
 
         /// <summary>コンテンツ設定</summary>

@@ -6,7 +6,6 @@ using System.Windows.Media.Effects;
 using System.Windows.Input;
 
 using cssys;
-using cssys.io;
 
 namespace TelneDex {
     public class SWindowControl: ContentControl {
