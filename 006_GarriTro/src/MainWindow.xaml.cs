@@ -22,7 +22,6 @@ using Microsoft.Win32;
 using cssys;
 using TelneDex;
 using static cssys.StringUtil;
-using static TCPDebugTrace.SDebug;
 using Timer = System.Timers.Timer;
 
 namespace GarriTro
@@ -111,6 +110,11 @@ namespace GarriTro
             _se.Play(0.00001f);
             _se1.Play(0.00001f);
             _se2.Play(0.00001f);
+
+            // WPF shows a StartupUri window only if its Visibility was not set, and a never-shown
+            // window gets no handle and no Loaded. Showing it once, after the start, runs
+            // SWindow_Loaded, which hides it again.
+            STask.RunOnUIThread(Show);
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using TelneDex;
-using TelneDex.TCPDebugTrace;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
