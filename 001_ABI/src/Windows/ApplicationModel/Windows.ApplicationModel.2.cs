@@ -7,6 +7,7 @@ using Windows.Foundation.Metadata;
 using WinRT;
 namespace Windows.ApplicationModel
 {
+    using System = global::System;
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]

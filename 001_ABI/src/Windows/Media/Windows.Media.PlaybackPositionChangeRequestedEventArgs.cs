@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Windows.Media
 {
+    using System = global::System;
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]

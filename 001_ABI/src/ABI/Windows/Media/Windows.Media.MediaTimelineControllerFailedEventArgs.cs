@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using WinRT;
 namespace ABI.Windows.Media
 {
+    using WinRT = global::WinRT;
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "This import file contains unused param for code from other file.")]
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct MediaTimelineControllerFailedEventArgs

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.System
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These are ABI-side marshaling helpers for the projected FolderLauncherOptions class, hidden
     /// from editor completion.
@@ -53,6 +54,7 @@ namespace ABI.Windows.System
 #pragma warning disable CS0169
 namespace ABI.Windows.System
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.Guid("75575070-01D3-489A-9325-52F9CC6EDE0A")]
     internal partial interface IAppDiagnosticInfoWatcher : global::Windows.System.IAppDiagnosticInfoWatcher
@@ -272,6 +274,7 @@ namespace ABI.Windows.System
 
 namespace ABI.Windows.System
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This attribute lets an object that only wraps a native pointer be cast to the projected
     /// interface at run time. The Guid must match the interface IID for that cast to find it.
@@ -363,6 +366,7 @@ namespace ABI.Windows.System
 
 namespace ABI.Windows.System
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The Guid must equal the IAppMemoryReport2 IID. It is a separate interface from
     /// IAppMemoryReport and is queried on its own.
@@ -395,6 +399,7 @@ namespace ABI.Windows.System
 
 namespace ABI.Windows.System
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The Guid must equal the interface IID, or casts of native event args to this interface will
     /// not resolve.
@@ -447,6 +452,7 @@ namespace ABI.Windows.System
 
 namespace ABI.Windows.System
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The Guid must equal the interface IID, or casts of native objects to this interface will not
     /// resolve.

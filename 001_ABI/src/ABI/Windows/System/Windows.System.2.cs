@@ -7,6 +7,7 @@ using WinRT;
 
 namespace ABI.Windows.System
 {
+    using Windows = global::Windows;
     /// <summary>
     /// Native callers reach this report through these static entry points. Each one finds the
     /// managed object behind thisPtr and returns an HRESULT, with 0 meaning success.

@@ -10,6 +10,7 @@ using WinRT;
 #nullable enable
 namespace ABI.Windows.System
 {
+    using WinRT = global::WinRT;
     [Guid("5C6C279C-D7CA-4779-9188-4057219CE64C")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     unsafe partial interface IMemoryManagerStatics : global::Windows.System.IMemoryManagerStatics

@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace Windows.ApplicationModel.Chat
 {
+    using System = global::System;
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]

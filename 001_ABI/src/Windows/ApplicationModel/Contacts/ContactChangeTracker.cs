@@ -4,6 +4,7 @@ using WinRT;
 
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -52,6 +53,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -94,6 +96,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -134,6 +137,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -175,6 +179,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -214,6 +219,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -253,6 +259,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -292,6 +299,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -331,6 +339,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -370,6 +379,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -409,6 +419,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -448,6 +459,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -487,6 +499,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -525,6 +538,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -564,6 +578,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -603,6 +618,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
@@ -642,6 +658,7 @@ namespace Windows.ApplicationModel.Contacts
 }
 namespace Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #pragma warning disable CA2002
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]

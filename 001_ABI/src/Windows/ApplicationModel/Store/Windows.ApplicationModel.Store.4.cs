@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Windows.ApplicationModel.Store
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass(nameof(_default))]
     [global::WinRT.ObjectReferenceWrapper("_inner")]

@@ -6,6 +6,7 @@ using Windows.Foundation.Metadata;
 using Windows.Foundation;
 namespace Windows.ApplicationModel.VoiceCommands
 {
+    using System = global::System;
     #nullable enable
     [ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]

@@ -5,6 +5,7 @@
 
 namespace Windows.Data.Json
 {
+    using System = global::System;
     /// <summary>
     /// JsonArray is a Windows Runtime class that provides APIs to convert JsonArray to a string and vice versa, and to retrieve individual named values from an array.
     /// </summary>

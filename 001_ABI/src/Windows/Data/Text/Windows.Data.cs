@@ -8,6 +8,7 @@ using Windows.Foundation.Metadata;
 using WinRT;
 namespace Windows.Data.Text
 {
+    using System = global::System;
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -290,6 +291,7 @@ namespace Windows.Data.Text
 }
 namespace Windows.Data.Pdf
 {
+    using System = global::System;
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -419,6 +421,7 @@ namespace Windows.Data.Pdf
 }
 namespace Windows.Data.Json
 {
+    using System = global::System;
     [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]

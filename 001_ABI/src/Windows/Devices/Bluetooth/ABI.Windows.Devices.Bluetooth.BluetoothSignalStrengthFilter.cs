@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace Windows.Devices.Bluetooth
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]

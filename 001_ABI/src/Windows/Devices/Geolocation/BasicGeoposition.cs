@@ -1,5 +1,6 @@
 namespace Windows.Devices.Geolocation
 {
+    using System = global::System;
     /// <summary>
     /// There are no range checks. Latitude, longitude and altitude are stored as given, including
     /// NaN.

@@ -1,5 +1,6 @@
 namespace Windows.Devices.Input
 {
+    using System = global::System;
     /// <summary>
     /// X and Y are signed and stored without clamping. default(MouseDelta) is 0,0.
     /// </summary>

@@ -6,6 +6,7 @@
 
 namespace Windows.Devices.Sensors
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -94,6 +95,7 @@ namespace Windows.Devices.Sensors
 
 namespace Windows.Devices.Sensors
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -302,6 +304,7 @@ namespace Windows.Devices.Sensors
 
 namespace Windows.Devices.Sensors
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -359,6 +362,7 @@ namespace Windows.Devices.Sensors
 
 namespace Windows.Devices.Sensors
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -435,6 +439,7 @@ namespace Windows.Devices.Sensors
 
 namespace Windows.Devices.Sensors
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -490,6 +495,7 @@ namespace Windows.Devices.Sensors
 
 namespace Windows.Devices.Sensors
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]

@@ -10,6 +10,7 @@ using WinRT;
 using WinRT.Interop;
 namespace Windows.Devices.Sms
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -97,6 +98,7 @@ namespace Windows.Devices.Sms
 }
 namespace Windows.Devices.Sms
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -205,6 +207,7 @@ namespace Windows.Devices.Sms
 }
 namespace Windows.Devices.Sms
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -282,6 +285,7 @@ namespace Windows.Devices.Sms
 }
 namespace Windows.Devices.Sms
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace Windows.Foundation.Numerics
 {
+    using System = global::System;
     /// <summary>
     /// Sequential layout of numerator then denominator. Both are stored as given, with no reduction
     /// or check.

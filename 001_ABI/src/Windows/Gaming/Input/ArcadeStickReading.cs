@@ -3,6 +3,7 @@ using WinRT;
 
 namespace Windows.Gaming.Input
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors a native struct. The contract version 196608u is 3 &lt;&lt; 16, which means version
     /// 3.

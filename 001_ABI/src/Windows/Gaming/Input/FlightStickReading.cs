@@ -3,6 +3,7 @@ using WinRT;
 
 namespace Windows.Gaming.Input
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors a native struct. The contract version 262144u is 4 &lt;&lt; 16, which means version
     /// 4. The field order is fixed by the layout.

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace Windows.Gaming.Input
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors a native struct. The contract version 65536u is 1 &lt;&lt; 16, which means version
     /// 1. The order of the eight fields must match the native layout.

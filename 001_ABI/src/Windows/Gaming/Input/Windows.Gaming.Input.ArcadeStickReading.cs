@@ -5,6 +5,7 @@ using WinRT;
 
 namespace Windows.Gaming.Input
 {
+    using System = global::System;
     /// <summary>
     /// Fields are laid out sequentially in declaration order, so their order and types must stay as
     /// they are to match the value the operating system exchanges.

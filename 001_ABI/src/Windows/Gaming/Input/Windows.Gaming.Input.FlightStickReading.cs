@@ -5,6 +5,7 @@ using WinRT;
 
 namespace Windows.Gaming.Input
 {
+    using System = global::System;
     /// <summary>
     /// Sequential layout in declaration order, so do not reorder or retype these fields.
     /// </summary>

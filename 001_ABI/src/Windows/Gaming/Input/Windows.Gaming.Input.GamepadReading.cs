@@ -5,6 +5,7 @@ using WinRT;
 
 namespace Windows.Gaming.Input
 {
+    using System = global::System;
     /// <summary>
     /// Sequential layout in declaration order, so field order and types must not change.
     /// </summary>

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace Windows.Gaming.Input
 {
+    using System = global::System;
     /// <summary>
     /// Sequential layout in declaration order. Values are stored as given, and nothing here clamps
     /// them or checks their range.

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace Windows.Graphics.Display
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors a native struct. The contract version 393216u is 6 &lt;&lt; 16, which means version
     /// 6.

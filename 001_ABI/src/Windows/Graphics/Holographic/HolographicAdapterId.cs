@@ -3,6 +3,7 @@ using WinRT;
 
 namespace Windows.Graphics.Holographic
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors a native struct. The contract version 131072u is 2 &lt;&lt; 16, which means version
     /// 2.

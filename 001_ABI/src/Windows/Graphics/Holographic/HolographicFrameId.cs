@@ -3,6 +3,7 @@ using WinRT;
 
 namespace Windows.Graphics.Holographic
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors a native struct. The contract version 655360u is 10 &lt;&lt; 16, which means version
     /// 10.

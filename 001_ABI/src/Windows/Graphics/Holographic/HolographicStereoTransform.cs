@@ -4,6 +4,7 @@ using WinRT;
 
 namespace Windows.Graphics.Holographic
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors a native struct holding one matrix per eye. Left must stay before Right to match the
     /// layout.

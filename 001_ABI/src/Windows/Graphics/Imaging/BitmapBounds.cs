@@ -3,6 +3,7 @@ using WinRT;
 
 namespace Windows.Graphics.Imaging
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors a Windows Runtime struct, so the order and types of its fields must match the native
     /// layout. Reordering or retyping a field would change how values cross the interop boundary.

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace Windows.Graphics.Imaging
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors a native struct, so field order and types are part of the interop contract and must
     /// not change.

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace Windows.Graphics.Imaging
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors a native struct. Field order is fixed by the interop layout.
     /// </summary>

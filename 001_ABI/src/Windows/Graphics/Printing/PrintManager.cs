@@ -8,6 +8,7 @@ using WinRT;
 
 namespace Windows.Graphics.Printing
 {
+    using System = global::System;
     [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]

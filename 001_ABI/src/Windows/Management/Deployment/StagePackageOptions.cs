@@ -8,6 +8,7 @@ using WinRT;
 
 namespace Windows.Management.Deployment
 {
+    using System = global::System;
     [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.19041.0")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 655360u)]
     [WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]

@@ -6,6 +6,7 @@ using WinRT;
 using WinRT.CompilerServices;
 namespace Windows.Media.Audio
 {
+    using System = global::System;
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]

@@ -1,6 +1,7 @@
 #nullable enable
 namespace Windows.Media.Core
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClass("_default")]
     [WinRT.ObjectReferenceWrapper("_inner")]

@@ -14,6 +14,7 @@ using WinRT;
 #pragma warning disable 8019 // unnecessary using directive
 namespace Windows.Media.Effects
 {
+    using System = global::System;
     // Managed wrapper over a native audio frame context. Two wrappers count as equal when they
     // hold the same native pointer.
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]

@@ -14,6 +14,7 @@ using WinRT;
 #pragma warning disable 8019 // unnecessary using directive
 namespace Windows.Media.Effects
 {
+    using System = global::System;
     // Managed wrapper over a native video frame context. Its identity is the wrapped native
     // pointer, not the managed instance.
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]

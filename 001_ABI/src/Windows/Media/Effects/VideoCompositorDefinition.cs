@@ -16,6 +16,7 @@ using WinRT;
 #pragma warning disable 8019 // unnecessary using directive
 namespace Windows.Media.Effects
 {
+    using System = global::System;
     // Wraps a native compositor definition. The activatable class id and property set are read
     // from the native object each time, not stored here.
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]

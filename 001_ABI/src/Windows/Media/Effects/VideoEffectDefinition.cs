@@ -16,6 +16,7 @@ using WinRT;
 #pragma warning disable 8019 // unnecessary using directive
 namespace Windows.Media.Effects
 {
+    using System = global::System;
     // Wraps a native video effect definition. Identity and hashing follow the native pointer, not
     // the managed object.
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]

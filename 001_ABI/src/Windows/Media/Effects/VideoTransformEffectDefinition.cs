@@ -21,6 +21,7 @@ using WinRT;
 #pragma warning disable 8019 // unnecessary using directive
 namespace Windows.Media.Effects
 {
+    using System = global::System;
     // Its default interface is IVideoEffectDefinition. The transform settings live on two further
     // interfaces, which are reached through _lazyInterfaces.
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]

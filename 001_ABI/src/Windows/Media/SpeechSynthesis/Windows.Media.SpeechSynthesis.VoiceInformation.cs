@@ -1,5 +1,6 @@
 namespace Windows.Media.SpeechSynthesis
 {
+    using System = global::System;
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]

@@ -2,6 +2,7 @@ using System;
 
 namespace Windows.Networking.BackgroundTransfer
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]

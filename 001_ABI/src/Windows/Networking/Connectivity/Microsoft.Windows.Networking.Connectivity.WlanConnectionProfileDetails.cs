@@ -4,6 +4,7 @@ using WinRT;
 
 namespace Windows.Networking.Connectivity
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass(nameof(_default))]
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]

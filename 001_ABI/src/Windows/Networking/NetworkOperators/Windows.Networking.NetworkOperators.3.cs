@@ -2,6 +2,7 @@ using System;
 
 namespace Windows.Networking.NetworkOperators
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
@@ -107,6 +108,7 @@ namespace Windows.Networking.NetworkOperators
 }
 namespace Windows.Networking.NetworkOperators
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
@@ -172,6 +174,7 @@ namespace Windows.Networking.NetworkOperators
 }
 namespace Windows.Networking.NetworkOperators
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
@@ -234,6 +237,7 @@ namespace Windows.Networking.NetworkOperators
 }
 namespace Windows.Networking.NetworkOperators
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]

@@ -3,6 +3,7 @@
 #pragma warning disable 1591 // warning CS1591: Missing XML comment for publicly visible type or member '...'
 #nullable enable
 namespace Windows.Perception.Spatial {
+    using System = global::System;
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass(nameof(_default))]

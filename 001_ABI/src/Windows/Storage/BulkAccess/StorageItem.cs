@@ -1,4 +1,5 @@
 namespace Windows.Storage.BulkAccess;
+using System = global::System;
 
 using System;
 using System.Runtime.InteropServices;

@@ -1,4 +1,5 @@
 namespace Windows.Storage.Compression;
+using System = global::System;
 
 using System;
 using System.Runtime.InteropServices;

@@ -6,6 +6,7 @@ using WinRT;
 using WinRT.Interop;
 namespace Windows.Storage.Streams
 {
+    using System = global::System;
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [ProjectedRuntimeClass("_default")]

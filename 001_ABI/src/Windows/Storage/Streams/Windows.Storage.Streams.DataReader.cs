@@ -1,5 +1,6 @@
 namespace Windows.Storage.Streams
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -233,6 +234,7 @@ namespace Windows.Storage.Streams
 }
 namespace Windows.Storage.Streams
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]

@@ -4,6 +4,7 @@ using WinRT;
 
 namespace Windows.UI.Composition
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 131072u)]

@@ -7,6 +7,7 @@ using WinRT.Interop;
 #nullable enable
 namespace Windows.UI.Composition
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]

@@ -1,5 +1,6 @@
 namespace Windows.UI.Composition
 {
+    using System = global::System;
 #pragma warning disable CA1416
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClass("_default")]

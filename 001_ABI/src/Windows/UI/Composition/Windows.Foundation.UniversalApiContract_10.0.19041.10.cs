@@ -1,6 +1,7 @@
 using System;
 
 namespace Windows.UI.Composition {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]

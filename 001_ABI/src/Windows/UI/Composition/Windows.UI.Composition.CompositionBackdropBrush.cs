@@ -2,6 +2,7 @@ using System;
 
 namespace Windows.UI.Composition
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     [global::WinRT.ProjectedRuntimeClass(nameof(_default))]

@@ -1,5 +1,6 @@
 namespace Windows.UI.Input
 {
+    using System = global::System;
 #pragma warning disable CA1416
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]

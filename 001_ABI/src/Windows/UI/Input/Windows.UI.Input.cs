@@ -1,5 +1,6 @@
 namespace Windows.UI.Input
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -41,6 +42,7 @@ namespace Windows.UI.Input
 
 namespace Windows.UI.Input
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -79,6 +81,7 @@ namespace Windows.UI.Input
 
 namespace Windows.UI.Input
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -118,6 +121,7 @@ namespace Windows.UI.Input
 
 namespace Windows.UI.Input
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -157,6 +161,7 @@ namespace Windows.UI.Input
 
 namespace Windows.UI.Input
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]

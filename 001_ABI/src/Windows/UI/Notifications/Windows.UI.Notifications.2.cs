@@ -1,5 +1,6 @@
 namespace Windows.UI.Notifications
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -40,6 +41,7 @@ namespace Windows.UI.Notifications
 
 namespace Windows.UI.Notifications
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -79,6 +81,7 @@ namespace Windows.UI.Notifications
 
 namespace Windows.UI.Notifications
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -118,6 +121,7 @@ namespace Windows.UI.Notifications
 
 namespace Windows.UI.Notifications
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -155,6 +159,7 @@ namespace Windows.UI.Notifications
 
 namespace Windows.UI.Notifications
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -194,6 +199,7 @@ namespace Windows.UI.Notifications
 
 namespace Windows.UI.Notifications
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -230,6 +236,7 @@ namespace Windows.UI.Notifications
 
 namespace Windows.UI.Notifications
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -269,6 +276,7 @@ namespace Windows.UI.Notifications
 
 namespace Windows.UI.Notifications
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -306,6 +314,7 @@ namespace Windows.UI.Notifications
 
 namespace Windows.UI.Notifications
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -345,6 +354,7 @@ namespace Windows.UI.Notifications
 
 namespace Windows.UI.Notifications
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -385,6 +395,7 @@ namespace Windows.UI.Notifications
 
 namespace Windows.UI.Notifications
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]
@@ -426,6 +437,7 @@ namespace Windows.UI.Notifications
 
 namespace Windows.UI.Notifications
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]

@@ -4,6 +4,7 @@
 
 namespace Windows.UI.WebUI
 {
+    using System = global::System;
     /// <summary>
     /// Class implementing
     /// <see cref="Windows.ApplicationModel.Activation.IAppointmentsProviderRemoveAppointmentActivatedEventArgs"/>

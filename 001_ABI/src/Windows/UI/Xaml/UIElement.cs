@@ -2,6 +2,7 @@ using System;
 
 namespace Windows.UI.Xaml
 {
+    using System = global::System;
 #pragma warning disable CS0169
 #pragma warning disable CS0649
 #pragma warning disable CS8981

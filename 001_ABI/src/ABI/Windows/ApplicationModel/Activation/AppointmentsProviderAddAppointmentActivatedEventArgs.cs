@@ -9,6 +9,7 @@ using Windows.ApplicationModel.Activation;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the runtime class. They are hidden from the editor because
     /// application code works with the projected class.

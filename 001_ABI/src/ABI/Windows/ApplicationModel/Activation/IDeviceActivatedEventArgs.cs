@@ -7,6 +7,7 @@ using global::System.Threading;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Runtime-supplied implementation of this interface for objects that implement
     /// IDynamicInterfaceCastable. A cast to the public interface on such an object lands here, so

@@ -7,6 +7,7 @@ using global::System.Threading;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The Guid is the interface identity used when the underlying object is queried. It must stay
     /// equal to the identity of the public interface's contract.

@@ -7,6 +7,7 @@ using global::System.Threading;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This interface spans three public contracts: the receiver one, ILaunchActivatedEventArgs and
     /// IActivatedEventArgs. Each inherited member below needs a forwarding body, or calls through

@@ -7,6 +7,7 @@ using global::System.Threading;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Default interface members here are only reached through a dynamic cast, never by a class
     /// implementing this interface directly.

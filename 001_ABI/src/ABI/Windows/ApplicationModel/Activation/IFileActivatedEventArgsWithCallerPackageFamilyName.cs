@@ -7,6 +7,7 @@ using global::System.Threading;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Caller-package variant of file activation. Only the IActivatedEventArgs members get
     /// forwarders here; the interface's own members come from the public interface.

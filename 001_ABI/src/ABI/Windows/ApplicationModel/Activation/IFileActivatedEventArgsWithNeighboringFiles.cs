@@ -8,6 +8,7 @@ using global::System.Threading;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Extends file activation, so both the IFileActivatedEventArgs members and the
     /// IActivatedEventArgs members need forwarders. Leaving one out would leave that base member

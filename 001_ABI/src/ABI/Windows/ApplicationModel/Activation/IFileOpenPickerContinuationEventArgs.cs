@@ -7,6 +7,7 @@ using global::System.Threading;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Continuation args inherit IContinuationActivatedEventArgs as well. Its ContinuationData
     /// therefore needs its own forwarder alongside Kind and PreviousExecutionState.

@@ -7,6 +7,7 @@ using global::System.Threading;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Like the open-picker continuation, this carries three contracts. Each inherited member needs
     /// a forwarder.

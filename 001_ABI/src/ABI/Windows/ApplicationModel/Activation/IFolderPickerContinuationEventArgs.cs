@@ -7,6 +7,7 @@ using global::System.Threading;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Folder-picker continuation. It forwards the same three inherited members as the file-picker
     /// continuations.

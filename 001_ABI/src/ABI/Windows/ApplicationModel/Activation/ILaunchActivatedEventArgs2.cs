@@ -7,6 +7,7 @@ using global::System.Threading;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The second launch contract inherits the first. Arguments and TileId must therefore be
     /// forwarded here as well as Kind and PreviousExecutionState.

@@ -7,6 +7,8 @@ using global::System.Threading;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Besides forwarders, this interface holds a native-callable entry point for the
     /// PrelaunchActivated getter.

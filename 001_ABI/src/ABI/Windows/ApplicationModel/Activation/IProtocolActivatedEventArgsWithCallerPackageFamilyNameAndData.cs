@@ -7,6 +7,7 @@ using global::System.Threading;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Protocol variant carrying the caller package and data. Only the IActivatedEventArgs members
     /// get forwarders here.

@@ -7,6 +7,7 @@ using global::System.Threading;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Dynamic-cast implementation for share-target activation.
     /// </summary>

@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These are marshaling helpers for the LaunchActivatedEventArgs runtime class, hidden from
     /// IntelliSense. Null maps to null or a zero pointer throughout instead of throwing.

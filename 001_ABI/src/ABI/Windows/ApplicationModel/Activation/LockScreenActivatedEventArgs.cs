@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These are marshaling helpers for the LockScreenActivatedEventArgs runtime class, kept out of
     /// IntelliSense. A null object gives a null marshaler or a zero pointer.

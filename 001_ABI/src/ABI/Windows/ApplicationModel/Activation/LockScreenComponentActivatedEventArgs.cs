@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These are marshaling helpers for the LockScreenComponentActivatedEventArgs runtime class,
     /// hidden from IntelliSense. Null input yields null or a zero pointer.

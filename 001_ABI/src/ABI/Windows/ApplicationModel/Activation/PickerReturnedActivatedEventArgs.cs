@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These are marshaling helpers for the PickerReturnedActivatedEventArgs runtime class, kept
     /// out of IntelliSense. Every entry point turns null into null or a zero pointer.

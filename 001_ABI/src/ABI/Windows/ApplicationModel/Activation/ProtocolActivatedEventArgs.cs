@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These are marshaling helpers for the ProtocolActivatedEventArgs runtime class, hidden from
     /// IntelliSense. A null object maps to null or a zero pointer.

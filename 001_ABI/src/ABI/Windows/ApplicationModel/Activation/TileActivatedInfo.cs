@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
     using global::System;
     using WinRT;
     

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CA1416 // This code may execute on all operating systems
 #pragma warning disable CA1418 // valid values for OSPlatformAttribute
     /// <summary>

@@ -1,5 +1,7 @@
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds static marshaling helpers only and has no fields. Hiding it from the editor keeps
     /// these ABI entry points out of completion lists.

@@ -1,5 +1,7 @@
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds static marshaling helpers only and carries no instance state. It is hidden from the
     /// editor like the other ABI helpers.

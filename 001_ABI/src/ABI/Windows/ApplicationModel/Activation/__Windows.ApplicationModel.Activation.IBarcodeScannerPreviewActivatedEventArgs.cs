@@ -1,5 +1,7 @@
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds static entry points only. There are no fields, so a copy of the struct carries
     /// nothing.

@@ -1,5 +1,7 @@
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds marshaling helpers for CachedFileUpdaterActivatedEventArgs. All members are static and
     /// hidden from editor completion.

@@ -1,5 +1,7 @@
 namespace ABI.Windows.ApplicationModel.Activation
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds static marshaling entry points for CommandLineActivatedEventArgs, hidden from editor
     /// completion. It has no fields.

@@ -6,6 +6,7 @@ using global::WinRT.Interop;
 #pragma warning disable CS0067
 namespace ABI.Windows.ApplicationModel.AppExtensions
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Kept out of IntelliSense because only marshaling code is expected to use these members.
     /// </summary>

@@ -6,6 +6,7 @@ using global::WinRT.Interop;
 #pragma warning disable CS0067
 namespace ABI.Windows.ApplicationModel.AppExtensions
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense: only the marshaling layer uses these members.
     /// </summary>

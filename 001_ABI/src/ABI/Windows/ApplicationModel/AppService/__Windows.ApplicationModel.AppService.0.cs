@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.AppService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native callers reach this interface through dynamic casting, so each method must keep its
     /// stdcall signature and return an HRESULT.

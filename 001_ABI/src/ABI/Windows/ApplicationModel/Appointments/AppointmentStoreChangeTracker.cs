@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Appointments
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. The struct only groups static conversion helpers for the
     /// projected tracker type.

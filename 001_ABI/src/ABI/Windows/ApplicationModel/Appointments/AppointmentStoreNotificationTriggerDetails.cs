@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Appointments
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. The struct holds only static helpers for converting the
     /// trigger details type.

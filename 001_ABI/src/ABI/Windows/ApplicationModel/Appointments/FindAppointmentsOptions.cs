@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Appointments
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct FindAppointmentsOptions
     {

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a managed object that implements the projected interface be handed to native callers.
     /// Each static method below is one vtable slot. The number in a method's name is its slot

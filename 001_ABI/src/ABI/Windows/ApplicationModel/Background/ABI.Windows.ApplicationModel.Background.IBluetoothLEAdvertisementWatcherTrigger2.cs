@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The watcher trigger exposes one boolean property as a getter and setter pair, using vtable
     /// slots 0 and 1.

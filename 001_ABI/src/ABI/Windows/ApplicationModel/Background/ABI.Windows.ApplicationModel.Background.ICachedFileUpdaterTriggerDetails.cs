@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// A read-only interface: native callers can query these details but cannot change them.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes only the recurrence getter. There is no setter, so native callers cannot change it.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Also implements the base background trigger interface, so a native caller can query that
     /// interface on the same object.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes only the one-shot flag. Native callers cannot change it here.
     /// </summary>

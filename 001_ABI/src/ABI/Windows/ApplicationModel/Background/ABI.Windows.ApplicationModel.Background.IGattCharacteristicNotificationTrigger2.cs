@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes the event triggering mode of the notification trigger as a read-only value.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Gives native callers read access to the Bluetooth error of the trigger result.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The monitoring scope is passed by value as the enum, so the setter assigns it directly with
     /// no conversion.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Slots 2 to 5 are shown here. The setters convert or copy the incoming value and leave any
     /// validation to the managed object.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Both properties are read only. Slot 0 is OneShot and slot 1 is TriggerType.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This struct is a static helper for crossing the native boundary and holds no data.
     /// Marshalers it creates pair with DisposeMarshaler, and raw pointers pair with DisposeAbi.
@@ -51,6 +52,7 @@ namespace ABI.Windows.ApplicationModel.Background
 }
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This helper has the same shape as the BackgroundTaskDeferral helper. It is also used to
     /// convert the args passed to the progress handler's Invoke.
@@ -82,6 +84,7 @@ namespace ABI.Windows.ApplicationModel.Background
 #pragma warning disable CS0612
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -137,6 +140,7 @@ namespace ABI.Windows.ApplicationModel.Background
 }
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This helper has the same shape as the others, except for how CreateMarshaler picks the
     /// interface. It is also used to convert the sender passed to the progress handler's Invoke.
@@ -169,6 +173,7 @@ namespace ABI.Windows.ApplicationModel.Background
 }
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct BackgroundTaskRegistrationGroup
     {
@@ -195,6 +200,7 @@ namespace ABI.Windows.ApplicationModel.Background
 }
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct BluetoothLEAdvertisementPublisherTrigger
     {

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using System = global::System;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [Guid("A6C4BAC0-51F8-4C57-AC3F-156DD1680C4F")]
     public static partial class BackgroundTaskCanceledEventHandler

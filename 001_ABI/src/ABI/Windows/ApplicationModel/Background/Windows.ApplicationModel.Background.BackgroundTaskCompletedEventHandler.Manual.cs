@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using System = global::System;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [Guid("5B38E929-A086-46A7-A678-439135822BCF")]
     public static partial class BackgroundTaskCompletedEventHandler

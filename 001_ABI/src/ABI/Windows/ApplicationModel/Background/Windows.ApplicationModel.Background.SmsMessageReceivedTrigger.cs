@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless, static-only marshaling helpers for SmsMessageReceivedTrigger, hidden from
     /// IntelliSense. Each Create or FromManaged call is paired with the matching Dispose method.

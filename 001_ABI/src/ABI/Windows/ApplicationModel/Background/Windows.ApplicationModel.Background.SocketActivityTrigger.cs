@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden conversion shim for SocketActivityTrigger. It keeps no state between calls.
     /// </summary>

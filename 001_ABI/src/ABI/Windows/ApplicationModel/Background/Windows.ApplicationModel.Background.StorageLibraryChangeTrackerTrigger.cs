@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling entry points for StorageLibraryChangeTrackerTrigger, kept out of
     /// IntelliSense.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for StorageLibraryContentChangedTrigger. Unlike the
     /// IBackgroundTrigger-based triggers, this type crosses as its own interface.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers for SystemCondition. Note that this is a condition, not a trigger, so it does
     /// not use the IBackgroundTrigger path.

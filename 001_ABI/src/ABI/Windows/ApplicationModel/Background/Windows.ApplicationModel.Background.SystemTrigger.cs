@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden, stateless marshaling helpers for SystemTrigger.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI Marshaller for <see cref = "global::Windows.ApplicationModel.Background.ActivitySensorTrigger"/>.
     /// </summary>

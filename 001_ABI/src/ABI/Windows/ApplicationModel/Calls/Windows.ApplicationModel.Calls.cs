@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Calls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI Marshaller for <see cref = "global::Windows.ApplicationModel.Calls.PhoneCallHistoryEntryAddress"/>.
     /// </summary>

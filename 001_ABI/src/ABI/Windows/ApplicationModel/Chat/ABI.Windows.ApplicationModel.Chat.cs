@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.ApplicationModel.Chat
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected RcsServiceKindSupportedChangedEventArgs class.
     /// They are hidden from editor completion because generated projection code calls them, not

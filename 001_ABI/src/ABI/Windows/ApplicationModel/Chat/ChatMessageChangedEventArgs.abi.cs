@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.ApplicationModel.Chat
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// A stateless struct of static marshaling helpers for message change notices. It is kept out
     /// of code completion.

@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.ApplicationModel.Chat
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that convert notification trigger details between managed objects and native
     /// pointers. The struct itself carries no data.

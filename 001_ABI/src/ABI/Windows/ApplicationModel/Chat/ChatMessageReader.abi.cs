@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.ApplicationModel.Chat
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless interop helpers for message readers. Every member is static, and the struct is
     /// hidden from code completion.

@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.ApplicationModel.Chat
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers for passing message stores to and from native code. The struct holds no
     /// fields.

@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.ApplicationModel.Chat
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless helpers that move store change notices across the native boundary. They are hidden
     /// from code completion as interop plumbing.

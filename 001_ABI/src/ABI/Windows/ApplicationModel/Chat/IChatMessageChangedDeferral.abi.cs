@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.ApplicationModel.Chat
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static helpers that move deferral objects across the native boundary. It is
     /// hidden from code completion because it is interop plumbing.

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Chat
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helpers that move the runtime class ChatMessageTransport across the Windows
     /// Runtime ABI. The attribute hides the struct from IntelliSense. Every Create or FromManaged

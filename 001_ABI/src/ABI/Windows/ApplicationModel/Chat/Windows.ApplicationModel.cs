@@ -1,5 +1,7 @@
 namespace ABI.Windows.ApplicationModel.Chat
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native callers reach managed chat objects through this interface. The Guid must match the
     /// native interface identifier exactly, or queries for it fail.

@@ -3,6 +3,7 @@
 #pragma warning disable 0419
 namespace ABI.Windows.ApplicationModel.Contacts
 {
+    using System = global::System;
 #if EMBED
     using global::System;
     using global::System.ComponentModel;

@@ -1,6 +1,7 @@
 #pragma warning disable
 namespace ABI.Windows.ApplicationModel.ConversationalAgent
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.ConversationalAgent
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. Every member is static, so the struct itself holds no state.
     /// </summary>

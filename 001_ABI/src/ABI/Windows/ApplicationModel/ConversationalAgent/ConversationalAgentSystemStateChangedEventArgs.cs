@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.ConversationalAgent
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. The struct has only static members and holds no state.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.ConversationalAgent
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Never offered by editor completion. It exposes only static conversion helpers.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.ConversationalAgent
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. All members are static conversions.
     /// </summary>

@@ -1,6 +1,7 @@
 #pragma warning disable 
 namespace ABI.Windows.ApplicationModel.Core
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::WinRT;
 

@@ -21,6 +21,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.DataTransfer
 {
+    using WinRT = global::WinRT;
     #pragma warning disable CA1416
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.GuidAttribute("A5CAEE9B-8708-49D1-8D36-67D25A8DA00C")]

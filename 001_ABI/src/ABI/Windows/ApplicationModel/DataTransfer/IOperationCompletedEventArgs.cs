@@ -21,6 +21,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.DataTransfer
 {
+    using WinRT = global::WinRT;
     #pragma warning disable CA1416
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.GuidAttribute("E7AF329D-051D-4FAB-B1A9-47FD77F70A41")]

@@ -21,6 +21,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.DataTransfer
 {
+    using WinRT = global::WinRT;
     #pragma warning disable CA1416
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.GuidAttribute("19CEF937-D435-4179-B6AF-14E0492B69F6")]

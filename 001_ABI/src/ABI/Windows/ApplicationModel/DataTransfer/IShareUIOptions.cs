@@ -21,6 +21,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.DataTransfer
 {
+    using WinRT = global::WinRT;
     #pragma warning disable CA1416
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.GuidAttribute("72FA8A80-342F-4D90-9551-2AE04E37680C")]

@@ -15,6 +15,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.DataTransfer
 {
+    using WinRT = global::WinRT;
     #pragma warning disable CA1416
     /// <summary>
     /// Static marshaling helpers for ShareCompletedEventArgs, hidden from IntelliSense. The struct

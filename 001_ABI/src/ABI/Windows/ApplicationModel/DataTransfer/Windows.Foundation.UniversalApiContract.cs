@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.DataTransfer
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These are static ABI marshaling helpers for DataPackagePropertySet. The struct holds no
     /// state and is hidden from editors because only projection code is meant to call it.
@@ -53,6 +54,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
 }
 namespace ABI.Windows.ApplicationModel.DataTransfer
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This follows the same marshaling rules as DataPackagePropertySet, but pointers are obtained
     /// as IDataPackagePropertySetView.
@@ -79,6 +81,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
 }
 namespace ABI.Windows.ApplicationModel.DataTransfer
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This follows the same marshaling rules as DataPackagePropertySet, but pointers are obtained
     /// as IDataPackageView.
@@ -105,6 +108,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
 }
 namespace ABI.Windows.ApplicationModel.DataTransfer
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This follows the same marshaling rules as DataPackagePropertySet, but pointers are obtained
     /// as IDataProviderDeferral.
@@ -131,6 +135,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
 }
 namespace ABI.Windows.ApplicationModel.DataTransfer
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.Guid("E7ECD720-F2F4-4A2D-920E-170A2F482A27")]
     public static partial class DataProviderHandler
@@ -209,6 +214,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
 }
 namespace ABI.Windows.ApplicationModel.DataTransfer
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This follows the same marshaling rules as DataPackagePropertySet, but pointers are obtained
     /// as IDataProviderRequest. Do_Abi_Invoke relies on this type's FromAbi to wrap the request it
@@ -236,6 +242,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
 }
 namespace ABI.Windows.ApplicationModel.DataTransfer
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This follows the same marshaling rules as DataPackagePropertySet, but pointers are obtained
     /// as IDataRequest.

@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. Holds only static conversions between the projected EmailMessage
     /// and its native IEmailMessage pointer.

@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only marshaling helpers for EmailMessageBatch, kept out of IntelliSense. Each create
     /// call is paired with its matching dispose call.

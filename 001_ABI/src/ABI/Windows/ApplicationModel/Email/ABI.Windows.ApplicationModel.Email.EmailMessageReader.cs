@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Converts EmailMessageReader between managed and native form. It is hidden from editor
     /// listings and holds no instance state.

@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden helper struct. Every member is static, so it is used by type name only and never
     /// instantiated for state.

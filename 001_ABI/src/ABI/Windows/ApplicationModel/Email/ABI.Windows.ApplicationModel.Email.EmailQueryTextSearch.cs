@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling glue for EmailQueryTextSearch, hidden from IntelliSense. Creation and
     /// disposal calls come in matching pairs.

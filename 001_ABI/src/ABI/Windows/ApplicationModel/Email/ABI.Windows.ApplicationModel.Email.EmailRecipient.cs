@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden static helpers that move EmailRecipient across the native boundary. No instance state
     /// is kept.

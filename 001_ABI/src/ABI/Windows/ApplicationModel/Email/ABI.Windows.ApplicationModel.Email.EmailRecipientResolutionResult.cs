@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. Static conversions for EmailRecipientResolutionResult between its
     /// projected object and the native IEmailRecipientResolutionResult pointer.

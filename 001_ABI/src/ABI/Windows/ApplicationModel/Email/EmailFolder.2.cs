@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The attribute keeps this struct out of IntelliSense listings. It has no fields and only
     /// groups static helpers that convert between the projected EmailFolder and native pointers.

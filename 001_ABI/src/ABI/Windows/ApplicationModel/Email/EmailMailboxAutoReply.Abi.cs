@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CS0169 // The field '...' is never used
     /// <summary>
     /// Lets a managed object that implements the projected auto-reply interface be handed to native

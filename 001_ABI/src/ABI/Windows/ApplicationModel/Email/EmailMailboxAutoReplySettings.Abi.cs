@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CS0169 // The field '...' is never used
     /// <summary>
     /// Exposes the managed auto-reply settings object to native callers through vtable slots that

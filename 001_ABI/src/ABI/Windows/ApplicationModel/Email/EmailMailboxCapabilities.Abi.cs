@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CS0169 // The field '...' is never used
     /// <summary>
     /// Exposes a read-only set of capability flags to native callers; every slot is a getter that

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CS0169 // The field '...' is never used
     /// <summary>
     /// The second capability interface has its own GUID and vtable and is obtained separately from

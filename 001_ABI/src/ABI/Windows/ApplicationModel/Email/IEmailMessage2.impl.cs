@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native code reaches the managed object through this interface. The Guid must match the
     /// interface id native callers ask for, or the casts fail.

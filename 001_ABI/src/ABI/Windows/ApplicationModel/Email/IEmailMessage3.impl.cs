@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The Guid identifies this interface to native callers and must match it exactly.
     /// </summary>

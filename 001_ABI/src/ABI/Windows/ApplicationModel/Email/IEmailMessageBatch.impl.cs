@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The Guid must match the native interface id, or the cast fails.
     /// </summary>

@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes the query options to native code. The Guid must match the native interface id.
     /// </summary>

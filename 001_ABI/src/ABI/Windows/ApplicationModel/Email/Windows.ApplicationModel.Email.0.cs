@@ -7,6 +7,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Email
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This attribute lets a native-backed object be cast to this interface at runtime without
     /// declaring it statically. The GUID below must match the native interface ID, or the cast and
@@ -254,6 +255,7 @@ namespace ABI.Windows.ApplicationModel.Email
 
 namespace ABI.Windows.ApplicationModel.Email.DataProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This type is hidden from IntelliSense and carries no instance state. Its static helpers
     /// marshal the runtime class as a plain inspectable object.

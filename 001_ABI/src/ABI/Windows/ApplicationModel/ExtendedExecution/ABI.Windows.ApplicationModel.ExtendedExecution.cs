@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.ExtendedExecution
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.ExtendedExecution;
     using global::System;
     using global::System.Collections;
@@ -27,6 +28,7 @@ namespace ABI.Windows.ApplicationModel.ExtendedExecution
 }
 namespace ABI.Windows.ApplicationModel.ExtendedExecution
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.ExtendedExecution;
     using global::System;
     using global::System.Collections;
@@ -241,6 +243,7 @@ namespace ABI.Windows.ApplicationModel.ExtendedExecution
 }
 namespace ABI.Windows.ApplicationModel.ExtendedExecution.Foreground
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.ExtendedExecution.Foreground;
     using global::System;
     using global::System.Collections;
@@ -267,6 +270,7 @@ namespace ABI.Windows.ApplicationModel.ExtendedExecution.Foreground
 }
 namespace ABI.Windows.ApplicationModel.ExtendedExecution.Foreground
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.ExtendedExecution.Foreground;
     using global::System;
     using global::System.Collections;

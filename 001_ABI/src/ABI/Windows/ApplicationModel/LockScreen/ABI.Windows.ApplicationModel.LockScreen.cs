@@ -50,6 +50,7 @@ namespace ABI.Windows.ApplicationModel.LockScreen
 }
 namespace ABI.Windows.ApplicationModel.LockScreen
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.LockScreen;
     using global::System;
     using global::System.Collections;
@@ -120,6 +121,7 @@ namespace ABI.Windows.ApplicationModel.LockScreen
 }
 namespace ABI.Windows.ApplicationModel.LockScreen
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.LockScreen;
     using global::System;
     using global::System.Collections;
@@ -146,6 +148,7 @@ namespace ABI.Windows.ApplicationModel.LockScreen
 }
 namespace ABI.Windows.ApplicationModel.LockScreen
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.LockScreen;
     using global::System;
     using global::System.Collections;
@@ -217,6 +220,7 @@ namespace ABI.Windows.ApplicationModel.LockScreen
 }
 namespace ABI.Windows.ApplicationModel.LockScreen
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.LockScreen;
     using global::System;
     using global::System.Collections;
@@ -243,6 +247,7 @@ namespace ABI.Windows.ApplicationModel.LockScreen
 }
 namespace ABI.Windows.ApplicationModel.LockScreen
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.LockScreen;
     using global::System;
     using global::System.Collections;

@@ -7,6 +7,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.ApplicationModel.LockScreen
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("F59AA65C-9711-4DC9-A630-95B6CB8CDAD0")]
     internal partial interface ILockScreenInfo : global::Windows.ApplicationModel.LockScreen.ILockScreenInfo
@@ -157,6 +158,7 @@ namespace ABI.Windows.ApplicationModel.LockScreen
 }
 namespace ABI.Windows.ApplicationModel.LockScreen
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected LockScreenInfo, hidden from editor completion.
     /// The struct carries no data.

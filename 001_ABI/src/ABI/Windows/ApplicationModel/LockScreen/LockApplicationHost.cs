@@ -6,6 +6,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.ApplicationModel.LockScreen
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected LockApplicationHost. They have the same shape as
     /// LockScreenInfo's but target the ILockApplicationHost IID.

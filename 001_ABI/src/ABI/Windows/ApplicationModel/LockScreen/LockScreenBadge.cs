@@ -5,6 +5,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.ApplicationModel.LockScreen
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected LockScreenBadge, narrowed to the
     /// ILockScreenBadge IID. The struct holds no data.

@@ -42,6 +42,7 @@ namespace ABI.Windows.ApplicationModel.LockScreen
 }
 namespace ABI.Windows.ApplicationModel.LockScreen
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected LockScreenUnlockingDeferral, targeting the
     /// ILockScreenUnlockingDeferral IID. The struct holds no data.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.Payments;
     using global::System;
     using global::System.Collections;
@@ -41,6 +42,7 @@ namespace ABI.Windows.ApplicationModel.Payments
 }
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.Payments;
     using global::System;
     using global::System.Collections;
@@ -67,6 +69,7 @@ namespace ABI.Windows.ApplicationModel.Payments
 }
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.Payments;
     using global::System;
     using global::System.Collections;
@@ -93,6 +96,7 @@ namespace ABI.Windows.ApplicationModel.Payments
 }
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.Payments;
     using global::System;
     using global::System.Collections;

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 #if EMBED
     internal 

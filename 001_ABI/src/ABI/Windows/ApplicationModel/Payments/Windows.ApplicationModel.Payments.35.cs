@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-callable implementation of the payment item interface; all entries report failures as
     /// HRESULTs instead of throwing.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-callable implementation of the payment options interface, covering payer email, name,
     /// phone, shipping flag and shipping type.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-callable implementation of the change result, where the merchant accepts or rejects a
     /// change and may attach a message.

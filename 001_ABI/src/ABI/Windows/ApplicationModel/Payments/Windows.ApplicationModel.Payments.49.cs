@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-callable implementation of a shipping option: selection flag, label and tag.
     /// </summary>

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-callable implementation of the currency amount interface; each entry finds the
     /// managed object behind thisPtr and forwards to its property.

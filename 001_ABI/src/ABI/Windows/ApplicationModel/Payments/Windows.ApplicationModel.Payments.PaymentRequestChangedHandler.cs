@@ -2,6 +2,7 @@
 #pragma warning disable 0169 // unused member
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("5078B9E1-F398-4F2C-A27E-94D371CF6C7D")]
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public static partial class PaymentRequestChangedHandler

@@ -2,6 +2,7 @@
 #pragma warning disable 0169 // unused member
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These helpers move the projected PaymentRequestChangedResult across the native boundary as
     /// an interface pointer. A null object always becomes a zero pointer going out.

@@ -2,6 +2,7 @@
 #pragma warning disable 0169 // unused member
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These helpers move the projected PaymentRequestSubmitResult across the native boundary. A
     /// null object always becomes a null marshaler or a zero pointer.

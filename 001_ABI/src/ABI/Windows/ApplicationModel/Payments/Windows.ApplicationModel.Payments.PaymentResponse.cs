@@ -2,6 +2,7 @@
 #pragma warning disable 0169 // unused member
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These helpers carry the projected PaymentResponse to and from native code as an
     /// IPaymentResponse pointer. Null input always gives null or zero.

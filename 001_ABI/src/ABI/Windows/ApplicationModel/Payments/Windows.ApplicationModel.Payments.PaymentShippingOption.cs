@@ -2,6 +2,7 @@
 #pragma warning disable 0169 // unused member
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These helpers carry the projected PaymentShippingOption across the native boundary. A null
     /// option always marshals as null or a zero pointer.

@@ -2,6 +2,7 @@
 #pragma warning disable 0169 // unused member
 namespace ABI.Windows.ApplicationModel.Payments
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These helpers carry the projected PaymentToken across the native boundary as an
     /// IPaymentToken pointer. A null token always gives null or zero.

@@ -2,6 +2,8 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.Resources
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for ResourceLoader, hidden from completion. Generated code uses them to
     /// pass the loader to and from native code.

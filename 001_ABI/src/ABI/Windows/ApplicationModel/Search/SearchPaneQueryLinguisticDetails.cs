@@ -2,6 +2,8 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.Search
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for SearchPaneQueryLinguisticDetails, hidden from editor completion. The
     /// generated projection calls them; app code passes the projected class instead.

@@ -2,6 +2,8 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.Search
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from completion lists. These static helpers carry SearchQueryLinguisticDetails across
     /// the native boundary for the generated projection.

@@ -2,6 +2,8 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.Search
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for SearchSuggestionCollection between the projected class and its native
     /// interface pointer. They are not meant for direct use.

@@ -2,6 +2,8 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.Search
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Boundary helpers for SearchSuggestionsRequest. They are hidden from completion because only
     /// generated marshaling code uses them.

@@ -2,6 +2,8 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.Search
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers that move SearchSuggestionsRequestDeferral objects to and from native pointers. They
     /// are hidden from the editor because they serve generated code.

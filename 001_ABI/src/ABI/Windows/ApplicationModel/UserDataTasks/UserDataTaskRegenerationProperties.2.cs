@@ -3,6 +3,7 @@
 #nullable enable
 namespace ABI.Windows.ApplicationModel.UserDataTasks
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. These static helpers are called by generated marshaling code, not
     /// by application code.

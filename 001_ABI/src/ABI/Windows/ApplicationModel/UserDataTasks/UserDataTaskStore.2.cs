@@ -3,6 +3,7 @@
 #nullable enable
 namespace ABI.Windows.ApplicationModel.UserDataTasks
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. Only generated marshaling code is meant to call these helpers.
     /// </summary>

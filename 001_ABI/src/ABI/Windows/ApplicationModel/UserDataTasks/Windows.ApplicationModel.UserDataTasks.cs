@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.UserDataTasks
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static members that move a UserDataTaskListLimitedWriteOperations between its
     /// projected object form and its native pointer form. EditorBrowsable(Never) keeps it out of
@@ -72,6 +73,7 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
 }
 namespace ABI.Windows.ApplicationModel.UserDataTasks
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same layout and ownership rules as the struct above, for UserDataTaskListSyncManager.
     /// </summary>
@@ -104,6 +106,7 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
 }
 namespace ABI.Windows.ApplicationModel.UserDataTasks
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same layout and ownership rules as the structs above, for UserDataTaskManager.
     /// </summary>
@@ -135,6 +138,7 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
 }
 namespace ABI.Windows.ApplicationModel.UserDataTasks
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same layout and ownership rules as the structs above, for UserDataTaskQueryOptions.
     /// </summary>
@@ -166,6 +170,7 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
 }
 namespace ABI.Windows.ApplicationModel.UserDataTasks
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same layout and ownership rules as the structs above, for UserDataTaskReader.
     /// </summary>
@@ -197,6 +202,7 @@ namespace ABI.Windows.ApplicationModel.UserDataTasks
 }
 namespace ABI.Windows.ApplicationModel.UserDataTasks
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same layout and ownership rules as the structs above, for UserDataTaskRecurrenceProperties.
     /// </summary>

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.VoiceCommands
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("D894BB9F-21DA-44A4-98A2-FB131920A9CC")]
     internal partial interface IVoiceCommandServiceConnection : global::Windows.ApplicationModel.VoiceCommands.IVoiceCommandServiceConnection

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.ApplicationModel.VoiceCommands
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless static helpers that marshal VoiceCommandConfirmationResult in both directions. The
     /// struct is hidden from editor listings.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.VoiceCommands
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static conversion helpers. The attribute keeps this type out of editor completion
     /// lists.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.VoiceCommands
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static marshaling helpers. The attribute hides this type from editor completion.
     /// </summary>

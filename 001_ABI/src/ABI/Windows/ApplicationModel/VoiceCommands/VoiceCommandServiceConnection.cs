@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.VoiceCommands
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static helpers between VoiceCommandServiceConnection and native pointers. The
     /// attribute hides this type from editor completion.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.AllJoyn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Kept out of IntelliSense. App code uses the projected type directly.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.AllJoyn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because only generated marshaling code is meant to call these
     /// helpers.

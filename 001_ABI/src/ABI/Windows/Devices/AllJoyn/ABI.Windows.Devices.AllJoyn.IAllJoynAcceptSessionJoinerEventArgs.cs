@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.AllJoyn
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AllJoynAcceptSessionJoinerEventArgs
     {

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.AllJoyn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. These helpers exist for generated marshaling code, not for app
     /// code.

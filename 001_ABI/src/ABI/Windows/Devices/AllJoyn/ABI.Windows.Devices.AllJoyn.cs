@@ -4,6 +4,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.Devices.AllJoyn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. The struct holds no fields, and its static members form the whole
     /// marshaling contract for the projected runtime class.

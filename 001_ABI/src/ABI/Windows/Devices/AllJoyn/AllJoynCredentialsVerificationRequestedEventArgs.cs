@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.AllJoyn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected credentials-verification event args. They are hidden
     /// from editor completion so that only interop code reaches them.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.AllJoyn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected producer-stopped event args, kept out of editor
     /// completion.

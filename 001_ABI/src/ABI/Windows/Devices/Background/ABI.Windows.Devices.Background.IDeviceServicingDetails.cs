@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. Only generated marshaling code is expected to call these.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Kept out of IntelliSense. App code uses Windows.Devices.Background.DeviceUseDetails
     /// directly.

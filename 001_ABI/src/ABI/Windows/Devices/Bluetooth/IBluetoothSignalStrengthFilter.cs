@@ -9,6 +9,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Devices.Bluetooth
 {
+    using System = global::System;
     /// <summary>
     /// Receives setter calls from native code on a managed filter object, which is looked up from
     /// the native this pointer.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Enumeration
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Linq;
     using global::System.Reflection;

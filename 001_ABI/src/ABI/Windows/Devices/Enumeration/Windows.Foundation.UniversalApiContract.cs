@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Enumeration
 {
+    using System = global::System;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("84997AA2-034A-4440-8813-7D0BD479BF5A")]
     internal partial interface IDevicePicker : global::Windows.Devices.Enumeration.IDevicePicker

@@ -6,6 +6,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Devices.HumanInterfaceDevice
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless holder of static conversion helpers for HidBooleanControlDescription.
     /// EditorBrowsableState.Never hides it from editor completion.
@@ -71,6 +72,7 @@ namespace ABI.Windows.Devices.HumanInterfaceDevice
 }
 namespace ABI.Windows.Devices.HumanInterfaceDevice
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same contract as the HidBooleanControlDescription helpers, here for HidCollection.
     /// </summary>
@@ -102,6 +104,7 @@ namespace ABI.Windows.Devices.HumanInterfaceDevice
 }
 namespace ABI.Windows.Devices.HumanInterfaceDevice
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same contract as the HidBooleanControlDescription helpers, here for HidDevice.
     /// </summary>
@@ -133,6 +136,7 @@ namespace ABI.Windows.Devices.HumanInterfaceDevice
 }
 namespace ABI.Windows.Devices.HumanInterfaceDevice
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same contract as the HidBooleanControlDescription helpers, here for HidFeatureReport.
     /// </summary>
@@ -164,6 +168,7 @@ namespace ABI.Windows.Devices.HumanInterfaceDevice
 }
 namespace ABI.Windows.Devices.HumanInterfaceDevice
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same contract as the HidBooleanControlDescription helpers, here for HidInputReport.
     /// </summary>
@@ -195,6 +200,7 @@ namespace ABI.Windows.Devices.HumanInterfaceDevice
 }
 namespace ABI.Windows.Devices.HumanInterfaceDevice
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same contract as the HidBooleanControlDescription helpers, here for
     /// HidInputReportReceivedEventArgs.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static conversions for the projected PenTailButtonLongPressedEventArgs and no
     /// instance state. It is hidden from editor completion.

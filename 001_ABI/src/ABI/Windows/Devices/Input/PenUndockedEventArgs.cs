@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static conversions for the projected PenUndockedEventArgs. It is a stateless
     /// holder and hidden from editor completion.

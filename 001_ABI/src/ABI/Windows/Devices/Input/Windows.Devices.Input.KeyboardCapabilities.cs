@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Input
 {
+    using Windows = global::Windows;
     /// <summary>
     /// Static helpers only; the struct carries no state and converts the projected
     /// KeyboardCapabilities to and from native pointers.

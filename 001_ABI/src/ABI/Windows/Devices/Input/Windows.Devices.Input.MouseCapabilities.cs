@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Input
 {
+    using Windows = global::Windows;
     /// <summary>
     /// Stateless marshaling entry point for MouseCapabilities; EditorBrowsable hides it from code
     /// completion.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Input
 {
+    using Windows = global::Windows;
     /// <summary>
     /// Holds no fields; only converts MouseDevice between managed objects and native IMouseDevice
     /// pointers.

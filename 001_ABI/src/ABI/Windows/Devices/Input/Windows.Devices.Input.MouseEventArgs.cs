@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Input
 {
+    using Windows = global::Windows;
     /// <summary>
     /// Marshaling helpers for MouseEventArgs; no instance data, all members static.
     /// </summary>

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Input
 {
+    using Windows = global::Windows;
     /// <summary>
     /// Converts PenButtonListener objects to and from native IPenButtonListener pointers, singly or
     /// in arrays.

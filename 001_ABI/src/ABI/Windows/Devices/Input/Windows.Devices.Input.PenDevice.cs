@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Input
 {
+    using Windows = global::Windows;
     /// <summary>
     /// No state; bridges PenDevice between managed code and the native IPenDevice interface.
     /// </summary>

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Input
 {
+    using Windows = global::Windows;
     /// <summary>
     /// Marshaling helpers for PenDockListener; static members only, hidden from code completion.
     /// </summary>

@@ -6,6 +6,7 @@
 
 namespace ABI.Windows.Devices.Midi
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected MidiControlChangeMessage class, hidden from
     /// editor completion. The struct has no fields, so nothing is kept between calls and callers
@@ -91,6 +92,7 @@ namespace ABI.Windows.Devices.Midi
 }
 namespace ABI.Windows.Devices.Midi
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helpers as MidiControlChangeMessage, with IMidiInPort as the interface handed to native
     /// code.
@@ -132,6 +134,7 @@ namespace ABI.Windows.Devices.Midi
 }
 namespace ABI.Windows.Devices.Midi
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helpers as MidiControlChangeMessage, with IMidiMessageReceivedEventArgs as the
     /// interface handed to native code.
@@ -166,6 +169,7 @@ namespace ABI.Windows.Devices.Midi
 }
 namespace ABI.Windows.Devices.Midi
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helpers as MidiControlChangeMessage, with IMidiNoteOffMessage as the interface handed
     /// to native code.
@@ -200,6 +204,7 @@ namespace ABI.Windows.Devices.Midi
 }
 namespace ABI.Windows.Devices.Midi
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helpers as MidiControlChangeMessage, with IMidiNoteOnMessage as the interface handed to
     /// native code.
@@ -234,6 +239,7 @@ namespace ABI.Windows.Devices.Midi
 }
 namespace ABI.Windows.Devices.Midi
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helpers as MidiControlChangeMessage except CreateMarshaler, which goes through the
     /// IMidiOutPort interface marshaler.
@@ -281,6 +287,7 @@ namespace ABI.Windows.Devices.Midi
 }
 namespace ABI.Windows.Devices.Midi
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helpers as MidiControlChangeMessage, with IMidiPitchBendChangeMessage as the interface
     /// handed to native code.

@@ -1,5 +1,7 @@
 namespace ABI.Windows.Devices.Perception
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless holder of static conversions between the projected colour frame source and its
     /// native interface pointer. The attribute hides it from editor completion.

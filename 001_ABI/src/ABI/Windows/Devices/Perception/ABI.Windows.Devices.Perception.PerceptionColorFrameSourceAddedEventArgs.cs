@@ -1,5 +1,7 @@
 namespace ABI.Windows.Devices.Perception
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Empty struct that only groups the marshalling entry points for the added-event arguments.
     /// Nothing here holds instance state.

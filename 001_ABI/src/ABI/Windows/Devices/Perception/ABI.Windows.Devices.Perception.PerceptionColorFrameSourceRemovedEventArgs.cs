@@ -1,5 +1,7 @@
 namespace ABI.Windows.Devices.Perception
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Groups the conversions for the removed-event arguments. The struct has no fields and is used
     /// only through its static members.

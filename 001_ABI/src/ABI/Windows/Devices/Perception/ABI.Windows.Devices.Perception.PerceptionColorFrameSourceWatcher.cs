@@ -1,5 +1,7 @@
 namespace ABI.Windows.Devices.Perception
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshalling entry points for the colour frame source watcher. The struct carries no
     /// data of its own.

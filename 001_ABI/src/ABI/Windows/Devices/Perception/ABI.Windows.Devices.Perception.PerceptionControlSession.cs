@@ -1,5 +1,7 @@
 namespace ABI.Windows.Devices.Perception
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversions for the control session between the projected class and its native
     /// interface. The struct is never instantiated for state.

@@ -1,5 +1,7 @@
 namespace ABI.Windows.Devices.Perception
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Groups the marshalling entry points for depth-correlated camera intrinsics. The struct
     /// carries no fields.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Perception
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Kept out of IntelliSense because this struct only holds the native conversions. Application
     /// code uses the projected type of the same name.

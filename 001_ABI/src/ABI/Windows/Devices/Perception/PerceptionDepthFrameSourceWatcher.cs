@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Perception
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. This struct is only a conversion helper, and callers use the
     /// projected watcher type.

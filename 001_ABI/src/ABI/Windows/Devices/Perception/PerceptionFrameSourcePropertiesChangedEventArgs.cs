@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Perception
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Not shown in IntelliSense. The struct only bridges the projected event-args type and its
     /// native pointer.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Perception
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. This struct holds the marshaling members for the projected result
     /// type.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Perception
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Excluded from IntelliSense. Frames reach native code through these members, not through this
     /// struct directly.

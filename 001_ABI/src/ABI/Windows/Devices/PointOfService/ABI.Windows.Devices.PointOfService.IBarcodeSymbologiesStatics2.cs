@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native callers reach the managed object behind thisPtr through this interface; the GUID must
     /// match the Windows Runtime interface identity or lookups by that identity will not find it.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Each entry point here forwards one symbology attribute to the managed object found for
     /// thisPtr and reports exceptions as failure codes.

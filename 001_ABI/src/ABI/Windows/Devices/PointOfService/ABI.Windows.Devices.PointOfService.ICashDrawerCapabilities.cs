@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// All members are read-only capability flags plus the power reporting kind; nothing here
     /// changes device state.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Write-only timing and tone settings for the close alarm, apart from the frequency, which can
     /// also be read.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Read-only drawer status: a kind enum and an extended uint code.
     /// </summary>

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Entry points for a scanner that has been claimed; each call acts on the object found for
     /// thisPtr.

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Field-less marshaling host; size 1 only because a struct cannot be empty in layout.
     /// </summary>

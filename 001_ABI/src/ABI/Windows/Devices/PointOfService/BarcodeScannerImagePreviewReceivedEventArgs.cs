@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling host for image preview event args; no fields, size fixed at one byte by layout.
     /// </summary>

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static ABI helpers for symbology attributes; the struct is an empty holder of one byte.
     /// </summary>

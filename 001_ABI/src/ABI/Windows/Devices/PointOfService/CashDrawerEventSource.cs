@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling host for the drawer event source; empty struct sized to one byte.
     /// </summary>

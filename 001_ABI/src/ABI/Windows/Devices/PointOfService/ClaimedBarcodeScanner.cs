@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling host for the claimed scanner; members only delegate to the inspectable marshaler.
     /// </summary>

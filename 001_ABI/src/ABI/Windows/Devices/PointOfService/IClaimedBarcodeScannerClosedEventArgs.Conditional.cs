@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("CF7D5489-A22C-4C65-A901-88D77D833954")]
     internal interface IClaimedBarcodeScannerClosedEventArgs : global::Windows.Devices.PointOfService.IClaimedBarcodeScannerClosedEventArgs

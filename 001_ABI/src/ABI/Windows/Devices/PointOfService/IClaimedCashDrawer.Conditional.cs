@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     using global::Windows.Devices.PointOfService;
     using global::Windows.Foundation;
 

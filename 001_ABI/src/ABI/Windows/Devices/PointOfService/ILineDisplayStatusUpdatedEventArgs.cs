@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
 #nullable enable
     /// <summary>
     /// Native-facing side of the status-updated event arguments. It exposes only the power status

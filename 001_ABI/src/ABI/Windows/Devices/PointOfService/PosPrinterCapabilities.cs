@@ -2,6 +2,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helper for the projected PosPrinterCapabilities class. It is hidden from editor
     /// completion lists, so application code works with the projected type instead.

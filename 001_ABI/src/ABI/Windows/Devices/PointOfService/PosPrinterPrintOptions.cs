@@ -2,6 +2,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Converts the projected PosPrinterPrintOptions class for native calls. It is kept out of
     /// editor completion lists.

@@ -2,6 +2,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helper for the event arguments of a release-device request. It is hidden from
     /// editor completion lists because only the interop layer calls it.

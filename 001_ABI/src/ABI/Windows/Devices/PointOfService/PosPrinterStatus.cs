@@ -2,6 +2,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Converts the projected PosPrinterStatus class to and from native pointers. It is hidden from
     /// editor completion lists.

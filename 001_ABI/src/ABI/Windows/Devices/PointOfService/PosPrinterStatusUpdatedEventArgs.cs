@@ -2,6 +2,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.Devices.PointOfService
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Interop helper for the projected PosPrinterStatusUpdatedEventArgs class. It is hidden from
     /// editor completion lists because applications use the projected type.

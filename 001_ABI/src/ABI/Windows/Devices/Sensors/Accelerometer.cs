@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helpers that convert Accelerometer to and from native interface pointers. They
     /// are hidden from editor completion lists.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for passing AccelerometerDataThreshold across the native boundary. Every member is
     /// static and the struct holds no data.

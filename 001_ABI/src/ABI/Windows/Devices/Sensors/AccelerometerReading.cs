@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for AccelerometerReading. The struct has no fields and only groups these
     /// static conversions.

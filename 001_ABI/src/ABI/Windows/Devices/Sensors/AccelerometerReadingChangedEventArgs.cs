@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Converts AccelerometerReadingChangedEventArgs between its projected class and native
     /// pointers, either alone or in arrays.

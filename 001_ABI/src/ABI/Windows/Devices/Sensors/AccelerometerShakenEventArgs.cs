@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers for AccelerometerShakenEventArgs at the native boundary. Nothing is stored in
     /// the struct itself.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless helpers that turn ActivitySensor into native IActivitySensor pointers and back,
     /// singly or as arrays.

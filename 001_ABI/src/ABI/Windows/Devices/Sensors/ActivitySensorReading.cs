@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected ActivitySensorReading. They are hidden from
     /// IntelliSense because only interop code is meant to call them.

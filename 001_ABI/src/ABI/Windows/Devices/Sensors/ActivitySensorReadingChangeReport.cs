@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI-side helpers for ActivitySensorReadingChangeReport. The attribute keeps them out of
     /// IntelliSense, since application code works with the projected class.

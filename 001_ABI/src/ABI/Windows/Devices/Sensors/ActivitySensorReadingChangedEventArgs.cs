@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Interop marshaling for ActivitySensorReadingChangedEventArgs. It is hidden from IntelliSense
     /// and intended only for projection code.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling entry points for ActivitySensorTriggerDetails. They are hidden from IntelliSense
     /// because they belong to the interop layer.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden marshaling helpers for the projected Altimeter. Only interop code is meant to call
     /// them.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI helpers for AltimeterReading. The attribute hides them from IntelliSense, since
     /// application code uses the projected class.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Interop helpers for AltimeterReadingChangedEventArgs. They are hidden from IntelliSense and
     /// meant only for projection code.

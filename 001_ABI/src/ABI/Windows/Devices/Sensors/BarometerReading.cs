@@ -5,6 +5,7 @@
 #nullable enable
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     #if EMBED
     internal

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>

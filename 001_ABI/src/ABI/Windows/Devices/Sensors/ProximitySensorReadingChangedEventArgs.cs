@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct Accelerometer
     {

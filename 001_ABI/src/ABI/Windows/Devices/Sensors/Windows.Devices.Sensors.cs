@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.Devices.Sensors
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.StructLayoutAttribute(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
     public struct BarometerReading

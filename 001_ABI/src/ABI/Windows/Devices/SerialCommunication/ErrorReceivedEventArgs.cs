@@ -1,6 +1,7 @@
 using System;
 
 namespace ABI.Windows.Devices.SerialCommunication {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for the serial port's ErrorReceivedEventArgs. The struct is hidden from
     /// editors and has no instance state.

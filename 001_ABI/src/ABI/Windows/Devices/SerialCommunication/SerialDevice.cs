@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.SerialCommunication
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless static helpers that move SerialDevice between managed code and native pointers.
     /// The attribute keeps the struct out of editor completion lists.

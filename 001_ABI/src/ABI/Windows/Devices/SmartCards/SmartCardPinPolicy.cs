@@ -1,6 +1,7 @@
 using System;
 
 namespace ABI.Windows.Devices.SmartCards {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected SmartCardPinPolicy. The struct is hidden from
     /// IntelliSense and holds no instance state.

@@ -1,6 +1,7 @@
 using System;
 
 namespace ABI.Windows.Devices.SmartCards {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that move SmartCardPinResetDeferral between its projected class and native
     /// interface pointers. The struct holds no data.

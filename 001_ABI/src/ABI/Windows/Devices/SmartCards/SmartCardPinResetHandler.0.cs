@@ -9,6 +9,7 @@ using WinRT.Interop;
 #pragma warning disable CS8305
 namespace ABI.Windows.Devices.SmartCards
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [Guid("138D5E40-F3BC-4A5C-B41D-4B4EF684E237")]
     public static partial class SmartCardPinResetHandler

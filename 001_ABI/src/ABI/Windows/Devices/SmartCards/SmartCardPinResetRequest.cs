@@ -1,6 +1,7 @@
 using System;
 
 namespace ABI.Windows.Devices.SmartCards {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for SmartCardPinResetRequest, the request argument that the PIN reset
     /// handler receives. The struct has no instance fields.

@@ -1,6 +1,7 @@
 using System;
 
 namespace ABI.Windows.Devices.SmartCards {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for SmartCardProvisioning, which is also the sender the PIN reset handler
     /// passes on. The struct is stateless.

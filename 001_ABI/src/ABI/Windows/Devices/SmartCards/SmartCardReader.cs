@@ -1,6 +1,7 @@
 using System;
 
 namespace ABI.Windows.Devices.SmartCards {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Moves SmartCardReader between projected objects and native interface pointers. All members
     /// are static.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Sms
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversion helpers for the SmsBroadcastMessage class, hidden from editor completion.
     /// The struct holds no state, and every member is a pure forwarder to the WinRT runtime
@@ -76,6 +77,7 @@ namespace ABI.Windows.Devices.Sms
 }
 namespace ABI.Windows.Devices.Sms
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same conversions and release pairings as for SmsBroadcastMessage, with ISmsDevice2 as the
     /// interface handed to native code.
@@ -103,6 +105,7 @@ namespace ABI.Windows.Devices.Sms
 }
 namespace ABI.Windows.Devices.Sms
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same conversions and release pairings as for SmsBroadcastMessage, with ISmsFilterRule as the
     /// interface handed to native code.
@@ -126,6 +129,7 @@ namespace ABI.Windows.Devices.Sms
 }
 namespace ABI.Windows.Devices.Sms
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same conversions and release pairings as for SmsBroadcastMessage, with ISmsFilterRules as
     /// the interface handed to native code. It converts the rule collection object itself, not an
@@ -150,6 +154,7 @@ namespace ABI.Windows.Devices.Sms
 }
 namespace ABI.Windows.Devices.Sms
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same conversions and release pairings as for SmsBroadcastMessage, with
     /// ISmsMessageReceivedTriggerDetails as the interface handed to native code.
@@ -173,6 +178,7 @@ namespace ABI.Windows.Devices.Sms
 }
 namespace ABI.Windows.Devices.Sms
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same conversions and release pairings as for SmsBroadcastMessage, with
     /// ISmsMessageRegistration as the interface handed to native code.
@@ -196,6 +202,7 @@ namespace ABI.Windows.Devices.Sms
 }
 namespace ABI.Windows.Devices.Sms
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same conversions and release pairings as for SmsBroadcastMessage, with ISmsSendMessageResult
     /// as the interface handed to native code.

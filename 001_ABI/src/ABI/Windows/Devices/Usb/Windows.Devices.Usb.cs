@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 namespace ABI.Windows.Devices.Usb
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversion hooks for the projected UsbInterfaceSetting. The struct holds no state and
     /// is hidden from IntelliSense. Each creating call has a matching release: CreateMarshaler with

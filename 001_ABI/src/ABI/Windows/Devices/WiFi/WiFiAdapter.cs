@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.WiFi
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These are static marshaling helpers that move WiFiAdapter between managed objects and native
     /// pointers. EditorBrowsable hides them from editor listings.

@@ -1,5 +1,7 @@
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helper that interop code calls to move WiFiDirectAdvertisement across the native
     /// boundary. It is hidden from IntelliSense because application code works with the projected

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Bridges native calls on this interface to the managed implementation found from the incoming
     /// this pointer.
@@ -57,6 +58,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("AB3B0FBE-AA82-44B4-88C8-E3056B89801D")]
     interface IWiFiDirectConnectionParameters2 : global::Windows.Devices.WiFiDirect.IWiFiDirectConnectionParameters2
@@ -99,6 +101,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("598AF493-7642-456F-B9D8-E8A9EB1F401A")]
     interface IWiFiDirectConnectionParametersStatics : global::Windows.Devices.WiFiDirect.IWiFiDirectConnectionParametersStatics
@@ -126,6 +129,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("8EB99605-914F-49C3-A614-D18DC5B19B43")]
     interface IWiFiDirectConnectionRequest : global::Windows.Devices.WiFiDirect.IWiFiDirectConnectionRequest, global::System.IDisposable
@@ -144,6 +148,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("72DEAAA8-72EB-4DAE-8A28-8513355D2777")]
     interface IWiFiDirectDevice : global::Windows.Devices.WiFiDirect.IWiFiDirectDevice, global::System.IDisposable
@@ -180,6 +185,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("AFFB72D6-76BB-497E-AC8B-DC72838BC309")]
     interface IWiFiDirectInformationElement : global::Windows.Devices.WiFiDirect.IWiFiDirectInformationElement
@@ -258,6 +264,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("A64FDBBA-F2FD-4567-A91B-F5C2F5321057")]
     interface IWiFiDirectLegacySettings : global::Windows.Devices.WiFiDirect.IWiFiDirectLegacySettings
@@ -319,6 +326,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for passing this runtime class across the ABI as an inspectable object
     /// reference.
@@ -352,6 +360,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WiFiDirectAdvertisementPublisher
     {
@@ -370,6 +379,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WiFiDirectAdvertisementPublisherStatusChangedEventArgs
     {
@@ -388,6 +398,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WiFiDirectConnectionListener
     {
@@ -406,6 +417,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WiFiDirectConnectionParameters
     {
@@ -424,6 +436,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WiFiDirectConnectionRequest
     {
@@ -442,6 +455,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WiFiDirectConnectionRequestedEventArgs
     {
@@ -460,6 +474,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WiFiDirectDevice
     {
@@ -478,6 +493,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WiFiDirectInformationElement
     {
@@ -496,6 +512,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WiFiDirectLegacySettings
     {
@@ -514,6 +531,7 @@ namespace ABI.Windows.Devices.WiFiDirect
 }
 namespace ABI.Windows.Devices.WiFiDirect.Services
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Routes native calls on the service interface to the managed service object registered for
     /// the incoming this pointer.

@@ -8,6 +8,7 @@ using global::Windows.Foundation;
 #pragma warning disable
 namespace ABI.Windows.Foundation.Diagnostics
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a managed wrapper of a native object that only reports this interface at runtime be
     /// cast to it; each member forwards to the wrapper's own projected implementation.

@@ -1,5 +1,6 @@
 #pragma warning disable 0108
 namespace ABI.Windows.Gaming.Input {
+    using System = global::System;
     /// <summary>
     /// DynamicInterfaceCastableImplementation lets a WinRT object that implements
     /// IDynamicInterfaceCastable be cast to the projected interfaces at run time. The Guid names
@@ -84,6 +85,7 @@ namespace ABI.Windows.Gaming.Input {
     }
 }
 namespace ABI.Windows.Gaming.Input {
+    using System = global::System;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation()] [global::System.Runtime.InteropServices.Guid("8BBCE529-D49C-39E9-9560-E47DDE96B7C8")] internal partial interface IGamepadStatics : global::Windows.Gaming.Input.IGamepadStatics {
         /// <summary>
         /// The event source tables, token tables and Create...Source callbacks used below belong to
@@ -151,6 +153,7 @@ namespace ABI.Windows.Gaming.Input {
     }
 }
 namespace ABI.Windows.Gaming.Input {
+    using System = global::System;
     /// <summary>
     /// This has the same shape as IGamepad2: native getters for wheel features, plus
     /// IGameController members forwarded to the underlying object.
@@ -281,6 +284,7 @@ namespace ABI.Windows.Gaming.Input {
     }
 }
 namespace ABI.Windows.Gaming.Input {
+    using System = global::System;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation()] [global::System.Runtime.InteropServices.Guid("3AC12CD5-581B-4936-9F94-69F1E6514C7D")] internal partial interface IRacingWheelStatics : global::Windows.Gaming.Input.IRacingWheelStatics {
         public static nint AbiToProjectionVftablePtr;
         /// <summary>
@@ -335,6 +339,7 @@ namespace ABI.Windows.Gaming.Input {
     }
 }
 namespace ABI.Windows.Gaming.Input {
+    using System = global::System;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation()] [global::System.Runtime.InteropServices.Guid("7CAD6D91-A7E1-4F71-9A78-33E9C5DFEA62")] internal interface IRawGameController : global::Windows.Gaming.Input.IRawGameController, global::Windows.Gaming.Input.IGameController {
         public static nint AbiToProjectionVftablePtr;
         /// <summary>

@@ -2,6 +2,7 @@ using WinRT;
 
 namespace ABI.Windows.Gaming.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for ArcadeStick. Every path maps null to a null reference or a zero
     /// pointer and never throws for it.

@@ -11,6 +11,7 @@ using WinRT;
 #nullable enable
 namespace ABI.Windows.Gaming.UI
 {
+    using WinRT = global::WinRT;
     [DynamicInterfaceCastableImplementation]
     [Guid("1DB9A292-CC78-4173-BE45-B61E67283EA7")]
     internal unsafe partial interface IGameBarStatics : global::Windows.Gaming.UI.IGameBarStatics

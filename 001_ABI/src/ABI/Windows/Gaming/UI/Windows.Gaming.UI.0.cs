@@ -2,6 +2,7 @@ using WinRT;
 
 namespace ABI.Windows.Gaming.UI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same conversion rules as the other marshaler structs. A null GameChatOverlay becomes a null
     /// reference or a zero pointer.

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.Gaming.UI
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("1DB9A292-CC78-4173-BE45-B61E67283EA7")]
     internal unsafe partial interface IGameBarStatics : global::Windows.Gaming.UI.IGameBarStatics

@@ -2,6 +2,7 @@ using WinRT;
 
 namespace ABI.Windows.Globalization.Collation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. These static helpers convert CharacterGroupings between the
     /// projected class and native pointers. A null object becomes a null reference or a zero

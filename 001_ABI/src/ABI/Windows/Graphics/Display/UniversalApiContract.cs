@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.Graphics.Display
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("BED112AE-ADC3-4DC9-AE65-851F4D7D4799")]
     internal partial interface IDisplayInformation : global::Windows.Graphics.Display.IDisplayInformation

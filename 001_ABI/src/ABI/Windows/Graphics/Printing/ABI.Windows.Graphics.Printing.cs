@@ -1,5 +1,6 @@
 namespace ABI.Windows.Graphics.Printing
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry points for the print-option properties; each one finds the managed object
     /// behind thisPtr and forwards a single property read or write. None of them may let an

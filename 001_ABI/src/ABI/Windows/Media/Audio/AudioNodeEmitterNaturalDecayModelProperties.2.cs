@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Media.Audio
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Not shown in editor completion, since the members exist only for interop plumbing.
     /// </summary>

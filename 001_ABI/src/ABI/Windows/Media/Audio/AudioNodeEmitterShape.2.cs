@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Media.Audio
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Editor-hidden helper struct. It holds no state and only forwards to the generic marshaling
     /// helpers.

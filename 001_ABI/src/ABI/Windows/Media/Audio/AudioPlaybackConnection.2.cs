@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Media.Audio
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. This struct only converts AudioPlaybackConnection objects to
     /// and from native pointers.

@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Media.Audio
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Kept out of editor completion. This is interop plumbing for the open-result type.
     /// </summary>

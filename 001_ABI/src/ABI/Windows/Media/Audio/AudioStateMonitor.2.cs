@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Media.Audio
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. This struct is the native-side helper for AudioStateMonitor.
     /// </summary>

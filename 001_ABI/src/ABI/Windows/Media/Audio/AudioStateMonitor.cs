@@ -5,6 +5,7 @@ using System;
 
 namespace ABI.Windows.Media.Audio
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because this struct only carries marshaling helpers for the
     /// projected class and holds no data. A null reference yields a null ABI pointer instead of

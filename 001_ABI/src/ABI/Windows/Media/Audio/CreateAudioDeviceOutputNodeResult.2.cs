@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Audio
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected device output node result. They are hidden from editor
     /// completion because generated interop code is the caller.

@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Audio
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected graph creation result. They are hidden from editor
     /// completion since only generated interop code uses them.

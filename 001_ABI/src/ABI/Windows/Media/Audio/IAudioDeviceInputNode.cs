@@ -6,6 +6,7 @@ using System;
 
 namespace ABI.Windows.Media.Audio
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a native-backed device input node be cast to this interface at run time. The Guid must
     /// match the native interface ID, and every member forwards through IWinRTObject.

@@ -6,6 +6,7 @@ using System;
 
 namespace ABI.Windows.Media.Audio
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a native-backed device output node be cast to this interface at run time. An output
     /// node has no outgoing connections, so only IAudioNode members are forwarded here. The Guid

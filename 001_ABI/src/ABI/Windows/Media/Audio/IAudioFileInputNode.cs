@@ -6,6 +6,7 @@ using System;
 
 namespace ABI.Windows.Media.Audio
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a native-backed object be cast to this interface at run time; each explicit member
     /// below forwards through the IWinRTObject, so no managed state lives here. The Guid must match

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Audio
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native callers reach a managed ILimiterEffectDefinition through these stdcall entry points,
     /// and managed casts to this interface are served by forwarding to the underlying runtime

@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Audio
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes a managed IMediaSourceAudioInputNode to native code, and forwards the inherited
     /// node, input and disposal members to the runtime object behind IWinRTObject.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Capture
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense; converts MediaCaptureRelativePanelWatcher between the projected
     /// class and native interface pointers.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Capture
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Interop helper for MediaCaptureSettings, kept out of editor completion lists.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Capture
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Converts MediaCaptureStopResult across the native boundary, singly and as arrays.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Capture
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helper for MediaCaptureVideoProfile; the EditorBrowsable attribute keeps it out of
     /// IntelliSense.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Capture
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for MediaCaptureVideoProfileMediaDescription, not shown in IntelliSense.
     /// </summary>

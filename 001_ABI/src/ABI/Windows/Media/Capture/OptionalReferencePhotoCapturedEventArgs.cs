@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Capture
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshals OptionalReferencePhotoCapturedEventArgs to and from native pointers; hidden from
     /// editor completion.

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.Media.Capture
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling entry points for PhotoCapturedEventArgs, hidden from editor completion
     /// because app code works with the projected class.

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.Media.Capture
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for PhotoConfirmationCapturedEventArgs, kept out of editor completion
     /// since callers use the projected type.

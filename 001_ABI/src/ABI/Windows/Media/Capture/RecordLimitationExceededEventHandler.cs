@@ -6,6 +6,9 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.Media.Capture
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
+    using Windows = global::Windows;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [Guid("3FAE8F2E-4FE1-4FFD-AABA-E1F1337D4E53")]
     public static partial class RecordLimitationExceededEventHandler

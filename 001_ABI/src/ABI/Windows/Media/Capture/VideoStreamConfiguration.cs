@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.Media.Capture
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for VideoStreamConfiguration, not shown in editor completion because app
     /// code uses the projected class.

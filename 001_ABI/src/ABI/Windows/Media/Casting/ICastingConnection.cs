@@ -4,6 +4,7 @@ using System;
 
 namespace ABI.Windows.Media.Casting
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("CD951653-C2F1-4498-8B78-5FB4CD3640DD")]
     internal interface ICastingConnection : global::Windows.Media.Casting.ICastingConnection, global::System.IDisposable

@@ -4,6 +4,7 @@ using System;
 
 namespace ABI.Windows.Media.Casting
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("A7FB3C69-8719-4F00-81FB-961863C79A32")]
     internal interface ICastingConnectionErrorOccurredEventArgs : global::Windows.Media.Casting.ICastingConnectionErrorOccurredEventArgs

@@ -4,6 +4,7 @@ using System;
 
 namespace ABI.Windows.Media.Casting
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("DCD39924-0591-49BE-AACB-4B82EE756A95")]
     internal interface ICastingDevicePicker : global::Windows.Media.Casting.ICastingDevicePicker

@@ -4,6 +4,7 @@ using System;
 
 namespace ABI.Windows.Media.Casting
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("BE8C619C-B563-4354-AE33-9FDAAD8C6291")]
     internal interface ICastingDevicePickerFilter : global::Windows.Media.Casting.ICastingDevicePickerFilter

@@ -4,6 +4,7 @@ using System;
 
 namespace ABI.Windows.Media.Casting
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("F429EA72-3467-47E6-A027-522923E9D727")]
     internal interface ICastingSource : global::Windows.Media.Casting.ICastingSource

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.Media.ClosedCaptioning
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-facing implementation of the caption settings statics. The runtime casts a wrapped
     /// managed object to this interface, and each Do_Abi_ method forwards one property read from

@@ -6,6 +6,7 @@ using Windows.Media.ContentRestrictions;
 
 namespace ABI.Windows.Media.ContentRestrictions
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [Guid("3F7F23CB-BA07-4401-A49D-8B9222205723")]
     internal partial interface IRatedContentRestrictions : global::Windows.Media.ContentRestrictions.IRatedContentRestrictions

@@ -11,6 +11,7 @@ namespace ABI.Windows.Media.ContentRestrictions
 }
 namespace ABI.Windows.Media.ContentRestrictions
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for ContentRestrictionsBrowsePolicy. Null maps to null or
     /// IntPtr.Zero, and the marshaler is narrowed to IContentRestrictionsBrowsePolicy.

@@ -11,6 +11,7 @@ namespace ABI.Windows.Media.Control
 }
 namespace ABI.Windows.Media.Control
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected SessionsChangedEventArgs class. The struct holds
     /// no state, and each method stands alone. A null managed object always maps to a null

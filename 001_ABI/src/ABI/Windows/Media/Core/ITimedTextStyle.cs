@@ -12,6 +12,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets native callers reach a managed implementation of the timed text style interface; each
     /// Do_Abi method is a vtable slot that turns exceptions into HRESULTs instead of letting them

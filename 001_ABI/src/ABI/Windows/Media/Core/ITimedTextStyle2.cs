@@ -12,6 +12,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Managed-implementation glue for the second timed text style interface; its slot numbering
     /// restarts at 0 because it is a separate interface with its own vtable.

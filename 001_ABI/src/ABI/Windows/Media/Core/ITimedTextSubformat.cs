@@ -12,6 +12,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Managed-implementation glue for a text subformat, which describes a run by a start index and
     /// a length.

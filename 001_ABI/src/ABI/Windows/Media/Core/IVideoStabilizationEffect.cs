@@ -12,6 +12,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Glue for a managed stabilization effect; it also exposes IMediaExtension, whose
     /// SetProperties is routed back through the WinRT object.

@@ -12,6 +12,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Glue exposing the reason carried by a stabilization enabled-changed event to native callers.
     /// </summary>

@@ -11,6 +11,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Glue for a video stream descriptor; the base descriptor members are forwarded to the wrapped
     /// object through IWinRTObject.

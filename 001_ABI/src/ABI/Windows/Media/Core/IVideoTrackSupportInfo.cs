@@ -12,6 +12,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Glue reporting decoder and media source support status for a video track.
     /// </summary>

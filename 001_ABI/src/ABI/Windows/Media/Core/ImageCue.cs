@@ -11,6 +11,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Media.Core
 {
+    using System = global::System;
     /// <summary>
     /// Marshaling helpers for ImageCue; the runtime class is handled as a plain inspectable object.
     /// </summary>

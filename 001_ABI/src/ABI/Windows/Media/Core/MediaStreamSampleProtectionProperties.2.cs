@@ -5,6 +5,8 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Media.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that convert between the projected MediaStreamSampleProtectionProperties
     /// class and native interface pointers. They are hidden from IntelliSense because only

@@ -4,6 +4,8 @@ using WinRT;
 
 namespace ABI.Windows.Media.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for MediaStreamSource, used in pairs: CreateMarshaler with GetAbi and
     /// DisposeMarshaler, and FromManaged with DisposeAbi.

@@ -4,6 +4,8 @@ using WinRT;
 
 namespace ABI.Windows.Media.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for MediaStreamSourceClosedEventArgs. The array forms repeat the
     /// single-object forms element by element.

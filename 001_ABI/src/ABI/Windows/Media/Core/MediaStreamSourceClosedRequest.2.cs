@@ -4,6 +4,8 @@ using WinRT;
 
 namespace ABI.Windows.Media.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for MediaStreamSourceClosedRequest. Every method hands off to the WinRT runtime and
     /// keeps no state of its own.

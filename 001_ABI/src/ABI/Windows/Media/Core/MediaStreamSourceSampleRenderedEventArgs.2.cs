@@ -4,6 +4,8 @@ using WinRT;
 
 namespace ABI.Windows.Media.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for MediaStreamSourceSampleRenderedEventArgs, converting between the
     /// projected class and the native interface pointer. They are hidden from editors because only

@@ -4,6 +4,8 @@ using WinRT;
 
 namespace ABI.Windows.Media.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for MediaStreamSourceSampleRequest. The single-object and array methods follow the
     /// same null rule: null in gives IntPtr.Zero or null out.

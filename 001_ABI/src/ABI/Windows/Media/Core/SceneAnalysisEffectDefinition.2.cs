@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers that move SceneAnalysisEffectDefinition objects between managed code and
     /// native pointers. They are hidden from editor completion because generated projection code is

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for SceneAnalyzedEventArgs, kept out of editor completion for use by
     /// projection code.

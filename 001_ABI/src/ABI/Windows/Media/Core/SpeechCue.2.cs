@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for SpeechCue, hidden from editor completion because projection code is
     /// their caller.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for TimedMetadataStreamDescriptor, hidden from editor completion and used
     /// by the projection.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for TimedMetadataTrackError, hidden from editor completion and called by
     /// projection code.

@@ -3,6 +3,7 @@
 #pragma warning disable 0649
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>
@@ -114,6 +115,7 @@ namespace ABI.Windows.Media.Core
 }
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>
@@ -149,6 +151,7 @@ namespace ABI.Windows.Media.Core
 }
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>
@@ -185,6 +188,7 @@ namespace ABI.Windows.Media.Core
 }
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>
@@ -218,6 +222,7 @@ namespace ABI.Windows.Media.Core
 }
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>
@@ -249,6 +254,7 @@ namespace ABI.Windows.Media.Core
 }
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>

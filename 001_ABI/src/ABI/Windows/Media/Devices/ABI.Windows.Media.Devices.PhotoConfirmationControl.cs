@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers only, hidden from IntelliSense because only projection code is meant to call
     /// them when PhotoConfirmationControl crosses the native boundary.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for RegionOfInterest. They are hidden from IntelliSense because only
     /// projection code should call them.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for RegionsOfInterestControl. They are never instantiated and are
     /// kept out of IntelliSense.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden static helpers that convert SceneModeControl between managed objects and native
     /// pointers.

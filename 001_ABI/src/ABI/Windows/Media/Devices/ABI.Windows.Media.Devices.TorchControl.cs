@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversion helpers for TorchControl, hidden from IntelliSense for use by projection
     /// code.

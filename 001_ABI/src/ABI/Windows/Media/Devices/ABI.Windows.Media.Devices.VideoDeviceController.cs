@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden static helpers for passing VideoDeviceController to and from native code.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers, hidden from IntelliSense, that move
     /// VideoDeviceControllerGetDevicePropertyResult across the native boundary.

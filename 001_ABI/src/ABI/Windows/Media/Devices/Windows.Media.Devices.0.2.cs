@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only bridge between the projected LowLagPhotoControl class and native pointers. It is
     /// hidden from code completion because marshaling code is its caller.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static conversions for LowLagPhotoSequenceControl. EditorBrowsable Never keeps it
     /// out of code completion, since generated marshaling code calls it.

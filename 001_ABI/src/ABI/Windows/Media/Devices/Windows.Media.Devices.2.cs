@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversions between MediaDeviceControl and native pointers, kept out of code
     /// completion.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only conversions for MediaDeviceControlCapabilities, hidden from code completion
     /// because generated marshaling code uses it.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversions between ModuleCommandResult and native pointers, hidden from code
     /// completion.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static conversions for OpticalImageStabilizationControl. It is hidden from code
     /// completion because marshaling code is the caller.

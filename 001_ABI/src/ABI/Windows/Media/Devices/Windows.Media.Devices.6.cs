@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only bridge for PanelBasedOptimizationControl, hidden from code completion since
     /// generated marshaling code uses it.

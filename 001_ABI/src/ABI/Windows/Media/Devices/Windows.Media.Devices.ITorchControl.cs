@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-callable adapter that exposes a managed torch control through the ABI vtable; each
     /// entry point returns an HRESULT, 0 on success, and never lets an exception cross the

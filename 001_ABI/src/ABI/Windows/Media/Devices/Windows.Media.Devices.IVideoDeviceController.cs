@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Adapter for the video device controller. It adds only the powerline frequency calls and
     /// routes the IMediaDeviceController members back through the projected object.

@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Adapter for temporal denoising: mode get and set, plus the Supported flag.
     /// </summary>

@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Adapter for white balance: the Supported flag, the preset, and a numeric range described by
     /// Min, Max, Step and Value, all read-only here.

@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Adapter for zoom: range, step, current value and Supported flag as 32-bit floats.
     /// </summary>

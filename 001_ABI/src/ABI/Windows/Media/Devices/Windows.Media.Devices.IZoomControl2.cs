@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Adapter that exposes only the zoom transition Mode getter.
     /// </summary>

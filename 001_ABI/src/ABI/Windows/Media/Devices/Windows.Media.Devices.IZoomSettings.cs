@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Adapter for a zoom settings object holding a transition Mode and a float Value, both
     /// readable and writable.

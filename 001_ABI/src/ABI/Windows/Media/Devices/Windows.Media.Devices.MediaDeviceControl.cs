@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for this runtime class; a null reference yields a zero ABI pointer.
     /// </summary>

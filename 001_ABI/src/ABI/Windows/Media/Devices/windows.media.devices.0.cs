@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because this is marshaling support for FlashControl, not a type for
     /// app code to use.

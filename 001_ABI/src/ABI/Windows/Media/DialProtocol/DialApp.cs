@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.DialProtocol
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>

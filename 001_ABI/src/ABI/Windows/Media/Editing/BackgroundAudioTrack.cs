@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.Media.Editing
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshalling helpers for this runtime class; nint here has the same size as IntPtr.
     /// </summary>

@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Editing
 {
+    using System = global::System;
     /// <summary>
     /// Dynamic cast target for the native media clip interface; the GUID must match the native
     /// identity.

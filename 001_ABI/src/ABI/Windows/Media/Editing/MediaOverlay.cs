@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Editing
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>

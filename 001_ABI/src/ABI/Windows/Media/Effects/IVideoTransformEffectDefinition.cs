@@ -6,6 +6,8 @@ using WinRT;
 
 namespace ABI.Windows.Media.Effects
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a managed object backed by a native pointer be cast to this interface at run time; the
     /// GUID must match the native interface identity.

@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Effects
 {
+    using System = global::System;
     /// <summary>
     /// Dynamic cast target for the native spherical projection interface; the GUID must match the
     /// native identity.

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.Media.Effects
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshalling helpers for passing this runtime class across the native boundary; hidden from
     /// editor completion.

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.Media.Effects
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshalling helpers for this runtime class; abi values must be released through DisposeAbi.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Effects
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless helpers that convert compositor definitions between projected objects and native
     /// references, one at a time and as arrays. The struct is hidden from editor completion.

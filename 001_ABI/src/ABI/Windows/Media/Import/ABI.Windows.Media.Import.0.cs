@@ -4,6 +4,7 @@
 #nullable enable
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshalling helpers for runtime classes of the import feature; all four members delegate to
     /// the generic inspectable marshaller, so the class itself adds no per-type conversion.
@@ -35,6 +36,7 @@ namespace ABI.Windows.Media.Import
 }
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same pattern as the other result structs: object marshalling through the inspectable helper
     /// with null mapped to zero.
@@ -53,6 +55,7 @@ namespace ABI.Windows.Media.Import
 }
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshals import result references across the boundary using the shared inspectable helpers.
     /// </summary>
@@ -70,6 +73,7 @@ namespace ABI.Windows.Media.Import
 }
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshals item references; the item is passed as an inspectable object, not a value copy.
     /// </summary>
@@ -87,6 +91,7 @@ namespace ABI.Windows.Media.Import
 }
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshals event argument references raised per imported item.
     /// </summary>
@@ -104,6 +109,7 @@ namespace ABI.Windows.Media.Import
 }
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshals operation references using the shared helpers.
     /// </summary>
@@ -121,6 +127,7 @@ namespace ABI.Windows.Media.Import
 }
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshals selection change argument references.
     /// </summary>
@@ -138,6 +145,7 @@ namespace ABI.Windows.Media.Import
 }
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshals session references; the session's own dispose path is handled by the interface
     /// implementation.

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native vtable entries for items; each entry finds the managed object behind thisPtr and
     /// forwards to the projected property.

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native vtable entries for an import operation; only the stage getter is exported here.
     /// </summary>

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exports the selection-empty flag of selection change arguments.
     /// </summary>

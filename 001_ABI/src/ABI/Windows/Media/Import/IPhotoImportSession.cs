@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Session exports; the interface also implements IDisposable so disposing the projection
     /// disposes the wrapped object.

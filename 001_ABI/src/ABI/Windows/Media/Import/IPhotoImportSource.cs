@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Source exports for transport, storage kind, power and type.
     /// </summary>

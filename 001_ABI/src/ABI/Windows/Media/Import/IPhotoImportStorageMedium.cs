@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Storage medium exports: one refresh method and several read-only properties.
     /// </summary>

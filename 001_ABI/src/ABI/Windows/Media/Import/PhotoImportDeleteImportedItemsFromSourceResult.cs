@@ -13,6 +13,7 @@ using WinRT.Interop;
 #pragma warning disable 618
 namespace ABI.Windows.Media.Import
 {
+    using WinRT = global::WinRT;
     [EditorBrowsable(EditorBrowsableState.Never)]
 #if EMBED
     internal

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Miracast
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds no state: every member is a static conversion between the projected connection-created
     /// event arguments and a native interface pointer. The attribute hides it from editor

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Miracast
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Only static conversions for the cursor-image channel are declared here; the struct carries
     /// no fields.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Miracast
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversions for the cursor-image channel settings; no instance state is ever kept.
     /// </summary>

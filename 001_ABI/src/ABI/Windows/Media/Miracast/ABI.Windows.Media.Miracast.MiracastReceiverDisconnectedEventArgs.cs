@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Miracast
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only marshaling members for the disconnection event arguments; the struct has no
     /// fields.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Miracast
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversions for the game-controller device; nothing is stored per instance.
     /// </summary>

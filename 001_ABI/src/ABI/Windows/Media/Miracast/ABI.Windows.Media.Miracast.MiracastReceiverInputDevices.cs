@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Miracast
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversions for the input-devices object; the struct carries no fields.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Miracast
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helper for MiracastReceiverKeyboardDevice, hidden from IntelliSense. It holds
     /// only static members and keeps no state, so every call is independent. The other five structs

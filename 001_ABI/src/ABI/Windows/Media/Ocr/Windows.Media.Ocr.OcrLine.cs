@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Ocr
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     using global::System.Collections.Generic;

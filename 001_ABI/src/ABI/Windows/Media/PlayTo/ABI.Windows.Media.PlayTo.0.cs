@@ -2,6 +2,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// When a managed object is cast to the projected interface through IDynamicInterfaceCastable,
     /// this type serves as the implementation. The Guid is the interface ID that native code
@@ -65,6 +66,7 @@ namespace ABI.Windows.Media.PlayTo
 }
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes only the PreferredSourceUri setter to native callers.
     /// </summary>
@@ -96,6 +98,7 @@ namespace ABI.Windows.Media.PlayTo
 }
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that convert MuteChangeRequestedEventArgs between managed objects and native
     /// pointers. They are hidden from editor completion.
@@ -145,6 +148,7 @@ namespace ABI.Windows.Media.PlayTo
 }
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes the Volume getter of a managed implementation to native callers.
     /// </summary>
@@ -181,6 +185,7 @@ namespace ABI.Windows.Media.PlayTo
 }
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes the Rate getter of a managed implementation to native callers.
     /// </summary>
@@ -214,6 +219,7 @@ namespace ABI.Windows.Media.PlayTo
 }
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes Complete of a managed deferral to native callers.
     /// </summary>
@@ -244,6 +250,7 @@ namespace ABI.Windows.Media.PlayTo
 }
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The same conversions for PlayToConnection. The rules noted on MuteChangeRequestedEventArgs
     /// apply member for member, with IPlayToConnection as the interface handed out.
@@ -267,6 +274,7 @@ namespace ABI.Windows.Media.PlayTo
 }
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The same conversions for PlayToConnectionErrorEventArgs, handing out
     /// IPlayToConnectionErrorEventArgs.
@@ -290,6 +298,7 @@ namespace ABI.Windows.Media.PlayTo
 }
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The same conversions for PlayToConnectionStateChangedEventArgs, handing out
     /// IPlayToConnectionStateChangedEventArgs.
@@ -313,6 +322,7 @@ namespace ABI.Windows.Media.PlayTo
 }
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes the Next setter and PlayNext of a managed source to native callers.
     /// </summary>
@@ -361,6 +371,7 @@ namespace ABI.Windows.Media.PlayTo
 }
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes the three Supports getters to native callers. Each one follows the byte rules
     /// described on SupportsImage.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("AC15CF47-A162-4AA6-AF1B-3AA35F3B9069")]
     internal partial interface IPlayToReceiver : global::Windows.Media.PlayTo.IPlayToReceiver

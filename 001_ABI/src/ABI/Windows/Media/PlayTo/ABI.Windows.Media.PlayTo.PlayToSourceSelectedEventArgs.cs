@@ -9,6 +9,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helper for the projected PlayToSourceSelectedEventArgs class. EditorBrowsable
     /// Never keeps it out of IntelliSense, since only projection code is meant to call it.

@@ -9,6 +9,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers between the projected PlaybackRateChangeRequestedEventArgs and its native
     /// ABI form. They are hidden from IntelliSense because only projection code uses them.

@@ -9,6 +9,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling entry points for SourceChangeRequestedEventArgs that projection code uses when
     /// the type crosses the native boundary. They are not meant to be called from app code

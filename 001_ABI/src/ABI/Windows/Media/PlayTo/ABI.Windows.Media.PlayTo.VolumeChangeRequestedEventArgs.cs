@@ -9,6 +9,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Media.PlayTo
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Bridge between the projected VolumeChangeRequestedEventArgs and native pointers.
     /// EditorBrowsable Never hides it from code completion because only projection code calls it.

@@ -9,6 +9,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Media.Playback
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helper for CurrentMediaPlaybackItemChangedEventArgs on the native boundary. It is
     /// hidden from IntelliSense because only projection code calls it.

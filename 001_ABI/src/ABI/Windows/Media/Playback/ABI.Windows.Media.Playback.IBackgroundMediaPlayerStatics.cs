@@ -10,6 +10,8 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Media.Playback
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation()]
     [global::System.Runtime.InteropServices.Guid("856DDBC1-55F7-471F-A0F2-68AC4C904592")]
     internal partial interface IBackgroundMediaPlayerStatics : global::Windows.Media.Playback.IBackgroundMediaPlayerStatics

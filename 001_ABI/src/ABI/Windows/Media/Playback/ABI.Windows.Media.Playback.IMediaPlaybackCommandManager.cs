@@ -2,6 +2,7 @@
 #pragma warning disable 067 // event never used
 namespace ABI.Windows.Media.Playback
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Diagnostics.CodeAnalysis;
     using global::System.Runtime.CompilerServices;

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Media.Playback
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because this struct exists only to carry the static marshaling
     /// entry points for the projected runtime class. It has no instance state.

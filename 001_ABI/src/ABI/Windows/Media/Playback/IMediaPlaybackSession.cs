@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Playback
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("C32B683D-0407-41BA-8946-8B345A5A5435")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal partial interface IMediaPlaybackSession : global::Windows.Media.Playback.IMediaPlaybackSession

@@ -5,6 +5,7 @@ using WinRT;
 #nullable enable
 namespace ABI.Windows.Media.Playback
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("381A83CB-6FFF-499B-8D64-2885DFC1249E")]
     internal partial interface IMediaPlayer : global::Windows.Media.Playback.IMediaPlayer

@@ -7,6 +7,7 @@ using Windows.Media.Playback;
 
 namespace ABI.Windows.Media.Playback
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected MediaBreak class. The struct carries no state
     /// and is hidden from editor completion.

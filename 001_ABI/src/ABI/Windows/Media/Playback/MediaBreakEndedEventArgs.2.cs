@@ -7,6 +7,7 @@ using Windows.Media.Playback;
 
 namespace ABI.Windows.Media.Playback
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden helper that moves MediaBreakEndedEventArgs objects and arrays across the native
     /// boundary; every member is static.

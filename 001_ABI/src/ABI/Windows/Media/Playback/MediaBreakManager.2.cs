@@ -7,6 +7,7 @@ using Windows.Media.Playback;
 
 namespace ABI.Windows.Media.Playback
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that convert MediaBreakManager between its projected class and native
     /// interface pointers, both singly and in arrays.

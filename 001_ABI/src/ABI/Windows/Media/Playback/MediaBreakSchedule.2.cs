@@ -7,6 +7,7 @@ using Windows.Media.Playback;
 
 namespace ABI.Windows.Media.Playback
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden marshaling helpers for MediaBreakSchedule. All members are static and keep no state
     /// between calls.

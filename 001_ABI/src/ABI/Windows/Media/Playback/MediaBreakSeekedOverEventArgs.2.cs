@@ -7,6 +7,7 @@ using Windows.Media.Playback;
 
 namespace ABI.Windows.Media.Playback
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden static helpers that move MediaBreakSeekedOverEventArgs between managed and native
     /// code.

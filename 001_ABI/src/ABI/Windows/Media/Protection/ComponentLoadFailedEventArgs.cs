@@ -1,6 +1,7 @@
 #pragma warning disable 0108
 namespace ABI.Windows.Media.Protection
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers for passing load-failure event args between managed and native code. They are
     /// hidden from editors and located by the runtime under the ABI namespace.

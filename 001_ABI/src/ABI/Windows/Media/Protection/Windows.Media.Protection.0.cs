@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Protection
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The attribute keeps this ABI helper out of editor completion lists. The struct only groups
     /// static members and carries no state.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.SpeechRecognition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only marshaling helpers for the projected completed-event-args class. The attribute
     /// hides them from editor completion.

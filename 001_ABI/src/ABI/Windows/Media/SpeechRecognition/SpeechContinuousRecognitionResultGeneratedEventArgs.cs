@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.SpeechRecognition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected result-generated event args, in a struct with only
     /// static members.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.SpeechRecognition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that move SpeechContinuousRecognitionSession between the projected class and
     /// native pointers.

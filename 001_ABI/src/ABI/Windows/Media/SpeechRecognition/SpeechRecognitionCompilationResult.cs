@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.SpeechRecognition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for SpeechRecognitionCompilationResult across the native boundary. All
     /// members are static.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.SpeechRecognition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for SpeechRecognitionGrammarFileConstraint. The attribute hides
     /// them from IntelliSense.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.SpeechRecognition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for SpeechRecognitionHypothesis, in a static-only struct.
     /// </summary>

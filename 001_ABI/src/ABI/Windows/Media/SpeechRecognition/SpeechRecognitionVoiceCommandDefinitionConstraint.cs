@@ -1,6 +1,7 @@
 #pragma warning disable 0108
 namespace ABI.Windows.Media.SpeechRecognition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static conversion helpers for the projected class. It is hidden from IntelliSense
     /// because the runtime reaches it by its ABI-prefixed name, so the name and namespace must stay

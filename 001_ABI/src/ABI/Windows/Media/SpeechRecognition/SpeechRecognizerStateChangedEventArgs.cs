@@ -1,6 +1,7 @@
 #pragma warning disable 0108
 namespace ABI.Windows.Media.SpeechRecognition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helper, hidden from editors. The runtime looks it up under the ABI namespace, so
     /// its name must match the projected event-args class.

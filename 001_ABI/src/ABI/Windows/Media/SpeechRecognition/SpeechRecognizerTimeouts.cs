@@ -1,6 +1,7 @@
 #pragma warning disable 0108
 namespace ABI.Windows.Media.SpeechRecognition
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct SpeechRecognizerTimeouts
     {

@@ -1,6 +1,7 @@
 #pragma warning disable 0108
 namespace ABI.Windows.Media.SpeechRecognition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for SpeechRecognizerUIOptions, hidden from editors. The runtime finds
     /// them through the ABI-prefixed name, so the name and namespace must stay unchanged.

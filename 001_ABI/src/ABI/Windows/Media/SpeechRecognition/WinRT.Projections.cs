@@ -1,4 +1,5 @@
 namespace ABI.Windows.Media.SpeechRecognition {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that carry the projected runtime class across the native boundary; they are
     /// hidden from the editor because only generated projection code calls them. The struct has the
@@ -70,6 +71,7 @@ namespace ABI.Windows.Media.SpeechRecognition {
     }
 }
 namespace ABI.Windows.Media.SpeechRecognition {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshalling shape as SpeechRecognitionHypothesisGeneratedEventArgs above, bound to
     /// ISpeechRecognitionListConstraint.
@@ -96,6 +98,7 @@ namespace ABI.Windows.Media.SpeechRecognition {
     }
 }
 namespace ABI.Windows.Media.SpeechRecognition {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshalling shape as SpeechRecognitionHypothesisGeneratedEventArgs above, bound to
     /// ISpeechRecognitionQualityDegradingEventArgs.
@@ -122,6 +125,7 @@ namespace ABI.Windows.Media.SpeechRecognition {
     }
 }
 namespace ABI.Windows.Media.SpeechRecognition {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshalling shape as SpeechRecognitionHypothesisGeneratedEventArgs above, bound to
     /// ISpeechRecognitionResult.
@@ -148,6 +152,7 @@ namespace ABI.Windows.Media.SpeechRecognition {
     }
 }
 namespace ABI.Windows.Media.SpeechRecognition {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshalling shape as SpeechRecognitionHypothesisGeneratedEventArgs above, bound to
     /// ISpeechRecognitionSemanticInterpretation.
@@ -174,6 +179,7 @@ namespace ABI.Windows.Media.SpeechRecognition {
     }
 }
 namespace ABI.Windows.Media.SpeechRecognition {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshalling shape as SpeechRecognitionHypothesisGeneratedEventArgs above, bound to
     /// ISpeechRecognitionTopicConstraint.

@@ -1,6 +1,7 @@
 #pragma warning disable 562, 649, 723, 819, 824, 1591
 namespace ABI.Windows.Media.SpeechRecognition
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -191,6 +192,7 @@ namespace ABI.Windows.Media.SpeechRecognition
 
 namespace ABI.Windows.Media.SpeechRecognition
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>

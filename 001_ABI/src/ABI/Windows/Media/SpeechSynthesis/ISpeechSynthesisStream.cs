@@ -7,6 +7,7 @@ using Windows.Storage.Streams;
 
 namespace ABI.Windows.Media.SpeechSynthesis
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The runtime attaches this at run time to a wrapped native object, so every member casts back
     /// through IWinRTObject and forwards to the real native interface instead of holding its own

@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.SpeechSynthesis
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native callers reach these entry points through a vtable; the suffix number on each method
     /// is its slot order, so renumbering would break the layout.

@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.SpeechSynthesis
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the synthesizer object; a null reference maps to IntPtr.Zero.
     /// </summary>

@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.BackgroundTransfer
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct BackgroundTransferCompletionGroupTriggerDetails
     {

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.BackgroundTransfer
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for ResponseInformation, hidden from IntelliSense because they serve
     /// interop code rather than app code.
@@ -54,6 +55,7 @@ namespace ABI.Windows.Networking.BackgroundTransfer
 
 namespace ABI.Windows.Networking.BackgroundTransfer
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helpers as ResponseInformation, queried for the IUnconstrainedTransferRequestResult
     /// IID.
@@ -78,6 +80,7 @@ namespace ABI.Windows.Networking.BackgroundTransfer
 
 namespace ABI.Windows.Networking.BackgroundTransfer
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helpers as ResponseInformation, queried for the IUploadOperation IID.
     /// </summary>
@@ -101,6 +104,7 @@ namespace ABI.Windows.Networking.BackgroundTransfer
 
 namespace ABI.Windows.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These members run when an object backed by a native WinRT instance is cast to IAudioBuffer
     /// at run time, with this being that object.
@@ -205,6 +209,7 @@ namespace ABI.Windows.Media
 
 namespace ABI.Windows.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helpers as ResponseInformation, queried for the IAudioBuffer IID declared above.
     /// </summary>
@@ -320,6 +325,7 @@ namespace ABI.Windows.Media
 
 namespace ABI.Windows.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helpers as ResponseInformation, queried for the IAudioFrame IID declared above.
     /// </summary>
@@ -343,6 +349,7 @@ namespace ABI.Windows.Media
 
 namespace ABI.Windows.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helpers as ResponseInformation, queried for the IAutoRepeatModeChangeRequestedEventArgs
     /// IID.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Networking.Connectivity
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Default implementation attached through dynamic interface casting: the managed projection is
     /// resolved from a native pointer, and the static Do_Abi_ methods are the entry points native

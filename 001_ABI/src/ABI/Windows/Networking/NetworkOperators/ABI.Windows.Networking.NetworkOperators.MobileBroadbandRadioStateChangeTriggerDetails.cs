@@ -1,5 +1,6 @@
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. Generated marshaling code calls these helpers, not app code.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Kept out of editor completion because generated interop code calls these helpers.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion because generated marshaling code is the caller.
     /// </summary>

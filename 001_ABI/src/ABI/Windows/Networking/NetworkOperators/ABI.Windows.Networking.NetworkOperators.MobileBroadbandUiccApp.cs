@@ -1,5 +1,6 @@
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Not shown in editor completion because marshaling code, not app code, uses these.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Kept out of editor completion because these are interop plumbing for generated code.
     /// </summary>

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a native Windows Runtime caller reach a managed IHotspotAuthenticationContext through
     /// these stdcall entry points. Each entry returns an HRESULT, 0 on success, and never lets a

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry points for reading IHotspotCredentialsAuthenticationResult properties. Values
     /// go out through caller-supplied pointers and the return value is an HRESULT.

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native getters for IMobileBroadbandAccountUpdatedEventArgs; both report booleans as single
     /// bytes.

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes Start, Stop and Status of a managed IMobileBroadbandAccountWatcher to native
     /// callers, with exceptions turned into HRESULTs.

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native getters for an IMobileBroadbandAntennaSar object; both return 32-bit integers through
     /// pointers.

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native getters for IMobileBroadbandDeviceInformation. Enum values are copied into caller
     /// memory as they are, with no range check.

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry point for closing a managed device service data session.
     /// </summary>

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native getters for IMobileBroadbandDeviceServiceInformation. Support flags are returned as
     /// one-byte booleans.

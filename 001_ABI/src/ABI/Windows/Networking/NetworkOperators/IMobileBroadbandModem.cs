@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native getters for IMobileBroadbandModem: one boolean and two unsigned size limits.
     /// </summary>

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry points for IMobileBroadbandNetwork: one UI action and several status getters.
     /// Each returns an HRESULT and writes outputs only on success.

@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI-side helpers that the projection uses to move the event args across the native boundary.
     /// The struct is hidden from IntelliSense because application code works with the projected

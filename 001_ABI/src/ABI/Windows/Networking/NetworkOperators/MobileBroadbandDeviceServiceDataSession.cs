@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the data session. Callers use the projected class, not this struct.
     /// </summary>

@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion between projected service-information objects and native interface pointers, for
     /// single values and arrays.

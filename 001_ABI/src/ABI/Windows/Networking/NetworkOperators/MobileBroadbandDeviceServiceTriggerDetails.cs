@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers that carry trigger details between managed code and native interface pointers. The
     /// struct is hidden from IntelliSense.

@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the modem class, used by the projection and not by application code.
     /// </summary>

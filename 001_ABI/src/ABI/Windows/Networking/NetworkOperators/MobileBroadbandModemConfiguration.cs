@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers that pass modem configuration objects to and from native code as interface pointers,
     /// for single values and arrays.

@@ -309,6 +309,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CA2012
     /// <summary>
     /// The DynamicInterfaceCastableImplementation attribute lets a WinRT object be cast to this
@@ -359,6 +360,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CA2012
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("56B4BB5E-AB2F-5AC6-B359-DD5A8E237926")]
@@ -390,6 +392,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CA2012
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("0BFA2C0C-DF88-4631-BF04-C12E281B3962")]
@@ -447,6 +450,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CA2012
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("A67B63B1-309B-4E77-9E7E-CD93F1DDC7B9")]
@@ -478,6 +482,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CA2012
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("41E1B99D-CF7E-4315-882B-6F1E74B0D38F")]
@@ -513,6 +518,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CA2012
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("EE1E7880-06A9-4027-B4F8-DDB23D7810E0")]
@@ -565,6 +571,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CA2012
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("ED25831F-90DB-498D-A7B4-EBCE807D3C23")]
@@ -621,6 +628,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CA2012
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("E6DD0F1D-9C5C-46C5-A289-A948999BF062")]
@@ -698,6 +706,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CA2012
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("F16AABCF-7F59-4A51-8494-BD89D5FF50EE")]
@@ -754,6 +763,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CA2012
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("C1F84CEB-A28D-4FBF-9771-6E31B81CCF22")]

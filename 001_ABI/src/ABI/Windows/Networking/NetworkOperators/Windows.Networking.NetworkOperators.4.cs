@@ -1,5 +1,6 @@
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. The struct holds no state, only static conversion and release
     /// methods for the projected class of the same name.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -44,6 +45,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -67,6 +69,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -86,6 +89,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -109,6 +113,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -128,6 +133,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -147,6 +153,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -169,6 +176,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -191,6 +199,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -213,6 +222,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -235,6 +245,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -254,6 +265,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -273,6 +285,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -295,6 +308,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -314,6 +328,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -336,6 +351,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -355,6 +371,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -374,6 +391,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -396,6 +414,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -415,6 +434,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -434,6 +454,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -453,6 +474,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -475,6 +497,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -494,6 +517,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -516,6 +540,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -535,6 +560,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -554,6 +580,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -573,6 +600,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -592,6 +620,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -615,6 +644,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -634,6 +664,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -653,6 +684,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -675,6 +707,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -812,6 +845,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -834,6 +868,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;
@@ -857,6 +892,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;
     using global::System;

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These are static marshaling helpers for UssdReply, hidden from editor completion. Keep the
     /// pairs matched: CreateMarshaler and GetAbi go with DisposeMarshaler, FromManaged goes with
@@ -78,6 +79,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.NetworkOperators
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This has the same members and ownership pairs as UssdReply, applied to UssdSession.
     /// </summary>
@@ -107,6 +109,7 @@ namespace ABI.Windows.Networking.NetworkOperators
 }
 namespace ABI.Windows.Networking.Connectivity
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This has the same members and ownership pairs as UssdReply, applied to
     /// AttributedNetworkUsage.
@@ -137,6 +140,7 @@ namespace ABI.Windows.Networking.Connectivity
 }
 namespace ABI.Windows.Networking.Connectivity
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This has the same members and ownership pairs as UssdReply, applied to CellularApnContext.
     /// </summary>
@@ -166,6 +170,7 @@ namespace ABI.Windows.Networking.Connectivity
 }
 namespace ABI.Windows.Networking.Connectivity
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This has the same members and ownership pairs as UssdReply, applied to ConnectionCost.
     /// </summary>
@@ -195,6 +200,7 @@ namespace ABI.Windows.Networking.Connectivity
 }
 namespace ABI.Windows.Networking.Connectivity
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This has the same members and ownership pairs as UssdReply, applied to ConnectionProfile.
     /// </summary>
@@ -224,6 +230,7 @@ namespace ABI.Windows.Networking.Connectivity
 }
 namespace ABI.Windows.Networking.Connectivity
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This has the same members and ownership pairs as UssdReply, applied to
     /// ConnectionProfileFilter.

@@ -2,6 +2,7 @@ using System;
 using WinRT;
 
 namespace ABI.Windows.Networking.NetworkOperators {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only marshaling helpers for the projected MobileBroadbandPin class; the struct
     /// carries no data and is never instantiated for its fields. EditorBrowsable(Never) hides it
@@ -68,6 +69,7 @@ namespace ABI.Windows.Networking.NetworkOperators {
     }
 }
 namespace ABI.Windows.Networking.NetworkOperators {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set as the one above, for MobileBroadbandPinLockStateChange, with the same null
     /// and ownership rules.
@@ -96,6 +98,7 @@ namespace ABI.Windows.Networking.NetworkOperators {
     }
 }
 namespace ABI.Windows.Networking.NetworkOperators {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set for MobileBroadbandPinLockStateChangeTriggerDetails.
     /// </summary>
@@ -123,6 +126,7 @@ namespace ABI.Windows.Networking.NetworkOperators {
     }
 }
 namespace ABI.Windows.Networking.NetworkOperators {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set for MobileBroadbandPinManager.
     /// </summary>
@@ -149,6 +153,7 @@ namespace ABI.Windows.Networking.NetworkOperators {
     }
 }
 namespace ABI.Windows.Networking.NetworkOperators {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set for MobileBroadbandPinOperationResult.
     /// </summary>
@@ -175,6 +180,7 @@ namespace ABI.Windows.Networking.NetworkOperators {
     }
 }
 namespace ABI.Windows.Networking.NetworkOperators {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set for MobileBroadbandRadioStateChange.
     /// </summary>

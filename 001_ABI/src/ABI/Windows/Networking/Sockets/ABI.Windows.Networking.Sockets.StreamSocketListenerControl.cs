@@ -1,6 +1,7 @@
 #pragma warning disable 0169
 namespace ABI.Windows.Networking.Sockets
 {
+    using System = global::System;
     using IntPtr = System.IntPtr;
     using global::System;
     using global::System.Collections.Generic;

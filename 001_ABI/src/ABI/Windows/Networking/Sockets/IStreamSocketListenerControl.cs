@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Sockets
 {
+    using WinRT = global::WinRT;
     // Windows.Networking.Sockets.IStreamSocketListenerControl
 
     [Guid("20D8C576-8D8A-4DBA-9722-A16C4D984980")]

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Sockets
 {
+    using WinRT = global::WinRT;
     // Windows.Networking.Sockets.IStreamSocketListenerControl2
 
     [Guid("948BB665-2C3E-404B-B8B0-8EB249A2B0A1")]

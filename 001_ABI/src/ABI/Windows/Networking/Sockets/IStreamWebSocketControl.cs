@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Sockets
 {
+    using WinRT = global::WinRT;
     // Windows.Networking.Sockets.IStreamWebSocketControl
 
     [Guid("B4F478B1-A45A-48DB-953A-645B7D964C07")]

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Sockets
 {
+    using WinRT = global::WinRT;
     // Windows.Networking.Sockets.IStreamWebSocketControl2
 
     [Guid("215D9F7E-FA58-40DA-9F11-A48DAFE95037")]

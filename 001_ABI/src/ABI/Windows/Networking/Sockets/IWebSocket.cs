@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Sockets
 {
+    using WinRT = global::WinRT;
     // Windows.Networking.Sockets.IWebSocket
 
     [Guid("F877396F-99B1-4E18-BC08-850C9ADF156E")]

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Sockets
 {
+    using WinRT = global::WinRT;
     // Windows.Networking.Sockets.IWebSocketClosedEventArgs
 
     [Guid("CEB78D07-D0A8-4703-A091-C8C2C0915BC3")]

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Sockets
 {
+    using WinRT = global::WinRT;
     // Windows.Networking.Sockets.IWebSocketControl
     [Guid("2EC4BDC3-D9A5-455A-9811-DE24D45337E9")]
     [DynamicInterfaceCastableImplementation]

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Sockets
 {
+    using WinRT = global::WinRT;
     // Windows.Networking.Sockets.IWebSocketErrorStatics
 
     [Guid("27CDF35B-1F61-4709-8E02-61283ADA4E9D")]

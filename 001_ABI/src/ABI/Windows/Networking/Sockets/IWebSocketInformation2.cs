@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Sockets
 {
+    using WinRT = global::WinRT;
     // Windows.Networking.Sockets.IWebSocketInformation2
 
     [Guid("CE1D39CE-A1B7-4D43-8269-8D5B981BD47A")]

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Sockets
 {
+    using WinRT = global::WinRT;
     // Windows.Networking.Sockets.IWebSocketServerCustomValidationRequestedEventArgs
 
     [Guid("FFEFFE48-022A-4AB7-8B36-E10AF4640E6B")]

@@ -5,6 +5,7 @@ using WinRT;
 #pragma warning disable CS0169 // The field '...' is never used
 namespace ABI.Windows.Networking.Vpn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a projected object be cast to this interface at run time, while native calls on
     /// ExcludeLocalSubnets enter through the static entry points below.

@@ -5,6 +5,7 @@ using WinRT;
 #pragma warning disable CS0169 // The field '...' is never used
 namespace ABI.Windows.Networking.Vpn
 {
+    using WinRT = global::WinRT;
     using global::Windows.Networking.Vpn;
 
     /// <summary>

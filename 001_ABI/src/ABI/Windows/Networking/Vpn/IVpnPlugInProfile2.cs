@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.Networking.Vpn
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.Runtime.CompilerServices;

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Vpn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a native object that only implements IWinRTObject be cast to the edit box interface at
     /// run time. Inherited prompt members are forwarded through IWinRTObject rather than

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Vpn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Base prompt interface. The other custom prompt types forward Bordered, Compulsory and Label
     /// to it.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Vpn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Checkbox-style prompt element. Compulsory, DisplayName and Emphasized come from the base
     /// element through IWinRTObject.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Vpn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Base element interface. BooleanInput, OptionSelector, Text and TextInput forward shared
     /// members to it.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Vpn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Option-list prompt element. Shared element properties are forwarded through IWinRTObject.
     /// </summary>

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Vpn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Text entry prompt element. IsTextHidden controls masked input. Shared element properties are
     /// forwarded through IWinRTObject.

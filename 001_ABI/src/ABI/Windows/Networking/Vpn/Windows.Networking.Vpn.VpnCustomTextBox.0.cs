@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Vpn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Read-only text prompt. Bordered, Compulsory and Label are forwarded to the base prompt
     /// through IWinRTObject.

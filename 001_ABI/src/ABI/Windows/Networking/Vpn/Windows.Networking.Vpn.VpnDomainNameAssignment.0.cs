@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Vpn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Domain-name assignment interface. Only the proxy auto-configuration URI setter is
     /// native-callable here.

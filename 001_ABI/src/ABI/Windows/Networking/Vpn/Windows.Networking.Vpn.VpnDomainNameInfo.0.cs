@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Networking.Vpn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Domain-name entry. The domain name type is passed as the enum itself, with no byte
     /// conversion.

@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 using Windows.Networking;
 namespace ABI.Windows.Networking.Vpn
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the VpnInterfaceId runtime class. They are hidden from editor
     /// completion because only interop code should call them. The pattern is:

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Perception.People
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for EyesPose across the native boundary. CreateMarshaler queries for the
     /// IID of the IEyesPose helper type, so the returned reference exposes that interface, and a

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Perception.People
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for HandMeshObserver. CreateMarshaler asks for the IID taken from the
     /// IHandMeshObserver helper type, so callers get that interface, and a null observer gives a

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Perception.People
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for HandMeshVertexState. CreateMarshaler requests the IID derived from
     /// the IHandMeshVertexState helper type, and null input returns null without creating a

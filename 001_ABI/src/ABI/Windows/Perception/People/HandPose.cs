@@ -1,5 +1,6 @@
 namespace ABI.Windows.Perception.People
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for HandPose. The reference from CreateMarshaler is narrowed to the IID
     /// of the IHandPose helper type, and null maps to null.

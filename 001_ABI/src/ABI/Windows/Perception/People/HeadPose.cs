@@ -1,5 +1,6 @@
 namespace ABI.Windows.Perception.People
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for HeadPose. CreateMarshaler narrows to the IID of the IHeadPose helper
     /// type and returns null for a null pose.

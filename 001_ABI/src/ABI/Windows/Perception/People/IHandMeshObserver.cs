@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Perception.People
 {
+    using WinRT = global::WinRT;
     [DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("85AE30CB-6FC3-55C4-A7B4-29E33896CA69")]
     internal interface IHandMeshObserver : global::Windows.Perception.People.IHandMeshObserver

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Perception.People
 {
+    using WinRT = global::WinRT;
     [DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("046C5FEF-1D8B-55DE-AB2C-1CD424886D8F")]
     internal interface IHandMeshVertexState : global::Windows.Perception.People.IHandMeshVertexState

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Perception.People
 {
+    using WinRT = global::WinRT;
     [DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("4D98E79A-BB08-5D09-91DE-DF0DD3FAE46C")]
     internal interface IHandPose : global::Windows.Perception.People.IHandPose

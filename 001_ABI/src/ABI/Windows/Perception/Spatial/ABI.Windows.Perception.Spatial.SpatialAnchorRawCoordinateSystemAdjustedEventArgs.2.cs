@@ -4,6 +4,8 @@
 
 namespace ABI.Windows.Perception.Spatial
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helper struct, hidden from editor completion, that projection code calls to move
     /// SpatialAnchorRawCoordinateSystemAdjustedEventArgs across the native boundary; it holds no

@@ -4,6 +4,8 @@
 
 namespace ABI.Windows.Perception.Spatial
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for SpatialAnchorStore; every member is static and only forwards to the
     /// WinRT runtime helpers.

@@ -4,6 +4,8 @@
 
 namespace ABI.Windows.Perception.Spatial
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for SpatialBoundingVolume, hidden from editor completion and used by
     /// projection code.

@@ -4,6 +4,8 @@
 
 namespace ABI.Windows.Perception.Spatial
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for SpatialCoordinateSystem; all members are static forwards to the WinRT
     /// runtime helpers.

@@ -4,6 +4,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Security.Credentials
 {
+    using System = global::System;
     /// <summary>
     /// Static-only struct grouping the conversions generated code uses when a KeyCredential crosses
     /// the native boundary. It is hidden from IntelliSense because application code works with the

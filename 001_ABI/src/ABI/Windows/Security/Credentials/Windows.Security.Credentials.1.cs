@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Credentials
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a managed object that implements the projected interface be called by native Windows
     /// Runtime code through this ABI shape; the Guid is the interface ID native callers query for.

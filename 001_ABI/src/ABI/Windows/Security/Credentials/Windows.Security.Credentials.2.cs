@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Credentials
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshalling helpers for a runtime class whose ABI form is a plain inspectable
     /// pointer.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Credentials
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI shape through which native callers reach a managed IWebAccountProvider4.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Credentials
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// IWebAccount2 also inherits IWebAccount, so the inherited members must be mapped for dynamic
     /// casts to work.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Credentials
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshalling helpers that treat this runtime class as a plain inspectable pointer.
     /// </summary>

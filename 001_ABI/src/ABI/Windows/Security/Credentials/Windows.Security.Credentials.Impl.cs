@@ -11,6 +11,7 @@ using Windows.Foundation.Metadata;
 using Windows.Security.Credentials;
 #pragma warning restore 0108
 namespace ABI.Windows.Security.Credentials {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-facing export for IKeyCredentialAttestationResult status. Any exception from the
     /// managed getter is turned into an HRESULT before it can reach native code.

@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.Security.DataProtection
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.Runtime.CompilerServices;

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Storage.AccessCache
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Blittable layout of the access-list entry: two native string handles, Token and Metadata, in
     /// that order.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Storage.BulkAccess
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the runtime class; all of them defer to the shared inspectable
     /// marshaler.

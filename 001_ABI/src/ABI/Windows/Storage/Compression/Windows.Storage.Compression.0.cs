@@ -1,5 +1,6 @@
 namespace ABI.Windows.Storage.Compression
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("0AC3645A-57AC-4EE1-B702-84D39D5424E0")]
     interface ICompressor : global::Windows.Storage.Compression.ICompressor, global::Windows.Storage.Streams.IOutputStream, global::System.IDisposable

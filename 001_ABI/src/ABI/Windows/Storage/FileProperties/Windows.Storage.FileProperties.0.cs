@@ -1,5 +1,6 @@
 namespace ABI.Windows.Storage.FileProperties
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a native Windows Runtime caller reach a managed IVideoProperties implementation; each
     /// Do_Abi method is an exported slot that finds the managed object behind thisPtr and forwards

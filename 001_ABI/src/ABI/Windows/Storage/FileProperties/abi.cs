@@ -1,6 +1,7 @@
 #pragma warning disable
 
 namespace ABI.Windows.Storage.FileProperties {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.CompilerServices;
@@ -212,6 +213,7 @@ namespace ABI.Windows.Storage.FileProperties {
 }
 
 namespace ABI.Windows.Storage.FileProperties {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.CompilerServices;
@@ -485,6 +487,7 @@ namespace ABI.Windows.Storage.FileProperties {
 }
 
 namespace ABI.Windows.Storage.FileProperties {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.CompilerServices;

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Storage.Pickers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the runtime FileOpenPicker class. A null managed object always
     /// maps to a null reference or a zero pointer, never to an error.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Storage.Pickers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the file-type map. It crosses the boundary as its generic dictionary
     /// interface, not as its own class interface.

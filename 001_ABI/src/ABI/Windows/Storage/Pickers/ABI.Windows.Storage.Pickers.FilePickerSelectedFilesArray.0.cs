@@ -1,5 +1,6 @@
 namespace ABI.Windows.Storage.Pickers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the picker's result list. Native code sees it only as a read-only
     /// list of StorageFile.

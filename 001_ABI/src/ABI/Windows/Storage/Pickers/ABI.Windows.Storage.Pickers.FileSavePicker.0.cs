@@ -1,5 +1,6 @@
 namespace ABI.Windows.Storage.Pickers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for FileSavePicker. These mirror the FileOpenPicker helpers, except for
     /// the interface requested.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Storage.Pickers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for FolderPicker. These have the same shape as the file picker helpers.
     /// </summary>

@@ -9,6 +9,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Storage.Provider
 {
+    using System = global::System;
     /// <summary>
     /// Lets a native-backed object be cast to the projected interface at runtime. The GUID is the
     /// interface's IID and must match the WinRT definition exactly, or casts and IID lookups for
@@ -51,6 +52,7 @@ namespace ABI.Windows.Storage.Provider
 }
 namespace ABI.Windows.Storage.Provider
 {
+    using System = global::System;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("9E6F41E6-BAF2-4A97-B600-9333F5DF80FD")]
     internal partial interface ICachedFileUpdaterUI : global::Windows.Storage.Provider.ICachedFileUpdaterUI
@@ -178,6 +180,7 @@ namespace ABI.Windows.Storage.Provider
 }
 namespace ABI.Windows.Storage.Provider
 {
+    using System = global::System;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("40C82536-C1FE-4D93-A792-1E736BC70837")]
     internal interface IFileUpdateRequest : global::Windows.Storage.Provider.IFileUpdateRequest
@@ -239,6 +242,7 @@ namespace ABI.Windows.Storage.Provider
 }
 namespace ABI.Windows.Storage.Provider
 {
+    using System = global::System;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("82484648-BDBE-447B-A2EE-7AFE6A032A94")]
     internal interface IFileUpdateRequest2 : global::Windows.Storage.Provider.IFileUpdateRequest2
@@ -361,6 +365,7 @@ namespace ABI.Windows.Storage.Provider
 }
 namespace ABI.Windows.Storage.Provider
 {
+    using System = global::System;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("FFCEDB2B-8ADE-44A5-BB00-164C4E72F13A")]
     internal interface IFileUpdateRequestDeferral : global::Windows.Storage.Provider.IFileUpdateRequestDeferral

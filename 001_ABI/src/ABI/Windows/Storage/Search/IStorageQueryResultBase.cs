@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using WinRT;
 namespace ABI.Windows.Storage.Search
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("C297D70D-7353-47AB-BA58-8C61425DC54B")]
     internal partial interface IStorageQueryResultBase : global::Windows.Storage.Search.IStorageQueryResultBase

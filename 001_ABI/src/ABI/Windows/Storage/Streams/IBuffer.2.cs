@@ -21,6 +21,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Storage.Streams
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The interface ID native callers query for. Changing it breaks every native lookup of this
     /// interface.

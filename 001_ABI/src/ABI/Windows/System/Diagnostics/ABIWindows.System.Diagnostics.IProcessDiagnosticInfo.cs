@@ -5,6 +5,7 @@ using static WinRT.ExceptionHelpers;
 
 namespace ABI.Windows.System.Diagnostics
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This exposes the process-id getter to native callers. The GUID must match the native
     /// interface.

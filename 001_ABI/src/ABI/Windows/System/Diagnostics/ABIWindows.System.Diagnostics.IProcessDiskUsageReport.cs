@@ -5,6 +5,7 @@ using static WinRT.ExceptionHelpers;
 
 namespace ABI.Windows.System.Diagnostics
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This exposes the disk usage counters to native callers. The numeric suffix on each method is
     /// its slot order in the vtable, not the order in this file.

@@ -5,6 +5,7 @@ using static WinRT.ExceptionHelpers;
 
 namespace ABI.Windows.System.Diagnostics
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This exposes the process memory figures to native callers. Most are unsigned 64-bit, but
     /// PageFaultCount is a 32-bit uint. The suffix gives the vtable slot.

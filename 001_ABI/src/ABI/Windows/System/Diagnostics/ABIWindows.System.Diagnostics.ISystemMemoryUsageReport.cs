@@ -5,6 +5,7 @@ using static WinRT.ExceptionHelpers;
 
 namespace ABI.Windows.System.Diagnostics
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This exposes the system memory figures to native callers. The suffix gives the vtable slot,
     /// and TotalPhysicalSizeInBytes is slot 0.

@@ -11,6 +11,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.System.Diagnostics
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This struct holds no state. It only groups the static marshaling helpers for
     /// ProcessCpuUsage.

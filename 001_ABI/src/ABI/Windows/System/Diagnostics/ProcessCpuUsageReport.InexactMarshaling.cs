@@ -11,6 +11,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.System.Diagnostics
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This struct holds no fields. It only groups the static helpers for ProcessCpuUsageReport.
     /// </summary>

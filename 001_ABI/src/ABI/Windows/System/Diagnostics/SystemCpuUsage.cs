@@ -9,6 +9,7 @@ using WinRT;
 
 namespace ABI.Windows.System.Diagnostics
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. Projection code uses these static helpers to move the runtime
     /// class across the ABI in both directions.

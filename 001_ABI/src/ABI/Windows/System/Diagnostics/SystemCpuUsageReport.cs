@@ -9,6 +9,7 @@ using WinRT;
 
 namespace ABI.Windows.System.Diagnostics
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. Generated projection code calls these helpers to pass a CPU usage
     /// report to and from native code.

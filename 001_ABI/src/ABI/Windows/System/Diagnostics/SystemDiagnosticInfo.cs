@@ -9,6 +9,7 @@ using WinRT;
 
 namespace ABI.Windows.System.Diagnostics
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. This is the marshaling surface the projection uses for
     /// SystemDiagnosticInfo values crossing the native boundary.

@@ -9,6 +9,7 @@ using WinRT;
 
 namespace ABI.Windows.System.Diagnostics
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. These static helpers convert SystemMemoryUsage between its managed
     /// projection and ABI pointers.

@@ -9,6 +9,7 @@ using WinRT;
 
 namespace ABI.Windows.System.Diagnostics
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. The projection relies on these helpers to carry
     /// SystemMemoryUsageReport across the native interface.

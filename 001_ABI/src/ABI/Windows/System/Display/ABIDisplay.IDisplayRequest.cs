@@ -5,6 +5,7 @@ using static WinRT.ExceptionHelpers;
 
 namespace ABI.Windows.System.Display
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a managed object that implements the projected display-request interface be called from
     /// native code through this vtable. The GUID must match the native interface identity, or

@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.System.Power
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Cast target for the background energy statics; the Guid must match the native interface id.
     /// </summary>

@@ -84,6 +84,7 @@ namespace ABI.Windows.System.Preview
 }
 namespace ABI.Windows.System.Preview
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden helpers that marshal hinged-posture objects as inspectables; a null reference yields
     /// a zero pointer.

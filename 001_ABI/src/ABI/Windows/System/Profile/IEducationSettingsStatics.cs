@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.System.Profile
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("FC53F0EF-4D3E-4E13-9B23-505F4D091E92")]
     interface IEducationSettingsStatics : global::Windows.System.Profile.IEducationSettingsStatics

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.System.Profile
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("B6E24C1B-7B1C-4B32-8C62-A66597CE723A")]
     interface IPlatformDiagnosticsAndUsageDataSettingsStatics : global::Windows.System.Profile.IPlatformDiagnosticsAndUsageDataSettingsStatics

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.System.Profile
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("0C659E7D-C3C2-4D33-A2DF-21BC41916EB3")]
     interface ISystemIdentificationInfo : global::Windows.System.Profile.ISystemIdentificationInfo

@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.System.Profile
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a managed object that is not a compiled implementation of the interface still be cast
     /// to it at runtime; the Guid must match the native interface id or native callers get the

@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.System.Profile
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Cast target for the integrity-policy statics; the Guid ties it to the native interface.
     /// </summary>
@@ -158,6 +159,7 @@ namespace ABI.Windows.System.Profile
 }
 namespace ABI.Windows.System.Profile
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for an object passed as a plain inspectable reference; hidden from
     /// IntelliSense.

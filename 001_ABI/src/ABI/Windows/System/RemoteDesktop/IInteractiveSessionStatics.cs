@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.System.RemoteDesktop
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("60884631-DD3A-4576-9C8D-E8027618BDCE")]
     interface IInteractiveSessionStatics : global::Windows.System.RemoteDesktop.IInteractiveSessionStatics

@@ -1,5 +1,6 @@
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::Windows.System.RemoteSystems;
     using global::System.ComponentModel;

@@ -6,6 +6,7 @@ using WinRT;
 using static WinRT.ExceptionHelpers;
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Managed filter as seen by native code. The interface declares no methods of its own.
     /// </summary>

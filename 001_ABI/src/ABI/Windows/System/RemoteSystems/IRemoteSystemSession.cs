@@ -6,6 +6,7 @@ using WinRT;
 using static WinRT.ExceptionHelpers;
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("69476A01-9ADA-490F-9549-D31CB14C9E95")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe partial interface IRemoteSystemSession : global::Windows.System.RemoteSystems.IRemoteSystemSession

@@ -6,6 +6,7 @@ using WinRT;
 using static WinRT.ExceptionHelpers;
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("E48B2DD2-6820-4867-B425-D89C0A3EF7BA")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe partial interface IRemoteSystemSessionController : global::Windows.System.RemoteSystems.IRemoteSystemSessionController

@@ -6,6 +6,7 @@ using WinRT;
 using static WinRT.ExceptionHelpers;
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("08F4003F-BC71-49E1-874A-31DDFF9A27B9")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe partial interface IRemoteSystemSessionInvitationListener : global::Windows.System.RemoteSystems.IRemoteSystemSessionInvitationListener

@@ -6,6 +6,7 @@ using WinRT;
 using static WinRT.ExceptionHelpers;
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("9524D12A-73D9-4C10-B751-C26784437127")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe partial interface IRemoteSystemSessionMessageChannel : global::Windows.System.RemoteSystems.IRemoteSystemSessionMessageChannel

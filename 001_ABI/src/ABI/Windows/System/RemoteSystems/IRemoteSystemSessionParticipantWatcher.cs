@@ -6,6 +6,7 @@ using WinRT;
 using static WinRT.ExceptionHelpers;
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("DCDD02CC-AA87-4D79-B6CC-4459B3E92075")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal unsafe partial interface IRemoteSystemSessionParticipantWatcher : global::Windows.System.RemoteSystems.IRemoteSystemSessionParticipantWatcher

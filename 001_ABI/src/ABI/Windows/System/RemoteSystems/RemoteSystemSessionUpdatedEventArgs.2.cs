@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static conversions between the projected session-updated args and native
     /// interface pointers. It has no instance fields.

@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only bridge for the value-set-received args. It holds no state, so any instance is
     /// interchangeable.

@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversions between the projected session watcher and its native pointer. It has only static
     /// members and no fields.

@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers for passing the status-type filter across the native boundary. The struct has
     /// no instance data.

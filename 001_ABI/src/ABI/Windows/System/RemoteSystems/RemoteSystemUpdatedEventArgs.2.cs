@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the remote-system-updated args. The struct carries no fields.
     /// </summary>

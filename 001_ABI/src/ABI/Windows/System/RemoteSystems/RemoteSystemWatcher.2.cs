@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only bridge between the projected remote-system watcher and native pointers.
     /// </summary>

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct RemoteSystemWatcher
     {

@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>

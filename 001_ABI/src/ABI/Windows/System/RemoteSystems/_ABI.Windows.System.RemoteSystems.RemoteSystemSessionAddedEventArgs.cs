@@ -1,5 +1,6 @@
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static marshaling helpers for the projected RemoteSystemSessionAddedEventArgs.
     /// The attribute hides this ABI twin from editor completion.

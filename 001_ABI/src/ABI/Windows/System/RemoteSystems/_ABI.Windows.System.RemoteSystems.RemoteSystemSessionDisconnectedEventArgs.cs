@@ -1,5 +1,6 @@
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct RemoteSystemSessionDisconnectedEventArgs
     {

@@ -1,5 +1,6 @@
 namespace ABI.Windows.System.RemoteSystems
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only bridge for RemoteSystemSessionInfo. Editors never list it, so app code sees only
     /// the projected class.

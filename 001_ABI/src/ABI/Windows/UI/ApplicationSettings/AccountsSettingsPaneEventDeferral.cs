@@ -10,6 +10,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.ApplicationSettings
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI-side helpers that convert the deferral between the projected class and native interface
     /// pointers. It holds no fields and all members are static.

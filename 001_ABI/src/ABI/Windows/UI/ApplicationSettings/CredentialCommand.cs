@@ -10,6 +10,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.ApplicationSettings
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers between the projected CredentialCommand and native pointers. All members
     /// are static.

@@ -9,6 +9,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.ApplicationSettings
 {
+    using System = global::System;
     [global::System.Runtime.InteropServices.Guid("81EA942C-4F09-4406-A538-838D9B14B7E6")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0040:Add accessibility modifiers", Justification = "CsWinRT generated interop code.")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]

@@ -10,6 +10,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.ApplicationSettings
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers between WebAccountCommand and native pointers. They keep no instance
     /// state.

@@ -9,6 +9,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.ApplicationSettings
 {
+    using System = global::System;
     [global::System.Runtime.InteropServices.Guid("CAA39398-9CFA-4246-B0C4-A913A3896541")]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0040:Add accessibility modifiers", Justification = "CsWinRT generated interop code.")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]

@@ -5,6 +5,7 @@
 
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a managed object that implements the projected IVisual2 be cast to this interface at
     /// run time, so native callers reach it through the GUID below.

@@ -5,6 +5,7 @@
 
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Dynamic castable implementation that exposes IVisual3 to native callers under the GUID
     /// below.

@@ -5,6 +5,7 @@
 
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes the managed IVisualCollection to native code under the GUID below.
     /// </summary>

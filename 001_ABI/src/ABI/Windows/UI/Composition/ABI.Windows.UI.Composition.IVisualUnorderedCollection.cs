@@ -5,6 +5,7 @@
 
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same bridge shape as IVisualCollection, but for the unordered collection and its own GUID.
     /// </summary>

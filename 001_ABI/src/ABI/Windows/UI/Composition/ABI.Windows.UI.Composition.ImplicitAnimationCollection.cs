@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for ImplicitAnimationCollection. It is treated as a plain inspectable
     /// object, so it shares the generic object marshaler.

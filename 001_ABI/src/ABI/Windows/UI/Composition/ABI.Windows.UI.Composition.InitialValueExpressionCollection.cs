@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for passing InitialValueExpressionCollection as an inspectable across the boundary,
     /// using the generic object marshaler.

@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for InsetClip. They delegate to the generic inspectable marshaler.
     /// </summary>

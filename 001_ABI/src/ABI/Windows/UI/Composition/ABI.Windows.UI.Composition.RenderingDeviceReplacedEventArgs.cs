@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for RenderingDeviceReplacedEventArgs, handled as a plain inspectable
     /// through the generic marshaler.

@@ -7,6 +7,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected natural-motion type. They are kept out of editor
     /// completion because only interop code is meant to use them.

@@ -7,6 +7,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected three-component key-frame animation. They are
     /// hidden from editor completion because only interop code calls them.

@@ -7,6 +7,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected three-component natural-motion type. They are hidden
     /// from editor completion because only interop code is meant to call them.

@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for Vector4KeyFrameAnimation. They delegate to the generic inspectable
     /// marshaler.

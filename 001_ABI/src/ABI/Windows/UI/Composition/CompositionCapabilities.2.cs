@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Converts CompositionCapabilities to and from native pointers. Every marshaler or pointer
     /// produced here must go back through the matching Dispose method.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Interop conversions for CompositionClip. Pair each Create or FromManaged call with its
     /// Dispose counterpart, or the native reference is kept.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helper for CompositionColorBrush. It covers single values and arrays in both
     /// directions.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Converts CompositionColorGradientStop between managed and native form, singly and in arrays.
     /// </summary>

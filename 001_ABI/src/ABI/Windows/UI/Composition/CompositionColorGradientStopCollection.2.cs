@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI marshaler for CompositionColorGradientStopCollection. The collection crosses the
     /// boundary as a single interface pointer.

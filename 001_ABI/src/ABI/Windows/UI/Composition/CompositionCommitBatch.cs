@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native pointer conversions for CompositionCommitBatch. Anything created here holds a native
     /// reference until the matching Dispose call.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helper for CompositionContainerShape values passed to or from native interfaces.
     /// </summary>

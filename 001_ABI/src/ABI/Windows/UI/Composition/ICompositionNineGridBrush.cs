@@ -7,6 +7,8 @@ using Windows.Foundation.Collections;
 #nullable enable
 namespace ABI.Windows.UI.Composition
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native callers reach managed objects through this interface; the runtime consults it when a
     /// managed object is cast to the projected nine-grid brush interface dynamically.

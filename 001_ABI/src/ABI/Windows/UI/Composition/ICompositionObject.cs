@@ -7,6 +7,8 @@ using Windows.Foundation.Collections;
 #nullable enable
 namespace ABI.Windows.UI.Composition
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets native code call into a managed implementation of the composition object interface
     /// through ComWrappers.

@@ -7,6 +7,8 @@ using Windows.Foundation.Collections;
 #nullable enable
 namespace ABI.Windows.UI.Composition
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-to-managed entry points for the second composition object interface.
     /// </summary>

@@ -7,6 +7,8 @@ using Windows.Foundation.Collections;
 #nullable enable
 namespace ABI.Windows.UI.Composition
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Entry points for the static members, called through the activation factory object passed as
     /// thisPtr.

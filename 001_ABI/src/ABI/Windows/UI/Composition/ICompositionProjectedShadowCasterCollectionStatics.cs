@@ -7,6 +7,8 @@ using Windows.Foundation.Collections;
 #nullable enable
 namespace ABI.Windows.UI.Composition
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static members of the caster collection, reached through the factory object.
     /// </summary>

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Composition
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI-side marshaling helpers for CompositionProjectedShadowCasterCollection, hidden from
     /// IntelliSense by the attribute. The struct has only static members. Pair each create call

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Core
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.Diagnostics;

@@ -1,4 +1,5 @@
 namespace ABI.Windows.UI.Core {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. These are static ABI helpers for AcceleratorKeyEventArgs and are
     /// not meant for application code.

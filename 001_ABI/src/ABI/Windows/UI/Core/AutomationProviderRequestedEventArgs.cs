@@ -1,4 +1,5 @@
 namespace ABI.Windows.UI.Core {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because this struct exists only to hold static marshaling helpers
     /// for AutomationProviderRequestedEventArgs. It is never instantiated.

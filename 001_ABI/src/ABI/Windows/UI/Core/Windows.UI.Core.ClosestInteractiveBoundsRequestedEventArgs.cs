@@ -3,6 +3,7 @@ using System;
 #nullable enable
 namespace ABI.Windows.UI.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI helper for a runtime class: values cross the boundary as interface pointers, so every
     /// call forwards to the generic inspectable marshalers.

@@ -3,6 +3,7 @@ using System;
 #nullable enable
 namespace ABI.Windows.UI.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI helper for this runtime class; it only forwards to the generic inspectable marshalers
     /// and has no fields of its own.

@@ -3,6 +3,7 @@ using System;
 #nullable enable
 namespace ABI.Windows.UI.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI helper for this runtime class; values travel as inspectable interface pointers, so
     /// marshaling is fully generic.

@@ -3,6 +3,7 @@ using System;
 #nullable enable
 namespace ABI.Windows.UI.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI helper for the cursor class; cursor values travel as inspectable interface pointers with
     /// no extra state.

@@ -3,6 +3,7 @@ using System;
 #nullable enable
 namespace ABI.Windows.UI.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI helper for the dispatcher class; the dispatcher is passed by interface pointer, so
     /// marshaling is generic.

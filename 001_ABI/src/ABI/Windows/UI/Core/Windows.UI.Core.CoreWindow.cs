@@ -3,6 +3,7 @@ using System;
 #nullable enable
 namespace ABI.Windows.UI.Core
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CoreWindow
     {

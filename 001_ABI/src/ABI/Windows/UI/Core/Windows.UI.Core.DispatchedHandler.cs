@@ -3,6 +3,7 @@ using System;
 #nullable enable
 namespace ABI.Windows.UI.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI helper for the parameterless dispatch delegate; the Guid is the interface ID used when a
     /// managed delegate is exposed to native code.

@@ -5,6 +5,8 @@ using WinRT;
 
 namespace ABI.Windows.UI.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     #nullable enable
     /// <summary>
     /// The Guid is the interface ID used when this interface is requested from the native object.
@@ -110,6 +112,7 @@ namespace ABI.Windows.UI.Core
 }
 namespace ABI.Windows.UI.Core
 {
+    using WinRT = global::WinRT;
     #nullable enable
     /// <summary>
     /// This struct holds no state and only groups the static marshaling entry points for the type.

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion because this is interop plumbing for the projection. The
     /// struct has no fields and only groups static helpers for the projected class of the same
@@ -73,6 +74,7 @@ namespace ABI.Windows.UI.Input
 }
 namespace ABI.Windows.UI.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set and the same ownership pairs as KeyboardDeliveryInterceptor, for
     /// ManipulationCompletedEventArgs.
@@ -103,6 +105,7 @@ namespace ABI.Windows.UI.Input
 }
 namespace ABI.Windows.UI.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set and the same ownership pairs as KeyboardDeliveryInterceptor, for
     /// ManipulationInertiaStartingEventArgs.
@@ -133,6 +136,7 @@ namespace ABI.Windows.UI.Input
 }
 namespace ABI.Windows.UI.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set and the same ownership pairs as KeyboardDeliveryInterceptor, for
     /// ManipulationStartedEventArgs.
@@ -163,6 +167,7 @@ namespace ABI.Windows.UI.Input
 }
 namespace ABI.Windows.UI.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set and the same ownership pairs as KeyboardDeliveryInterceptor, for
     /// ManipulationUpdatedEventArgs.
@@ -193,6 +198,7 @@ namespace ABI.Windows.UI.Input
 }
 namespace ABI.Windows.UI.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set and the same ownership pairs as KeyboardDeliveryInterceptor, for
     /// MouseWheelParameters.
@@ -223,6 +229,7 @@ namespace ABI.Windows.UI.Input
 }
 namespace ABI.Windows.UI.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set and the same ownership pairs as KeyboardDeliveryInterceptor, for
     /// PointerPoint.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for PointerPointProperties, hidden from editor completion because app
     /// code uses the projected class instead. There is no instance state; every member is static.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The GUID is the interface identifier that native callers query for. It must stay identical
     /// to the native definition, or lookups by that identifier fail.

@@ -3,6 +3,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Notifications
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CA2002
 #pragma warning disable 0649
     /// <summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Notifications
 {
+    using System = global::System;
     /// <summary>
     /// Marshaling helpers that let interop code move this runtime class across the native boundary.
     /// They are hidden from IntelliSense because application code never calls them. Null input

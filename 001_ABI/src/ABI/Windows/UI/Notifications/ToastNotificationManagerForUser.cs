@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Notifications
 {
+    using System = global::System;
     /// <summary>
     /// Marshaling helpers for ToastNotificationManagerForUser. Each single-object method maps null
     /// to null or a zero pointer instead of throwing.

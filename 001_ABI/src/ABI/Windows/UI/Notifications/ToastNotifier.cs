@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Notifications
 {
+    using System = global::System;
     /// <summary>
     /// Marshaling helpers for ToastNotifier. They are hidden from IntelliSense, and null always
     /// maps to null or a zero pointer.

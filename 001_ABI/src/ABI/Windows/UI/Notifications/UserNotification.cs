@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Notifications
 {
+    using System = global::System;
     /// <summary>
     /// Marshaling helpers for UserNotification. Every single-object method returns null or a zero
     /// pointer for null input.

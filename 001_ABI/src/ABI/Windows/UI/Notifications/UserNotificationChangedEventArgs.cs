@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Notifications
 {
+    using System = global::System;
     /// <summary>
     /// Marshaling helpers for UserNotificationChangedEventArgs, the argument type of the listener's
     /// NotificationChanged event. Null input gives null or a zero pointer.

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.UI.Notifications
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Managed implementation of the tile notification interface as seen from native callers. The
     /// Guid must match the interface ID native callers query for, or the cast to this interface

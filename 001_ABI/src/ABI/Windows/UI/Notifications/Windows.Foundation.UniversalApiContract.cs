@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Notifications
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a native object pointer be cast to the projected interface at run time without the
     /// managed class declaring it, and supplies the native-callable entry points for managed

@@ -4,6 +4,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.Popups
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Runtime-bound implementation for IMessageDialog. Its static entries let native code call
     /// into a managed dialog implementation.

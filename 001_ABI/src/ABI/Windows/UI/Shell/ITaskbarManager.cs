@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Shell
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Implementation chosen at runtime when a native object is cast to the projected interface.
     /// The static entries below are what native callers reach when a managed object implements

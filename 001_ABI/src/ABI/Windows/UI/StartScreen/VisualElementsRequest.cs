@@ -4,6 +4,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.StartScreen
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the runtime class. The struct holds no fields and only groups
     /// the conversions between the projected object and its native pointer.

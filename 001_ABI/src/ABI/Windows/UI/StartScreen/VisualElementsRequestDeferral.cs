@@ -4,6 +4,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.StartScreen
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the deferral class. The struct has no fields, so its layout
     /// attribute has no effect on any data.

@@ -4,6 +4,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.StartScreen
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the event-args class. It groups conversions only and carries
     /// no state.

@@ -11,6 +11,8 @@ using WinRT;
 #pragma warning disable 649 // Field 'xxx' is never assigned to, and will always have its default value null
 namespace ABI.Windows.UI.Text
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI-side view of the text selection. Native callers reach the managed object through the
     /// static Do_Abi_* entry points, and managed callers reach a native object through the explicit

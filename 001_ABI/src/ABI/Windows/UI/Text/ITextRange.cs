@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Text
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native callers reach the managed text range through this interface. Each entry point finds
     /// the managed object behind thisPtr, forwards the call, and turns any exception into an

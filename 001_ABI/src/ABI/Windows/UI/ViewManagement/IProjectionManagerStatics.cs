@@ -10,6 +10,8 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [System.Runtime.InteropServices.Guid("B65F913D-E2F0-4FFD-BA95-34241647E45C")]
     internal partial interface IProjectionManagerStatics : global::Windows.UI.ViewManagement.IProjectionManagerStatics

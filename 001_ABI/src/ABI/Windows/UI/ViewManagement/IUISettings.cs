@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using System = global::System;
     /// <summary>
     /// Native entry points for the basic settings. Each getter clears its output, reads the managed
     /// property, then turns any exception into an HRESULT.

@@ -10,6 +10,8 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [System.Runtime.InteropServices.Guid("BAD82401-2721-44F9-BB91-2BB228BE442F")]
     internal partial interface IUISettings2 : global::Windows.UI.ViewManagement.IUISettings2

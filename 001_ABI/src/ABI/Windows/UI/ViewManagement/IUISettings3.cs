@@ -10,6 +10,8 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [System.Runtime.InteropServices.Guid("03021BE4-5254-4781-8194-5168F7D06D7B")]
     internal partial interface IUISettings3 : global::Windows.UI.ViewManagement.IUISettings3

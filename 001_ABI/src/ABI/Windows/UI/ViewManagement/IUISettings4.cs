@@ -10,6 +10,8 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [System.Runtime.InteropServices.Guid("52BB3002-919B-4D6B-9B78-8DD66FF4B93B")]
     internal partial interface IUISettings4 : global::Windows.UI.ViewManagement.IUISettings4

@@ -10,6 +10,8 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [System.Runtime.InteropServices.Guid("5349D588-0CB5-5F05-BD34-706B3231F0BD")]
     internal partial interface IUISettings5 : global::Windows.UI.ViewManagement.IUISettings5

@@ -10,6 +10,8 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [System.Runtime.InteropServices.Guid("AEF19BD7-FE31-5A04-ADA4-469AAEC6DFA9")]
     internal partial interface IUISettings6 : global::Windows.UI.ViewManagement.IUISettings6

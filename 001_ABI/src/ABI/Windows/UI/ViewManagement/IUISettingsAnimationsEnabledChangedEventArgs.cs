@@ -7,6 +7,8 @@
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// This interface adds no methods of its own, so its table holds only the IInspectable entries.
     /// </summary>

@@ -7,6 +7,8 @@
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// No members beyond IInspectable, so only the base table is needed.
     /// </summary>

@@ -7,6 +7,8 @@
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Adds nothing beyond IInspectable, so its table holds only the base entries.
     /// </summary>

@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using System = global::System;
     /// <summary>
     /// Native entry point for reading the interaction mode from a managed object.
     /// </summary>

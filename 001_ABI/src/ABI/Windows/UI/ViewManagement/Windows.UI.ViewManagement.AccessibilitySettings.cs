@@ -6,6 +6,7 @@ namespace ABI.Windows.UI.ViewManagement
 }
 namespace ABI.Windows.UI.ViewManagement
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("FE0E8147-C4C0-4562-B962-1327B52AD5B9")]
     internal partial interface IAccessibilitySettings : global::Windows.UI.ViewManagement.IAccessibilitySettings

@@ -56,6 +56,7 @@ namespace ABI.Windows.UI.ViewManagement
 }
 namespace ABI.Windows.UI.ViewManagement
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("DCA71BB6-7350-492B-AAC7-C8A13D7224AD")]
     internal interface IActivationViewSwitcher : global::Windows.UI.ViewManagement.IActivationViewSwitcher

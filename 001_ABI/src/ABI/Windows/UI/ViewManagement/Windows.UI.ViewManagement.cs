@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a managed object be cast to this interface at run time. Native calls come in through
     /// the static Do_Abi_ methods below, and each one looks up the target object from thisPtr.
@@ -84,6 +85,7 @@ namespace ABI.Windows.UI.ViewManagement
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [Guid("08FD8D33-2611-5336-A315-D98E6366C9DB")]
     internal interface IApplicationViewStatics4 : global::Windows.UI.ViewManagement.IApplicationViewStatics4
@@ -125,6 +127,7 @@ namespace ABI.Windows.UI.ViewManagement
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [Guid("975F2F1E-E656-4C5E-A0A1-717C6FFA7D64")]
     internal interface IApplicationViewSwitcherStatics : global::Windows.UI.ViewManagement.IApplicationViewSwitcherStatics
@@ -150,6 +153,7 @@ namespace ABI.Windows.UI.ViewManagement
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [Guid("60E995CD-4FC2-48C4-B8E3-395F2B9F0FC1")]
     internal interface IApplicationViewSwitcherStatics2 : global::Windows.UI.ViewManagement.IApplicationViewSwitcherStatics2
@@ -175,6 +179,7 @@ namespace ABI.Windows.UI.ViewManagement
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [Guid("00924AC0-932B-4A6B-9C4B-DC38C82478CE")]
     internal interface IApplicationViewTitleBar : global::Windows.UI.ViewManagement.IApplicationViewTitleBar
@@ -357,6 +362,7 @@ namespace ABI.Windows.UI.ViewManagement
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [Guid("8574BC63-3C17-408E-9408-8A1A9EA81BFA")]
     internal interface IApplicationViewTransferContext : global::Windows.UI.ViewManagement.IApplicationViewTransferContext
@@ -401,6 +407,7 @@ namespace ABI.Windows.UI.ViewManagement
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [Guid("8A6B3F26-7090-4793-944C-C3F2CDE26276")]
     internal interface IInputPane2 : global::Windows.UI.ViewManagement.IInputPane2
@@ -447,6 +454,7 @@ namespace ABI.Windows.UI.ViewManagement
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [Guid("088BB24F-962F-489D-AA6E-C6BE1A0A6E52")]
     internal interface IInputPaneControl : global::Windows.UI.ViewManagement.IInputPaneControl
@@ -491,6 +499,7 @@ namespace ABI.Windows.UI.ViewManagement
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [Guid("D243E016-D907-4FCC-BB8D-F77BAA5028F1")]
     internal interface IInputPaneVisibilityEventArgs : global::Windows.UI.ViewManagement.IInputPaneVisibilityEventArgs
@@ -534,6 +543,7 @@ namespace ABI.Windows.UI.ViewManagement
 
 namespace ABI.Windows.UI.ViewManagement
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [Guid("B65F913D-E2F0-4FFD-BA95-34241647E45C")]
     internal partial interface IProjectionManagerStatics : global::Windows.UI.ViewManagement.IProjectionManagerStatics

@@ -5,6 +5,7 @@ using System;
 
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI-side marshaling helpers for the projected WebUICommandLineActivatedEventArgs class,
     /// hidden from editor completion. CreateMarshaler, GetAbi and FromManaged map a null input to

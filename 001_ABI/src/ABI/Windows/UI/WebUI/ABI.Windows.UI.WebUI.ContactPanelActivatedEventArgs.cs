@@ -5,6 +5,7 @@ using System;
 
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for WebUIContactPanelActivatedEventArgs, kept out of editor completion. A
     /// null object gives null or IntPtr.Zero from CreateMarshaler, GetAbi and FromManaged.

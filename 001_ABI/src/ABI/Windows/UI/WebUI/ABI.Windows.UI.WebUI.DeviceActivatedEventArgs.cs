@@ -5,6 +5,7 @@ using System;
 
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for WebUIDeviceActivatedEventArgs, hidden from editor completion. Null
     /// inputs to CreateMarshaler, GetAbi and FromManaged give null or IntPtr.Zero.

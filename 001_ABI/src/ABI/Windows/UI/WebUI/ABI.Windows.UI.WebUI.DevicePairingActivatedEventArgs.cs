@@ -5,6 +5,7 @@ using System;
 
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for WebUIDevicePairingActivatedEventArgs, hidden from editor completion.
     /// CreateMarshaler, GetAbi and FromManaged return null or IntPtr.Zero for a null input.

@@ -5,6 +5,7 @@ using System;
 
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for WebUIDialReceiverActivatedEventArgs, kept out of editor completion. A
     /// null object maps to null or IntPtr.Zero in CreateMarshaler, GetAbi and FromManaged.

@@ -5,6 +5,7 @@ using System;
 
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for WebUIFileActivatedEventArgs, hidden from editor completion. For a
     /// null input, CreateMarshaler, GetAbi and FromManaged give null or IntPtr.Zero.

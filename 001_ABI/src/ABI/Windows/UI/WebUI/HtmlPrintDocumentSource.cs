@@ -3,6 +3,8 @@ using WinRT;
 
 namespace ABI.Windows.UI.WebUI
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Runtime-class marshaling helpers; the class is treated as a plain inspectable object.
     /// </summary>

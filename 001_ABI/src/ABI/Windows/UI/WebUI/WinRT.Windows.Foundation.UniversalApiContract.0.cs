@@ -4,6 +4,7 @@
 
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The attribute hides this ABI helper from IntelliSense. The projected Windows.UI.WebUI type
     /// is the one meant for callers.
@@ -53,6 +54,7 @@ namespace ABI.Windows.UI.WebUI
 }
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct BackgroundActivatedEventArgs
     {
@@ -77,6 +79,7 @@ namespace ABI.Windows.UI.WebUI
 }
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.Guid("EDB19FBB-0761-47CC-9A77-24D7072965CA")]
     public static partial class BackgroundActivatedEventHandler
@@ -133,6 +136,7 @@ namespace ABI.Windows.UI.WebUI
 }
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct EnteredBackgroundEventArgs
     {
@@ -156,6 +160,7 @@ namespace ABI.Windows.UI.WebUI
 }
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.Guid("2B09A173-B68E-4DEF-88C1-8DE84E5AAB2F")]
     public static partial class EnteredBackgroundEventHandler
@@ -194,6 +199,7 @@ namespace ABI.Windows.UI.WebUI
 }
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct HtmlPrintDocumentSource
     {
@@ -218,6 +224,7 @@ namespace ABI.Windows.UI.WebUI
 }
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// DynamicInterfaceCastableImplementation lets an object backed by native code be cast to the
     /// projected IActivatedDeferral at run time. The default members of this interface then supply

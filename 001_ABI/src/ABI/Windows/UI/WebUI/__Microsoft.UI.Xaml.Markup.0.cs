@@ -2,6 +2,7 @@ using System;
 #pragma warning disable 0109 // new is redundant
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. This static-only struct is the marshaling entry point for the
     /// projected class of the same name, and its methods must stay paired: Create with Dispose,
@@ -75,6 +76,7 @@ namespace ABI.Windows.UI.WebUI
 }
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern as the appointment replace struct, applied to the show appointment
     /// details activation arguments.
@@ -108,6 +110,7 @@ namespace ABI.Windows.UI.WebUI
 }
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern as the appointment replace struct, applied to the show time frame
     /// activation arguments.
@@ -140,6 +143,7 @@ namespace ABI.Windows.UI.WebUI
 }
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern as the appointment replace struct. It applies to the background task
     /// instance class.
@@ -173,6 +177,7 @@ namespace ABI.Windows.UI.WebUI
 }
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern as the appointment replace struct, applied to the barcode scanner
     /// preview activation arguments.
@@ -205,6 +210,7 @@ namespace ABI.Windows.UI.WebUI
 }
 namespace ABI.Windows.UI.WebUI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern as the appointment replace struct, applied to the cached file
     /// updater activation arguments.

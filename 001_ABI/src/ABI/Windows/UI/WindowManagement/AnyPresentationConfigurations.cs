@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.UI.WindowManagement
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only marshaling holder for AppWindow. The attribute only hides it from IntelliSense
     /// completion. Every struct in this file repeats these four members with the same bodies, and

@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.UI.WindowManagement
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected application window. Each allocating method is paired
     /// with a Dispose method further down.

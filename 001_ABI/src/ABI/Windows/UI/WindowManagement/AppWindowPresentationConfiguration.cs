@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.UI.WindowManagement
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AppWindowPresentationConfiguration
     {

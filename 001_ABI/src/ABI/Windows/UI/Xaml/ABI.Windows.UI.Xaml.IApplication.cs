@@ -9,6 +9,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("74B861A1-7487-46A9-9A6E-C78B512726C5")]
     internal partial interface IApplication : global::Windows.UI.Xaml.IApplication

@@ -9,6 +9,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("019104BE-522A-5904-F52F-DE72010429E0")]
     internal partial interface IApplication2 : global::Windows.UI.Xaml.IApplication2

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using Windows = global::Windows;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("676D0BE9-B65C-41C6-BA40-58CF87F201C1")]
     partial interface IUIElement : global::Windows.UI.Xaml.IUIElement

@@ -3,6 +3,8 @@ using System;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the VisualTransition runtime class. They convert between the
     /// projected object and a raw interface pointer, in both directions.

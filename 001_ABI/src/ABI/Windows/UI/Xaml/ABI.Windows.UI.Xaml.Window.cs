@@ -3,6 +3,8 @@ using System;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for Window. They have the same shape as the other runtime classes and map
     /// the managed object to and from a raw interface pointer.

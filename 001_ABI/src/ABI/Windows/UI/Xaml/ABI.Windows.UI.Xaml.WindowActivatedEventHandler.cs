@@ -3,6 +3,8 @@ using System;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.Guid("18026348-8619-4C7B-B534-CED45D9DE219")]
     public static unsafe partial class WindowActivatedEventHandler

@@ -3,6 +3,8 @@ using System;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the window-created event args, with the same shape as the other
     /// runtime classes.

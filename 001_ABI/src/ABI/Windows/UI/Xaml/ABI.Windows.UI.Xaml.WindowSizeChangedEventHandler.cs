@@ -3,6 +3,8 @@ using System;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.Guid("5C21C742-2CED-4FD9-BA38-7118D40E966B")]
     public static unsafe partial class WindowSizeChangedEventHandler

@@ -3,6 +3,8 @@ using System;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.Guid("10406AD6-B090-4A4A-B2AD-D682DF27130F")]
     public static unsafe partial class WindowVisibilityChangedEventHandler

@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     [EditorBrowsable( EditorBrowsableState.Never )] 
     [Guid("2AB1A205-1E73-4BCF-AABC-57B97E21961D")]
     public static partial class DragEventHandler

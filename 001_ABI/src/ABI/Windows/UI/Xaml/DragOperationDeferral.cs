@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This type has only static members and holds no state. It converts the projected runtime
     /// class to and from native interface pointers.

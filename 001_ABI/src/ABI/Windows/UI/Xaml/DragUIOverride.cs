@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This type has only static members and no state. It marshals DragUIOverride objects to and
     /// from native pointers.

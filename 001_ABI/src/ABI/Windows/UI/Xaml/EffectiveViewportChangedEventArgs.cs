@@ -6,6 +6,7 @@ using WinRT;
 using WF = Windows.Foundation;
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. Converts Windows.UI.Xaml.EffectiveViewportChangedEventArgs between
     /// projected objects and native pointers. Every helper maps null to null or IntPtr.Zero instead

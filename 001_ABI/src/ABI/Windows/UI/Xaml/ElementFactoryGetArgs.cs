@@ -6,6 +6,7 @@ using WinRT;
 using WF = Windows.Foundation;
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for ElementFactoryGetArgs, kept out of IntelliSense listings.
     /// </summary>

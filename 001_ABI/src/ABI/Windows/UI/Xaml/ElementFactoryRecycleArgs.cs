@@ -6,6 +6,7 @@ using WinRT;
 using WF = Windows.Foundation;
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for ElementFactoryRecycleArgs between managed code and the native
     /// runtime. They are hidden from editor completion.

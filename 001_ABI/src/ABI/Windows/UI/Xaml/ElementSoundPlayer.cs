@@ -6,6 +6,7 @@ using WinRT;
 using WF = Windows.Foundation;
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct ElementSoundPlayer
     {

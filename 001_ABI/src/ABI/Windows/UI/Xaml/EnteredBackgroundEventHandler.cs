@@ -7,6 +7,7 @@ using WinRT;
 using WF = Windows.Foundation;
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [Guid("93A956AE-1D7F-438B-B7B8-227D96B609C0")]
     public static partial class EnteredBackgroundEventHandler

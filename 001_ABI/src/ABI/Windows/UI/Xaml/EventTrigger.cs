@@ -6,6 +6,7 @@ using WinRT;
 using WF = Windows.Foundation;
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden interop helpers for EventTrigger. Throughout, null maps to null or IntPtr.Zero.
     /// </summary>

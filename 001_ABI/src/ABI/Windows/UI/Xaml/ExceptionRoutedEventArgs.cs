@@ -6,6 +6,7 @@ using WinRT;
 using WF = Windows.Foundation;
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshals ExceptionRoutedEventArgs error details across the native boundary. Not shown to
     /// editor completion.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets the runtime cast a WinRT object to this interface and use the default members below,
     /// even when the object's own type does not implement it.

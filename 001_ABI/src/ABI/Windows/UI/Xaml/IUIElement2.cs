@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The GUID below is the interface id that native callers ask for. It has to match exactly, or
     /// queries for this interface fail.

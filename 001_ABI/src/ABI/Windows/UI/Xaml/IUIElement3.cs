@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.GuidAttribute("BC2B28F1-26F2-4AAB-B256-3B5350881E37")]
     partial interface IUIElement3 : global::Windows.UI.Xaml.IUIElement3

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.GuidAttribute("69145CD4-199A-4657-9E57-E99E8F136712")]
     partial interface IUIElement4 : global::Windows.UI.Xaml.IUIElement4

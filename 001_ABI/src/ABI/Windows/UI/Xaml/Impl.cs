@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI helper for a runtime class. A null reference marshals to IntPtr.Zero, and every other
     /// value goes through the generic inspectable marshaling, so no type-specific layout is
@@ -157,6 +158,7 @@ namespace ABI.Windows.UI.Xaml
 }
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct DataContextChangedEventArgs
     {

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CS0169
 #pragma warning disable CS0649
     /// <summary>
@@ -57,6 +58,8 @@ namespace ABI.Windows.UI.Xaml
 
 namespace ABI.Windows.UI.Xaml
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
 #pragma warning disable CS0169
 #pragma warning disable CS0649
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -130,6 +133,7 @@ namespace ABI.Windows.UI.Xaml
 
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CS0169
 #pragma warning disable CS0649
     /// <summary>
@@ -170,6 +174,8 @@ namespace ABI.Windows.UI.Xaml
 
 namespace ABI.Windows.UI.Xaml
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
 #pragma warning disable CS0169
 #pragma warning disable CS0649
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -233,6 +239,7 @@ namespace ABI.Windows.UI.Xaml
 
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CS0169
 #pragma warning disable CS0649
     /// <summary>
@@ -277,6 +284,7 @@ namespace ABI.Windows.UI.Xaml
 
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CS0169
 #pragma warning disable CS0649
     /// <summary>

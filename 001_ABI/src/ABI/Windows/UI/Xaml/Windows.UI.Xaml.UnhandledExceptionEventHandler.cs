@@ -7,6 +7,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1063:ImplementIDisposableCorrectly")]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.Guid("9274E6BD-49A1-4958-BEEE-D0E19587B6E3")]

@@ -5,6 +5,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This type holds no data. It only has static helpers that move Vector3Transition objects
     /// across the native boundary.

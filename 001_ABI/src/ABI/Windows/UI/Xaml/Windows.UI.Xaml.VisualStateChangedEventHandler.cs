@@ -7,6 +7,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1063:ImplementIDisposableCorrectly")]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.Guid("E6D5BBD5-E029-43A6-B36D-84A81042D774")]

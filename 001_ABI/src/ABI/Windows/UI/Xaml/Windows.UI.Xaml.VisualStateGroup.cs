@@ -5,6 +5,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Only static helpers live here. They marshal VisualStateGroup objects to and from native
     /// code.

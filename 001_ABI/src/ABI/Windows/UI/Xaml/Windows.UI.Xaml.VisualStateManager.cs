@@ -5,6 +5,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This struct carries no state. Its static members convert VisualStateManager objects for the
     /// native side.

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml
 {
+    using WinRT = global::WinRT;
 #pragma warning disable CS0169
 #pragma warning disable CS0649
     /// <summary>

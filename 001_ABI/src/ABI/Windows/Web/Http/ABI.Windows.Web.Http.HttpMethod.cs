@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Web.Http
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversion helpers only; the struct holds no state. A null object maps to a null
     /// marshaler and a zero pointer in every direction.

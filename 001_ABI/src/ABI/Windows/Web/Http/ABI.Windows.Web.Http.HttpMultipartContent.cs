@@ -4,6 +4,7 @@ using Windows.Web.Http.Headers;
 
 namespace ABI.Windows.Web.Http
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for multipart content. Unlike the request and response helpers, no
     /// specific interface IID is queried here.

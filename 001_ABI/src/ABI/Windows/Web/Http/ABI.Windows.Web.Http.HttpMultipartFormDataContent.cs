@@ -4,6 +4,7 @@ using Windows.Web.Http.Headers;
 
 namespace ABI.Windows.Web.Http
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for form-data multipart content, following the same shape as the plain
     /// multipart helpers.

@@ -3,6 +3,7 @@ using static ABI.Windows.Web.Http.HttpProgress;
 
 namespace ABI.Windows.Web.Http
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native layout of a progress record. Fields are laid out in declaration order, so their order
     /// and types must stay as the native side expects.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Web.Http
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for request messages; the struct has no fields and every member is
     /// static.

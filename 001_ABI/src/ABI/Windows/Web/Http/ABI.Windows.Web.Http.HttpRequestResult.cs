@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Web.Http
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for request results, mirroring the request and response message helpers.
     /// </summary>

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Web.Http
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for response messages; all members are static and the struct carries no
     /// data.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Web.Http
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This type has only static members and is hidden from IntelliSense, because it serves interop
     /// marshaling and not user code.

@@ -1,5 +1,7 @@
 namespace ABI.Windows.Web.UI
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.GuidAttribute("3F921316-BC70-4BDA-9136-C94370899FAB")]
     internal partial interface IWebViewControl : global::Windows.Web.UI.IWebViewControl

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.Web.UI
 {
+    using WinRT = global::WinRT;
     using global::Windows.Web.UI;
 
     /// <summary>

@@ -1,5 +1,6 @@
 namespace Windows.Devices.Display.Core
 {
+    using System = global::System;
     /// <summary>
     /// There is no validation. A zero or negative VerticalSyncsPerPresentation is stored as given.
     /// </summary>

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace Windows.Gaming.Input.Custom
 {
+    using System = global::System;
     /// <summary>
     /// Sequential layout of four 16-bit parts. Only equality is defined; there is no ordering
     /// comparison.

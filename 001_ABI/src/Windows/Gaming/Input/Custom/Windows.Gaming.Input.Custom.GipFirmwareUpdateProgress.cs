@@ -5,6 +5,7 @@ using WinRT;
 
 namespace Windows.Gaming.Input.Custom
 {
+    using System = global::System;
     /// <summary>
     /// Sequential layout in declaration order. PercentCompleted is stored as given, with no range
     /// check.

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace Windows.Graphics.DirectX.Direct3D11
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors a native struct. The contract version 65536u is 1 &lt;&lt; 16, which means version
     /// 1.

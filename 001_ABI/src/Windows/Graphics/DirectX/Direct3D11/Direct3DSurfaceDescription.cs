@@ -3,6 +3,7 @@ using WinRT;
 
 namespace Windows.Graphics.DirectX.Direct3D11
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors a native struct that embeds the multisample struct, so both layouts have to stay
     /// unchanged.

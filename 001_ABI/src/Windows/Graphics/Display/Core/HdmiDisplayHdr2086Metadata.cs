@@ -3,6 +3,7 @@ using WinRT;
 
 namespace Windows.Graphics.Display.Core
 {
+    using System = global::System;
     /// <summary>
     /// Mirrors a native struct. The contract version 262144u is 4 &lt;&lt; 16, which means version
     /// 4. All twelve fields must keep this order and their 16-bit width to match the native layout.

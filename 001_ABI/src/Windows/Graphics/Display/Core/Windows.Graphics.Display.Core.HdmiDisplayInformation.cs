@@ -1,5 +1,6 @@
 namespace Windows.Graphics.Display.Core
 {
+    using System = global::System;
     #pragma warning disable CS0169
 
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]

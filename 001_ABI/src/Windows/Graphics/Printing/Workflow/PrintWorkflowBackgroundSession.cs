@@ -8,6 +8,7 @@ using WinRT;
 
 namespace Windows.Graphics.Printing.Workflow
 {
+    using System = global::System;
     [System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
     [WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]

@@ -15,6 +15,7 @@ using Windows.Foundation.Collections;
 
 namespace Windows.Media.Protection.PlayReady
 {
+    using System = global::System;
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass(nameof(_default))]

@@ -1,4 +1,5 @@
 namespace Windows.Storage.Pickers.Provider;
+using System = global::System;
 
 using System;
 using System.Runtime.InteropServices;

@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 namespace Windows.UI.Composition.Scenes
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]

@@ -2,6 +2,7 @@ using System.Runtime.Versioning;
 using System;
 namespace Windows.UI.Composition.Scenes
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]

@@ -132,6 +132,7 @@ namespace Windows.UI.Composition.Scenes
 }
 namespace Windows.UI.Composition.Scenes
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass(nameof(_default))]
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]

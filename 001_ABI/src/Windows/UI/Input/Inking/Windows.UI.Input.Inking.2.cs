@@ -5,6 +5,7 @@ using System.Runtime.Versioning;
 using WinRT;
 namespace Windows.UI.Input.Inking
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass(nameof(_default))]
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]

@@ -1,5 +1,6 @@
 namespace Windows.UI.Notifications.Management
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]

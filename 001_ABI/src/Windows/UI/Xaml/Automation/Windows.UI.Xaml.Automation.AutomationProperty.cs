@@ -1,5 +1,6 @@
 namespace Windows.UI.Xaml.Automation
 {
+    using System = global::System;
     /// <summary>
     /// Class AutomationProperty.
     /// </summary>

@@ -46,6 +46,7 @@ namespace Windows.UI.Xaml.Automation
 }
 namespace Windows.UI.Xaml.Automation.Peers
 {
+    using System = global::System;
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 65536u)]
 #pragma warning disable CA1416

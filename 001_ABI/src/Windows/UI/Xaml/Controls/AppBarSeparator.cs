@@ -7,6 +7,7 @@ using WinRT;
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass("_default")]

@@ -1,5 +1,6 @@
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Represents a header item for grouped data in a <see cref="Windows.UI.Xaml.Controls.GridView"/> instance.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Represents an item in a <see cref="Windows.UI.Xaml.Controls.GridView"/> control.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Represents the container of a group in a <see cref="Windows.UI.Xaml.Controls.ListView"/>, <see cref="Windows.UI.Xaml.Controls.GridView"/>, or other <see cref="Windows.UI.Xaml.Controls.ItemsControl"/>; it is a <see cref="Windows.UI.Xaml.Controls.ContentControl"/>.
     /// </summary>

@@ -8,6 +8,7 @@ using WinRT;
 using WinRT.Interop;
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
 
 #pragma warning disable 0169 // The field 'fieldname' is never used
 #pragma warning disable 0649 // Field 'fieldname' is never assigned

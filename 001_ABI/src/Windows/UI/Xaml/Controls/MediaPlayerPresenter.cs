@@ -10,6 +10,7 @@ using WinRT;
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]

@@ -2,6 +2,7 @@ using System;
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     [WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 0x10000)]

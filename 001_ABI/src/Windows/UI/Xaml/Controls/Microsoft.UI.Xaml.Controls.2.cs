@@ -2,6 +2,7 @@ using System;
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
     [WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 0x50000)]

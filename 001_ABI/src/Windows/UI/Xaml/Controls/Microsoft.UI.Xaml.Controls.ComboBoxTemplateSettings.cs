@@ -5,6 +5,7 @@ using WinRT;
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass("_default")]
     [ObjectReferenceWrapper("_inner")]

@@ -6,6 +6,7 @@ using WinRT.Interop;
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass("_default")]
     [ObjectReferenceWrapper("_inner")]

@@ -4,6 +4,7 @@
 #nullable enable
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Represents a TextCommandBarFlyout control.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
 #pragma warning disable 0169 // warning CS0169: The field '...' is never used
 
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]

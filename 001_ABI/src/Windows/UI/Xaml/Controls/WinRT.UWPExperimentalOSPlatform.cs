@@ -20,6 +20,7 @@ using WinRT.Interop;
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
     [ObjectReferenceWrapper(nameof(_inner))]
@@ -99,6 +100,7 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
     [ObjectReferenceWrapper(nameof(_inner))]
@@ -247,6 +249,7 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
     [ObjectReferenceWrapper(nameof(_inner))]
@@ -310,6 +313,7 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
     [ObjectReferenceWrapper(nameof(_inner))]
@@ -407,6 +411,7 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
     [ObjectReferenceWrapper(nameof(_inner))]
@@ -459,6 +464,7 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
     [ObjectReferenceWrapper(nameof(_inner))]
@@ -522,6 +528,7 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
     [ObjectReferenceWrapper(nameof(_inner))]

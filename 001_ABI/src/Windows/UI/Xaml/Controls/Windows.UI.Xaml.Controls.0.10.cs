@@ -4,6 +4,7 @@ using static global::WinRT.TypeExtensions;
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     // Wraps the native highlighter button. It derives from InkToolbarPenButton, so the stroke
     // width, palette and brush members are inherited. The contract value 196608 is 3 × 65536,
     // which is major version 3 in the upper 16 bits.

@@ -115,6 +115,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -187,6 +188,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -245,6 +247,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -301,6 +304,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]

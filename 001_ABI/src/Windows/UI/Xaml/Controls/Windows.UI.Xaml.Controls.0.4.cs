@@ -4,6 +4,7 @@ using WinRT;
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     #nullable enable
 
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
@@ -210,6 +211,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     #nullable enable
 
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
@@ -284,6 +286,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     #nullable enable
 
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
@@ -354,6 +357,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     #nullable enable
 
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
@@ -424,6 +428,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     #nullable enable
 
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
@@ -519,6 +524,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     #nullable enable
 
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]

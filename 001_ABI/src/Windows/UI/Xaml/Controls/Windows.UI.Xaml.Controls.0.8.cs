@@ -1,5 +1,6 @@
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
 [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
 [global::WinRT.ProjectedRuntimeClassAttribute(nameof(_default))]
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536U)]

@@ -6,6 +6,7 @@ using static WinRT.ExceptionHelpers;
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -218,6 +219,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -310,6 +312,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]
@@ -404,6 +407,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]

@@ -1,5 +1,6 @@
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [WinRT.ProjectedRuntimeClassAttribute("_default")]
     [WinRT.ObjectReferenceWrapperAttribute("_inner")]

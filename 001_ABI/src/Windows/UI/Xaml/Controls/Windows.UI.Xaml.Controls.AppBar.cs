@@ -1,5 +1,6 @@
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Windows::UI::Xaml::Controls::AppBarClosedDisplayMode enum
     /// </summary>
@@ -44,6 +45,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Windows::UI::Xaml::Controls::IAppBar2 interface
     /// </summary>
@@ -60,6 +62,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Windows::UI::Xaml::Controls::IAppBar3 interface
     /// </summary>
@@ -78,6 +81,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Windows::UI::Xaml::Controls::IAppBar4 interface
     /// </summary>

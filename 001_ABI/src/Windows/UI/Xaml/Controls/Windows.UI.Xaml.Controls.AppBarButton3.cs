@@ -1,5 +1,6 @@
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Windows::UI::Xaml::Controls::IAppBarButton3 interface
     /// </summary>

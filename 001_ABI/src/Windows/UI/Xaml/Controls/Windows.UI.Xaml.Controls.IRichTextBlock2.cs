@@ -17,6 +17,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// ABI-side implementation of IRichTextBlock2, resolved at runtime through dynamic interface
     /// casting; the Guid must match the native interface identity or casts from native callers will

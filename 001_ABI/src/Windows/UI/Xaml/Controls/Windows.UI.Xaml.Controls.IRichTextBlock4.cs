@@ -13,6 +13,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// ABI-side implementation of IRichTextBlock4; the Guid must match the native interface for
     /// dynamic casts to resolve.

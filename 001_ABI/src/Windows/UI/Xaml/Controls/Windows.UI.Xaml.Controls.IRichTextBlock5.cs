@@ -14,6 +14,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// ABI-side implementation of IRichTextBlock5; the Guid identifies the native interface for
     /// dynamic casting.

@@ -13,6 +13,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// ABI-side implementation of IRichTextBlock6; the Guid ties it to the native interface
     /// identity.

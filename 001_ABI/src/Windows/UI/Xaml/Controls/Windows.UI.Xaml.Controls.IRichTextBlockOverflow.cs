@@ -16,6 +16,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// ABI-side implementation of IRichTextBlockOverflow; the Guid must match the native interface
     /// for dynamic casts to find it.

@@ -13,6 +13,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// ABI-side implementation of IRichTextBlockOverflow3; the Guid identifies the native interface
     /// for dynamic casts.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass(nameof(_default))]
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
@@ -186,6 +187,7 @@ namespace Windows.UI.Xaml.Controls
 }
 namespace Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass(nameof(_default))]
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]

@@ -1,5 +1,6 @@
 namespace Windows.UI.Xaml.Input
 {
+    using System = global::System;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.Runtime.CompilerServices;

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Foundation.Collections
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.Guid("179517F3-94EE-41F8-BDDC-768A895544F3")]
     public static partial class MapChangedEventHandler<K, V>

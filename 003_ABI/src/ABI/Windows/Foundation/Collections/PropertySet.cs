@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Foundation.Collections
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct PropertySet
     {

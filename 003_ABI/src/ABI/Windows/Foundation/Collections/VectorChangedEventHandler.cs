@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Foundation.Collections
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.Guid("0C051752-9FBF-4C70-AA0C-0E4C82D9A761")]
     public static partial class VectorChangedEventHandler<T>

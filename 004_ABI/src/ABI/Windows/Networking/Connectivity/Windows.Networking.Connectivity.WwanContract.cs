@@ -1,5 +1,6 @@
 namespace ABI.Windows.Networking.Connectivity
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI-side implementation that native callers reach through the vtable; each Do_Abi method
     /// looks up the managed object behind thisPtr and forwards the call.

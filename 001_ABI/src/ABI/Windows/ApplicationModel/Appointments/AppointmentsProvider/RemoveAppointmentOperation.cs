@@ -6,6 +6,7 @@ using global::WinRT.Interop;
 #pragma warning disable CS0067
 namespace ABI.Windows.ApplicationModel.Appointments.AppointmentsProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense: marshaling code calls these helpers, and application code is not
     /// meant to.

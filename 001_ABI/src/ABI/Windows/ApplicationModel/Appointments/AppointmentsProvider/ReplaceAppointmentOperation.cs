@@ -6,6 +6,7 @@ using global::WinRT.Interop;
 #pragma warning disable CS0067
 namespace ABI.Windows.ApplicationModel.Appointments.AppointmentsProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Not shown in IntelliSense: these members exist for the interop layer to call.
     /// </summary>

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.ApplicationModel.Appointments.DataProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static helpers that convert cancel-meeting requests between the projected class
     /// and native interface pointers. It is hidden from editor completion.

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.ApplicationModel.Appointments.DataProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversion helpers for cancel-meeting event args. The struct carries no state and is
     /// hidden from editor completion.

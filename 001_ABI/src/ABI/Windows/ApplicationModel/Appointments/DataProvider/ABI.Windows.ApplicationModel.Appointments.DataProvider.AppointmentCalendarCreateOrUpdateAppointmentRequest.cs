@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.ApplicationModel.Appointments.DataProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers converting create-or-update requests between the projected class and native
     /// pointers. The struct holds no instance state.

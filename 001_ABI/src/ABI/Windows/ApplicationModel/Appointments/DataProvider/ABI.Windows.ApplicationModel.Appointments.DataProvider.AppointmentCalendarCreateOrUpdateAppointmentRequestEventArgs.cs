@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.ApplicationModel.Appointments.DataProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers for create-or-update event args, converting between the projected class and
     /// native pointers. They are hidden from editor completion.

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using WinRT;
 namespace ABI.Windows.ApplicationModel.Appointments.DataProvider
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     unsafe public struct AppointmentCalendarForwardMeetingRequestEventArgs
     {

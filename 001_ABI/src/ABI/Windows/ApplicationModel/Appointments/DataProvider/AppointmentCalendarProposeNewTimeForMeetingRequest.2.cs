@@ -3,6 +3,7 @@ using System.ComponentModel;
 using WinRT;
 namespace ABI.Windows.ApplicationModel.Appointments.DataProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This struct holds only static conversions and has no state. The attribute hides it from
     /// IntelliSense.

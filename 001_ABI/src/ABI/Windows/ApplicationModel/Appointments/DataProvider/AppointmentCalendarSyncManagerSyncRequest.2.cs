@@ -3,6 +3,7 @@ using System.ComponentModel;
 using WinRT;
 namespace ABI.Windows.ApplicationModel.Appointments.DataProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static conversions for sync requests. It is hidden from IntelliSense but stays
     /// public.

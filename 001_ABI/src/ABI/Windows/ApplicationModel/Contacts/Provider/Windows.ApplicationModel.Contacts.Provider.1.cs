@@ -6,6 +6,7 @@
 #nullable enable
 namespace ABI.Windows.ApplicationModel.Contacts.Provider
 {
+    using System = global::System;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.Runtime.CompilerServices;

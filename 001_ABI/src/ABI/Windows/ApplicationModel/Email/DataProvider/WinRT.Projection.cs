@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Email.DataProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. This struct holds no state and only carries ABI conversions for
     /// the projected type of the same name.
@@ -58,6 +59,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 }
 namespace ABI.Windows.ApplicationModel.Email.DataProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds no state; only ABI conversions for the projected request type of the same name.
     /// </summary>
@@ -92,6 +94,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 }
 namespace ABI.Windows.ApplicationModel.Email.DataProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds no state; only ABI conversions for the projected event args type of the same name.
     /// </summary>
@@ -126,6 +129,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 }
 namespace ABI.Windows.ApplicationModel.Email.DataProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds no state; only ABI conversions for the projected request type of the same name.
     /// </summary>
@@ -160,6 +164,7 @@ namespace ABI.Windows.ApplicationModel.Email.DataProvider
 }
 namespace ABI.Windows.ApplicationModel.Email.DataProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds no state; only ABI conversions for the projected event args type of the same name.
     /// </summary>

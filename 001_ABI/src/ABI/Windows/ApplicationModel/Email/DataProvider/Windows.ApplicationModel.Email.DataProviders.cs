@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.Email.DataProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helper that the projection uses to move EmailMailboxDownloadMessageRequest
     /// across the ABI. It is hidden from editor completion because callers reach it through

@@ -152,6 +152,7 @@ namespace ABI.Windows.ApplicationModel.Payments.Provider
 }
 namespace ABI.Windows.ApplicationModel.Payments.Provider
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.Payments.Provider;
     using global::System;
     using global::System.Collections;
@@ -178,6 +179,7 @@ namespace ABI.Windows.ApplicationModel.Payments.Provider
 }
 namespace ABI.Windows.ApplicationModel.Payments.Provider
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.Payments.Provider;
     using global::System;
     using global::System.Collections;
@@ -204,6 +206,7 @@ namespace ABI.Windows.ApplicationModel.Payments.Provider
 }
 namespace ABI.Windows.ApplicationModel.Payments.Provider
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.Payments.Provider;
     using global::System;
     using global::System.Collections;
@@ -230,6 +233,7 @@ namespace ABI.Windows.ApplicationModel.Payments.Provider
 }
 namespace ABI.Windows.ApplicationModel.Payments.Provider
 {
+    using WinRT = global::WinRT;
     using global::Windows.ApplicationModel.Payments.Provider;
     using global::System;
     using global::System.Collections;

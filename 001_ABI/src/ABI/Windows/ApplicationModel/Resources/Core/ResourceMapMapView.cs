@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.Resources.Core
 {
+    using WinRT = global::WinRT;
 #if EMBED
     internal
 #else

@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Store.Preview
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected StoreHardwareManufacturerInfo class, hidden from editor
     /// completion lists. Each Create or From method has a matching Dispose method that must run

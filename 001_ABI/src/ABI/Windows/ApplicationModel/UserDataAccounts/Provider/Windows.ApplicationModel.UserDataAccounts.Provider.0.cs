@@ -13,6 +13,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.ApplicationModel.UserDataAccounts.Provider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Allows an object that implements IDynamicInterfaceCastable to be cast to the projected
     /// interface. The Guid is the interface ID that native callers query for.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.ApplicationModel.UserDataAccounts.SystemAccess
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-to-managed glue for one device account's settings. Each static method is an entry
     /// point native code calls with the COM object pointer it holds as thisPtr. The method finds

@@ -4,6 +4,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.ApplicationModel.UserDataTasks.DataProvider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// All members are static and forward to the shared WinRT marshaling helpers, so the struct
     /// holds no state. The attribute keeps it out of editor completion lists.

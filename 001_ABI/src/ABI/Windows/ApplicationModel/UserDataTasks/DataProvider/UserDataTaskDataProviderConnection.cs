@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.UserDataTasks.DataProvider
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Runtime.InteropServices;
     using global::System.Collections.Generic;

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Data.Xml.Dom
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct XmlAttribute
     {

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Data.Xml.Dom
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for DTD entities; they pass the object across as an inspectable pointer.
     /// </summary>

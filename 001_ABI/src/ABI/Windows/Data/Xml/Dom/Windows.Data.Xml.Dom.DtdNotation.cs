@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Data.Xml.Dom
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for DTD notations, identical in form to the ones for entities.
     /// </summary>

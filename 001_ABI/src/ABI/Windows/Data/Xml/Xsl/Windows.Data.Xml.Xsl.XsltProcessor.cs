@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Data.Xml.Xsl
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for this class: it is passed across the boundary as a plain inspectable
     /// object, with no typed interface.

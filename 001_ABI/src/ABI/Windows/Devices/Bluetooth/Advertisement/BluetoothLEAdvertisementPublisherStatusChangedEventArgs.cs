@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.Advertisement
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion lists. This struct only holds static helpers that move
     /// publisher status-change event arguments between managed and native code.

@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.Advertisement
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Kept out of editor completion lists. This struct holds only static conversion helpers for
     /// received-advertisement event arguments.

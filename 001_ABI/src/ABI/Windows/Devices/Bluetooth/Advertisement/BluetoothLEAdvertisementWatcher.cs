@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.Advertisement
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Not shown in editor completion. This is a static-only helper set that converts advertisement
     /// watchers across the ABI.

@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.Advertisement
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. These static members convert watcher-stopped event arguments
     /// and are not meant for direct use in application code.

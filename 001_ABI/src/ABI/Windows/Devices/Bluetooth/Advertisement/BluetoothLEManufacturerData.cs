@@ -7,6 +7,8 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.Advertisement
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. These static helpers convert manufacturer data objects
     /// between the managed projection and native pointers.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Bluetooth.Background
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The runtime uses this interface when a native-backed object is cast to the projected
     /// interface through IDynamicInterfaceCastable. The Guid attribute gives the interface identity

@@ -7,6 +7,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
         /// <summary>
         /// Interface ID of the second notification-result interface. It must match the native
         /// definition for casts to succeed.

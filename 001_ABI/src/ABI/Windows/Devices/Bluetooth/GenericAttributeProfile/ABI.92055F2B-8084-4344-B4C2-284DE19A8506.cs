@@ -7,6 +7,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
         /// <summary>
         /// Interface ID of the native descriptor interface. Casts of descriptor objects rely on it.
         /// </summary>

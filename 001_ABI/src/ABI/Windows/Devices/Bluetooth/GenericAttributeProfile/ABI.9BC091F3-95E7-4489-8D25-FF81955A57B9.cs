@@ -7,6 +7,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
         /// <summary>
         /// Interface ID of the descriptors result. It must match the native definition.
         /// </summary>

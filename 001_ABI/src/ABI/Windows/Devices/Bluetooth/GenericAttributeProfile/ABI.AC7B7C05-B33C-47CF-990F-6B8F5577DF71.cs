@@ -7,6 +7,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
         /// <summary>
         /// Also implements IDisposable, so a service obtained through a dynamic cast can be
         /// disposed, for example in a using block.

@@ -7,6 +7,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the GattWriteRequest runtime class, used when it crosses the native
     /// boundary as a parameter, a return value or an array element. A null object becomes a null

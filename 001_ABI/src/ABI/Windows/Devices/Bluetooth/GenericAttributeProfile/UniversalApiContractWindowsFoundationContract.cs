@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for passing this runtime class across the ABI as an inspectable object
     /// pointer.
@@ -35,6 +36,7 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling helpers as the other runtime-class structs: null maps to zero, and every
     /// GetAbi needs a matching dispose.
@@ -51,6 +53,7 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the write-requested event arguments; null maps to a zero pointer.
     /// </summary>
@@ -66,6 +69,7 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for write results; each GetAbi result must be released by
     /// DisposeMarshaler or DisposeAbi.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a managed object that implements the projected interface be exposed to native callers
     /// through this ABI vtable; each slot catches every exception and turns it into an HRESULT, so

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes the state and error of a request state change to native callers.
     /// </summary>

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry points for a GATT read request: its offset, length and state, plus the two ways
     /// to answer it.

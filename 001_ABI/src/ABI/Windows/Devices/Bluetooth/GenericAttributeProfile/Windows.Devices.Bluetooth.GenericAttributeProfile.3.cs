@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes the communication status of a read result to native callers.
     /// </summary>

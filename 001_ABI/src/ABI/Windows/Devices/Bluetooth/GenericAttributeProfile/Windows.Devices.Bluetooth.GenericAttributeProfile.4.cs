@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry points for a service provider: advertisement status and starting or stopping
     /// advertising.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native getters for the GATT protocol error codes, each returned as one byte.
     /// </summary>

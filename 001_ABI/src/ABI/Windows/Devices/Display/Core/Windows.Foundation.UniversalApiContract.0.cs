@@ -1,5 +1,7 @@
 namespace ABI.Windows.Devices.Display.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static members. The attribute hides the type from editor completion lists. Each
     /// creating method below pairs with a dispose method. Mixing the pairs, or skipping the
@@ -69,6 +71,8 @@ namespace ABI.Windows.Devices.Display.Core
 }
 namespace ABI.Windows.Devices.Display.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same layout and dispose pairing as DisplayStateOperationResult, applied to DisplaySurface.
     /// </summary>
@@ -98,6 +102,8 @@ namespace ABI.Windows.Devices.Display.Core
 }
 namespace ABI.Windows.Devices.Display.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same layout and dispose pairing as DisplayStateOperationResult, applied to DisplayTarget.
     /// </summary>
@@ -127,6 +133,8 @@ namespace ABI.Windows.Devices.Display.Core
 }
 namespace ABI.Windows.Devices.Display.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same layout and dispose pairing as DisplayStateOperationResult, applied to DisplayTask.
     /// </summary>
@@ -156,6 +164,8 @@ namespace ABI.Windows.Devices.Display.Core
 }
 namespace ABI.Windows.Devices.Display.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same layout and dispose pairing as DisplayStateOperationResult, applied to DisplayTaskPool.
     /// </summary>
@@ -185,6 +195,8 @@ namespace ABI.Windows.Devices.Display.Core
 }
 namespace ABI.Windows.Devices.Display.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same layout and dispose pairing as DisplayStateOperationResult, applied to DisplayView.
     /// </summary>
@@ -214,6 +226,8 @@ namespace ABI.Windows.Devices.Display.Core
 }
 namespace ABI.Windows.Devices.Display.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same layout and dispose pairing as DisplayStateOperationResult, applied to
     /// DisplayWireFormat.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Input.Preview
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because these statics exist for generated marshaling code. The
     /// struct has no fields and is never used as a value.

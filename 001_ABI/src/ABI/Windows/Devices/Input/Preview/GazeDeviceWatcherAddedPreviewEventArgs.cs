@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Input.Preview
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Kept out of IntelliSense because these static members serve generated interop code. The
     /// struct holds no state.

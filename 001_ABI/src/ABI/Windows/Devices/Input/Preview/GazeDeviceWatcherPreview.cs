@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Input.Preview
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Never shown to application code in the editor. This is a holder for static marshaling
     /// helpers used by generated code.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Input.Preview
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. These members are meant for generated marshaling code, and the
     /// struct carries no fields.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Input.Preview
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor listings because these static helpers are for generated interop code. The
     /// struct itself holds nothing.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Input.Preview
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Not listed by IntelliSense because these static members serve generated marshaling code. The
     /// struct has no fields.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Devices.Perception.Provider
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.InteropServices.WindowsRuntime;

@@ -6,6 +6,7 @@
 
 namespace ABI.Windows.Devices.Perception.Provider
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;

@@ -1,5 +1,7 @@
 namespace ABI.Windows.Devices.Perception.Provider
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct PerceptionFaceAuthenticationGroup
     {

@@ -3,6 +3,8 @@ using static WinRT.Interop.IDelegateVftbl;
 
 namespace ABI.Windows.Devices.Perception.Provider
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.Guid("74816D2A-2090-4670-8C48-EF39E7FF7C26")]
     public static partial class PerceptionStartFaceAuthenticationHandler

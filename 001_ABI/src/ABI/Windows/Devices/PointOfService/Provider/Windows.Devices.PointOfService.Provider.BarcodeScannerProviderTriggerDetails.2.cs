@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.PointOfService.Provider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Interop helper hidden from IntelliSense. App code uses the projected class, and these
     /// members convert it to and from native interface pointers.

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.PointOfService.Provider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. It converts the projected request to and from native interface
     /// pointers for interop calls.

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.PointOfService.Provider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. It converts projected event arguments to and from native interface
     /// pointers when events cross the interop boundary.

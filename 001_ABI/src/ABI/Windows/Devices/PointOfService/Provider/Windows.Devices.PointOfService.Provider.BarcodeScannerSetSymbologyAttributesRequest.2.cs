@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.PointOfService.Provider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. It moves the projected attributes request across the interop
     /// boundary as a native interface pointer.

@@ -8,6 +8,7 @@ using WinRT;
 
 namespace ABI.Windows.Devices.PointOfService.Provider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. It converts the projected attributes event arguments to and from
     /// native interface pointers.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Gaming.Input.Custom
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the runtime class. A null object maps to a default reference or
     /// pointer.

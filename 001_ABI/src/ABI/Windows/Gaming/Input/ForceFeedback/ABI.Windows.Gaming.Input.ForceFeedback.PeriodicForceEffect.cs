@@ -1,5 +1,6 @@
 namespace ABI.Windows.Gaming.Input.ForceFeedback
 {
+    using WinRT = global::WinRT;
 
     /// <summary>
     /// The effect interface is supplied at runtime to objects cast to it dynamically. The static

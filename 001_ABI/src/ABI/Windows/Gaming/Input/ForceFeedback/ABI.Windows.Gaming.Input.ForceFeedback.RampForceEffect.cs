@@ -1,5 +1,6 @@
 namespace ABI.Windows.Gaming.Input.ForceFeedback
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The ramp interface is supplied at runtime to objects cast to it dynamically. The static
     /// Do_Abi_ methods let native code call into a managed implementation.

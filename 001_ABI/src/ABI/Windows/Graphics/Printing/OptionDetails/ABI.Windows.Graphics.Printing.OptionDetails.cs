@@ -5,6 +5,7 @@
 
 namespace ABI.Windows.Graphics.Printing.OptionDetails
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The Guid has to stay equal to the Windows Runtime interface id. The runtime matches on it
     /// when it casts a native object to this interface.

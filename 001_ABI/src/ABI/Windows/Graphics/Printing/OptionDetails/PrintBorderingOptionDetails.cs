@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Graphics.Printing.OptionDetails
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers only, with no instance state; the attribute keeps the type out of
     /// editor completion.

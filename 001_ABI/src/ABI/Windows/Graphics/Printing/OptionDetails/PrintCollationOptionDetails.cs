@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Graphics.Printing.OptionDetails
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Carries no instance state and only groups static marshaling helpers; the attribute hides it
     /// from editor completion.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Graphics.Printing.OptionDetails
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Only static marshaling helpers live here, with no instance state; the attribute keeps it out
     /// of editor completion.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Graphics.Printing.OptionDetails
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Groups static marshaling helpers and holds no instance state; the attribute hides it from
     /// editor completion.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Graphics.Printing.OptionDetails
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless ABI helper for the projected class, hidden from IntelliSense. It holds no state
     /// and every member is static.

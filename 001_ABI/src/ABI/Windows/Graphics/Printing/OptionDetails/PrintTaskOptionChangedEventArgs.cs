@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Graphics.Printing.OptionDetails
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless ABI helper for the projected event-args class, hidden from IntelliSense.
     /// </summary>

@@ -1,5 +1,7 @@
 namespace ABI.Windows.Graphics.Printing.OptionDetails
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only conversion helpers between the projected PrintTaskOptionDetails class and its
     /// native interface pointer. The struct holds no state and is hidden from editor completion.
@@ -69,6 +71,8 @@ namespace ABI.Windows.Graphics.Printing.OptionDetails
 }
 namespace ABI.Windows.Graphics.Imaging
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// The same helper set for BitmapBuffer. The marshaler is queried for IBitmapBuffer.
     /// </summary>
@@ -103,6 +107,8 @@ namespace ABI.Windows.Graphics.Imaging
 }
 namespace ABI.Windows.Graphics.Imaging
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// The same helper set for BitmapCodecInformation. Native code receives the
     /// IBitmapCodecInformation interface.
@@ -134,6 +140,8 @@ namespace ABI.Windows.Graphics.Imaging
 }
 namespace ABI.Windows.Graphics.Imaging
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// The same helper set for BitmapDecoder. The marshaler is queried for the IBitmapDecoder IID.
     /// </summary>
@@ -161,6 +169,8 @@ namespace ABI.Windows.Graphics.Imaging
 }
 namespace ABI.Windows.Graphics.Imaging
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// The same helper set for BitmapEncoder. The marshaler is queried for the IBitmapEncoder IID.
     /// </summary>
@@ -188,6 +198,8 @@ namespace ABI.Windows.Graphics.Imaging
 }
 namespace ABI.Windows.Graphics.Imaging
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for BitmapFrame. Unlike the other types here, creation goes through the IBitmapFrame
     /// interface marshaler rather than the inspectable path.
@@ -229,6 +241,8 @@ namespace ABI.Windows.Graphics.Imaging
 }
 namespace ABI.Windows.Graphics.Imaging
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// The same helper set for BitmapProperties. The marshaler is queried for the IBitmapProperties
     /// IID.

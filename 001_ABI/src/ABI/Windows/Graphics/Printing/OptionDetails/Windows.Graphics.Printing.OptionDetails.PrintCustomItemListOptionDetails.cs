@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Graphics.Printing.OptionDetails
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only marshaling helpers for the projected PrintCustomItemListOptionDetails class. The
     /// struct holds no fields and is hidden from editor completion.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Graphics.Printing.OptionDetails
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The ABI-side companion of the projected PrintCustomTextOptionDetails class. It holds no data
     /// and only converts and releases references.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Graphics.Printing.OptionDetails
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helpers that move PrintCustomToggleOptionDetails objects across the WinRT
     /// boundary, singly or in arrays.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Graphics.Printing.OptionDetails
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The ABI-side helper for PrintDuplexOptionDetails. Every member is static, and the struct is
     /// hidden from editor completion.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Graphics.Printing.OptionDetails
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only conversions between PrintHolePunchOptionDetails and its native interface
     /// pointer. Each conversion is paired with a release method.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Graphics.Printing.OptionDetails
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The ABI-side helper for PrintMediaSizeOptionDetails. It carries no state and only converts
     /// and releases references.

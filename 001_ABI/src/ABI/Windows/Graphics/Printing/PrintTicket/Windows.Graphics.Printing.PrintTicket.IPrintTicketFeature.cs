@@ -8,6 +8,7 @@ using global::Windows.Graphics.Printing.PrintTicket;
 #pragma warning disable CA1416
 namespace ABI.Windows.Graphics.Printing.PrintTicket
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native callers query for this GUID. Changing it detaches them from this implementation.
     /// </summary>

@@ -8,6 +8,7 @@ using global::Windows.Graphics.Printing.PrintTicket;
 #pragma warning disable CA1416
 namespace ABI.Windows.Graphics.Printing.PrintTicket
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("D6BAB4E4-2962-4C01-B7F3-9A9294EB8335")]
     [DynamicInterfaceCastableImplementation]
     internal interface IPrintTicketParameterDefinition : global::Windows.Graphics.Printing.PrintTicket.IPrintTicketParameterDefinition

@@ -8,6 +8,7 @@ using global::Windows.Graphics.Printing.PrintTicket;
 #pragma warning disable CA1416
 namespace ABI.Windows.Graphics.Printing.PrintTicket
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("5E3335BB-A0A5-48B1-9D5C-07116DDC597A")]
     [DynamicInterfaceCastableImplementation]
     internal interface IPrintTicketParameterInitializer : global::Windows.Graphics.Printing.PrintTicket.IPrintTicketParameterInitializer

@@ -8,6 +8,7 @@ using global::Windows.Graphics.Printing.PrintTicket;
 #pragma warning disable CA1416
 namespace ABI.Windows.Graphics.Printing.PrintTicket
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("66B30A32-244D-4E22-A98B-BB3CF1F2DD91")]
     [DynamicInterfaceCastableImplementation]
     internal interface IPrintTicketValue : global::Windows.Graphics.Printing.PrintTicket.IPrintTicketValue

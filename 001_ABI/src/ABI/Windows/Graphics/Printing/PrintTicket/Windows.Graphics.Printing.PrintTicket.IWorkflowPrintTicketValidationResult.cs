@@ -8,6 +8,7 @@ using global::Windows.Graphics.Printing.PrintTicket;
 #pragma warning disable CA1416
 namespace ABI.Windows.Graphics.Printing.PrintTicket
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("0AD1F392-DA7B-4A36-BF36-6A99A62E2059")]
     [DynamicInterfaceCastableImplementation]
     internal interface IWorkflowPrintTicketValidationResult : global::Windows.Graphics.Printing.PrintTicket.IWorkflowPrintTicketValidationResult

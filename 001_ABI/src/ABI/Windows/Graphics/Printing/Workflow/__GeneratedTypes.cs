@@ -2,6 +2,7 @@ using System;
 using WinRT;
 
 namespace ABI.Windows.Graphics.Printing.Workflow {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This is hidden from editor completion. The struct has only static conversion members and
     /// holds no data, so an instance carries nothing.

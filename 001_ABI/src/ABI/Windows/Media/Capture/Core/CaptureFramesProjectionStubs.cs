@@ -12,6 +12,7 @@ using WinRT.Interop;
 #pragma warning disable 169 // warning CS0169: The field '...' is never used
 
 namespace ABI.Windows.Media.Capture.Core {
+    using System = global::System;
 #nullable enable
     [DynamicInterfaceCastableImplementation]
     [Guid("D0112D1D-031E-4041-A6D6-BD742476A8EE")]

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Capture.Frames
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. The struct holds only static helpers that convert
     /// MediaFrameSourceController to and from its native interface pointer. The structs below
@@ -63,6 +64,7 @@ namespace ABI.Windows.Media.Capture.Frames
 }
 namespace ABI.Windows.Media.Capture.Frames
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct MediaFrameSourceGetPropertyResult
     {
@@ -92,6 +94,7 @@ namespace ABI.Windows.Media.Capture.Frames
 }
 namespace ABI.Windows.Media.Capture.Frames
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct MediaFrameSourceGroup
     {
@@ -119,6 +122,7 @@ namespace ABI.Windows.Media.Capture.Frames
 }
 namespace ABI.Windows.Media.Capture.Frames
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct MediaFrameSourceInfo
     {
@@ -146,6 +150,7 @@ namespace ABI.Windows.Media.Capture.Frames
 }
 namespace ABI.Windows.Media.Capture.Frames
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct MultiSourceMediaFrameArrivedEventArgs
     {
@@ -174,6 +179,7 @@ namespace ABI.Windows.Media.Capture.Frames
 }
 namespace ABI.Windows.Media.Capture.Frames
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct MultiSourceMediaFrameReader
     {

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.Media.Capture.Frames
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Converts AudioMediaFrame between its projected class and native pointers; hidden from
     /// completion as plumbing for the projection.

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.Media.Capture.Frames
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling entry points for BufferMediaFrame, hidden from editor completion because app code
     /// works with the projected class.

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.Media.Capture.Frames
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Converts DepthMediaFrame between the projected class and native pointers; hidden from
     /// completion because callers use the projected type.

@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Capture.Frames
 {
+    using System = global::System;
     [System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("46027FC0-D71B-45C7-8F14-6D9A0AE604E4")]
     internal interface IVideoMediaFrameFormat : global::Windows.Media.Capture.Frames.IVideoMediaFrameFormat

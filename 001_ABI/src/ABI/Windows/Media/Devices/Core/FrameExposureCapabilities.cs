@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless marshaling helpers for FrameExposureCapabilities. Every member is static and works
     /// only on its arguments.

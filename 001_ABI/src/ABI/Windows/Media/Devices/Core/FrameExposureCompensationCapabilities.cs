@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for FrameExposureCompensationCapabilities, hidden from editor completion.
     /// Each Create or From call has a matching Dispose call.

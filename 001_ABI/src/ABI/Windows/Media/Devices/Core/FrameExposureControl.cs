@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for FrameExposureControl. Every member is static and none keeps state
     /// between calls.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected FrameFlashCapabilities, hidden from editor
     /// completion.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Devices.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because it is interop plumbing. The struct holds only static
     /// members and is never instantiated; it exists as the helper for the projected class of the
@@ -80,6 +81,7 @@ namespace ABI.Windows.Media.Devices.Core
 }
 namespace ABI.Windows.Media.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The structs below follow the VariablePhotoSequenceController pattern, with the same null
     /// handling and ownership rules. The only difference is the interface whose IID each one

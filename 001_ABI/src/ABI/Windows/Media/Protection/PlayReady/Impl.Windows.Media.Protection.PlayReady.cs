@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Media.Protection.PlayReady
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for PlayReadyLicense, which crosses to native code as its
     /// IPlayReadyLicense interface. EditorBrowsable(Never) hides the type from IntelliSense.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Media.Protection.PlayReady
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for PlayReadyLicenseAcquisitionServiceRequest. Native code sees it
     /// through IPlayReadyLicenseAcquisitionServiceRequest, the interface named in CreateMarshaler.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Media.Protection.PlayReady
 {
+    using WinRT = global::WinRT;
 
     /// <summary>
     /// Marshaling helpers for PlayReadyLicenseIterable. Natively it is a collection,

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Media.Protection.PlayReady
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for PlayReadyLicenseIterator, the cursor form paired with
     /// PlayReadyLicenseIterable. Natively it is IEnumerator&lt;IPlayReadyLicense&gt;.

@@ -7,6 +7,7 @@ using WinRT;
 
 namespace ABI.Windows.Media.Protection.PlayReady
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that convert the projected content header to and from native pointers. The
     /// struct has no fields, so its layout attribute orders nothing.

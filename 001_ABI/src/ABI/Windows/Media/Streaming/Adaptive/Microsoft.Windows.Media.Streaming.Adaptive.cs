@@ -1,5 +1,6 @@
 namespace ABI.Windows.Media.Streaming.Adaptive
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static ABI helpers for the projected AdaptiveMediaSourceDiagnostics class. EditorBrowsable
     /// Never keeps them out of IntelliSense. Every struct in this namespace follows the same

@@ -2,6 +2,7 @@ using WinRT;
 
 namespace ABI.Windows.Perception.Spatial.Surfaces
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected SpatialSurfaceInfo. The type is a struct only to
     /// hold the static members, and it is hidden from IntelliSense because it exists for interop
@@ -174,6 +175,7 @@ namespace ABI.Windows.Perception.Spatial.Surfaces
 }
 namespace ABI.Windows.Perception.Spatial.Preview
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling contract for the preview frame-of-reference type, keyed to the
     /// ISpatialGraphInteropFrameOfReferencePreview IID.

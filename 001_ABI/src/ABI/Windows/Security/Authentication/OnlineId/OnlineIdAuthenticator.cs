@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Security.Authentication.OnlineId
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected OnlineIdAuthenticator class. They are hidden from
     /// IntelliSense because generated interop code calls them.

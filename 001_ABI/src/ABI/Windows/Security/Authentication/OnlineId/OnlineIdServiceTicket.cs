@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Security.Authentication.OnlineId
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static ABI conversions for OnlineIdServiceTicket, used by generated marshaling code rather
     /// than by callers directly.

@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Security.Authentication.OnlineId
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers between OnlineIdServiceTicketRequest and its native pointer form; kept
     /// out of editor completion lists.

@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Security.Authentication.OnlineId
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI glue for OnlineIdSystemAuthenticatorForUser. It turns the projected object into native
     /// pointers and back, and frees what it hands out.

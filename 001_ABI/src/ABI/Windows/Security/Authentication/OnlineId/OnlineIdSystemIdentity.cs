@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Security.Authentication.OnlineId
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers that carry OnlineIdSystemIdentity across the native boundary; not meant to be called
     /// from user code.

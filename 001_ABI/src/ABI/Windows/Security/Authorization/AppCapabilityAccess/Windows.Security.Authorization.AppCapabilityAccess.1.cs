@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Authorization.AppCapabilityAccess
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshalling helpers that treat these event args as a plain inspectable pointer.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Credentials.UI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI shape exposing a managed ICredentialPickerResults to native callers as read-only
     /// getters. Each getter zeroes its out slot first, so a failed call never returns garbage.

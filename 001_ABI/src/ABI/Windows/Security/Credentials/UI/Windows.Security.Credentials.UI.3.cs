@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Credentials.UI
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI shape through which native callers read and write the options of a managed
     /// ICredentialPickerOptions. Every entry point turns managed exceptions into HRESULTs, because

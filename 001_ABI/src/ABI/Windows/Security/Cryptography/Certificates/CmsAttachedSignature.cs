@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Security.Cryptography.Certificates
 {
+    using WinRT = global::WinRT;
     // Windows.Security.Cryptography.Certificates.CmsAttachedSignature
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CmsAttachedSignature

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Security.Cryptography.Certificates
 {
+    using WinRT = global::WinRT;
     // Windows.Security.Cryptography.Certificates.CmsDetachedSignature
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CmsDetachedSignature

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Cryptography.Certificates
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that move the projected SubjectAlternativeNameInfo across the native
     /// boundary. EditorBrowsable(Never) keeps the type out of IntelliSense.

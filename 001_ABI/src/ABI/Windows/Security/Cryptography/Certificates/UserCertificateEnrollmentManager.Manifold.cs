@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Cryptography.Certificates
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected UserCertificateEnrollmentManager.
     /// EditorBrowsable(Never) keeps the type out of IntelliSense.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Cryptography.Certificates
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that convert the projected UserCertificateStore to and from native pointers.
     /// EditorBrowsable(Never) keeps the type out of IntelliSense.

@@ -12,6 +12,7 @@ using Windows.Foundation.Metadata;
 using Windows.Security.Cryptography.Certificates;
 #pragma warning restore 0108
 namespace ABI.Windows.Security.Cryptography.Certificates {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets native Windows Runtime callers reach a managed ICertificateRequestProperties3 through
     /// its vtable. Each export finds the managed object behind thisPtr, forwards one property

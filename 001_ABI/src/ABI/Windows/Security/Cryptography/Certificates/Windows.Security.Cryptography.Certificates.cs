@@ -3,6 +3,7 @@
 #nullable enable
 namespace ABI.Windows.Security.Cryptography.Certificates
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless holder of static marshaling functions for Certificate. It is hidden from editor
     /// completion because interop code is meant to call it, not application code. Each creating
@@ -55,6 +56,7 @@ namespace ABI.Windows.Security.Cryptography.Certificates
 }
 namespace ABI.Windows.Security.Cryptography.Certificates
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern as Certificate, with ICertificateChain as the interface handed to
     /// native code.
@@ -89,6 +91,7 @@ namespace ABI.Windows.Security.Cryptography.Certificates
 }
 namespace ABI.Windows.Security.Cryptography.Certificates
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern, with ICertificateExtension as the interface handed to native code.
     /// </summary>

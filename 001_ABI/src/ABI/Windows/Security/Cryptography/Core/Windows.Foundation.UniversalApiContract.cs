@@ -8,6 +8,7 @@ using System.Runtime.CompilerServices;
 using WinRT;
 namespace ABI.Windows.Security.Cryptography.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. The struct holds no state and only groups static conversions
     /// between CryptographicKey and native pointers.

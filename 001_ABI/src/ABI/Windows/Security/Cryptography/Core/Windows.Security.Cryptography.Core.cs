@@ -3,6 +3,7 @@
 #nullable enable
 namespace ABI.Windows.Security.Cryptography.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless holder of static marshaling functions for KeyDerivationParameters. It is hidden
     /// from editor completion because interop code is meant to call it, not application code. Each
@@ -55,6 +56,7 @@ namespace ABI.Windows.Security.Cryptography.Core
 }
 namespace ABI.Windows.Security.Cryptography.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern as KeyDerivationParameters, with IMacAlgorithmProvider as the
     /// interface handed to native code.
@@ -89,6 +91,7 @@ namespace ABI.Windows.Security.Cryptography.Core
 }
 namespace ABI.Windows.Security.Cryptography.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern, with ISymmetricKeyAlgorithmProvider as the interface handed to
     /// native code.

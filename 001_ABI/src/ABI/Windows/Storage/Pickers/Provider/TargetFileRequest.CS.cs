@@ -1,5 +1,6 @@
 namespace ABI.Windows.Storage.Pickers.Provider
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct TargetFileRequest
     {

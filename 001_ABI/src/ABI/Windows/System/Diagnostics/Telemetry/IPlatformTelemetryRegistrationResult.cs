@@ -3,6 +3,7 @@
 #pragma warning disable 0657
 namespace ABI.Windows.System.Diagnostics.Telemetry
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Casting support for the registration-result interface. The Guid is the identifier native
     /// callers query for.

@@ -3,6 +3,7 @@
 #pragma warning disable 0657
 namespace ABI.Windows.System.Diagnostics.Telemetry
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("819A8582-CA19-415E-BB79-9C224BFA3A73")]
     internal interface IPlatformTelemetryRegistrationSettings : global::Windows.System.Diagnostics.Telemetry.IPlatformTelemetryRegistrationSettings

@@ -3,6 +3,7 @@
 #pragma warning disable 0657
 namespace ABI.Windows.System.Diagnostics.TraceReporting
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets the runtime cast a native-backed object to the projected interface, using this
     /// interface's members as the implementation. The Guid is the interface identifier used when

@@ -3,6 +3,7 @@
 #pragma warning disable 0657
 namespace ABI.Windows.System.Diagnostics.TraceReporting
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Casting support for the runtime-info interface. The Guid is the identifier native callers
     /// query for.

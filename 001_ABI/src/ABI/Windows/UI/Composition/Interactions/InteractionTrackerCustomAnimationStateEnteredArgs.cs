@@ -4,6 +4,8 @@
 #nullable enable
 namespace ABI.Windows.UI.Composition.Interactions
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Collections;
     using global::System.Collections.Generic;

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Composition.Interactions
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-facing side of the inertia-modifier interface. DynamicInterfaceCastableImplementation
     /// lets the runtime use it when an IDynamicInterfaceCastable object is cast to the projected

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.UI.Composition.Interactions
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. The struct holds no instance data and only groups the static
     /// conversion and release helpers for InteractionTrackerInertiaRestingValue. Every value

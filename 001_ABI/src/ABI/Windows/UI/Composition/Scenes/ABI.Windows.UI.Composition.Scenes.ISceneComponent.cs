@@ -5,6 +5,7 @@
 
 namespace ABI.Windows.UI.Composition.Scenes
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes the managed ISceneComponent to native code under the GUID below.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Composition.Scenes
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helper for runtime-class references of this type. A null reference maps to a zero
     /// pointer, so callers can pass null without a special case.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Composition.Scenes
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. It is a member-less struct used only as a holder of static
     /// conversions between the projected SceneMetallicRoughnessMaterial and native pointers.

@@ -15,6 +15,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Composition.Scenes
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI-side implementation of the model transform interface; each method forwards one property
     /// access from a native caller to the managed object found for thisPtr.

@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.UI.Composition.Scenes
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;

@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.UI.Composition.Scenes
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.ComponentModel;
     using global::System.Runtime.InteropServices;

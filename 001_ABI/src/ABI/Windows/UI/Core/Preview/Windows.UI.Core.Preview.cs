@@ -23,6 +23,7 @@ namespace ABI.Windows.UI.Core.Preview
 }
 namespace ABI.Windows.UI.Core.Preview
 {
+    using WinRT = global::WinRT;
     using static WinRT.ExceptionHelpers;
 
     /// <summary>
@@ -50,6 +51,7 @@ namespace ABI.Windows.UI.Core.Preview
 }
 namespace ABI.Windows.UI.Core.Preview
 {
+    using WinRT = global::WinRT;
     using static WinRT.ExceptionHelpers;
 
     [global::System.Runtime.InteropServices.GuidAttribute("33AC21BE-423B-5DB6-8A8E-4DC87353B75B")]
@@ -88,6 +90,7 @@ namespace ABI.Windows.UI.Core.Preview
 }
 namespace ABI.Windows.UI.Core.Preview
 {
+    using WinRT = global::WinRT;
     using static WinRT.ExceptionHelpers;
 
     [global::System.Runtime.InteropServices.GuidAttribute("83D00DE1-CBE5-4F31-8414-361DA046518F")]
@@ -136,6 +139,7 @@ namespace ABI.Windows.UI.Core.Preview
 }
 namespace ABI.Windows.UI.Core.Preview
 {
+    using WinRT = global::WinRT;
     using static WinRT.ExceptionHelpers;
 
     [global::System.Runtime.InteropServices.GuidAttribute("EC5F0488-6425-4777-A536-CB5634427F0D")]

@@ -1,4 +1,5 @@
 namespace ABI.Windows.UI.Input.Core {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because this struct only carries static marshaling helpers for
     /// RadialControllerIndependentInputSource. Application code works with the projected class.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Inking
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native callers reach the managed attributes object through these entry points; each returns
     /// zero on success or an error code, and no exception ever escapes to native code.

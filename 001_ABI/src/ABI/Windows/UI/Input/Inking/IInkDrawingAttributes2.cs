@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Inking
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry points for the second drawing-attributes interface; each turns an exception
     /// into an error code.

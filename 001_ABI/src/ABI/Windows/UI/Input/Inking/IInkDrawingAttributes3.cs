@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Inking
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes the read-only kind to native callers; there is no setter entry point.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Inking
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry points for the tilt setting, with exceptions turned into error codes.
     /// </summary>

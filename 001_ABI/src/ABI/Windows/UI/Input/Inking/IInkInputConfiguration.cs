@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Inking
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry points for eraser and barrel-button input flags; each returns zero or an error
     /// code.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Inking
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Routes native calls for the processing mode and right-drag action to the managed object.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Inking
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Also carries the stroke and recognizer container interfaces; their members, given below,
     /// forward through the object's own cast.

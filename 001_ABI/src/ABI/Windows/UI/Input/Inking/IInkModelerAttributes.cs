@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Inking
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry points for modeler attributes, with exceptions turned into error codes.
     /// </summary>

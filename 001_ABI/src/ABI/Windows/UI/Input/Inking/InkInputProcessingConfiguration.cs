@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Inking
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden marshaling helpers; the disposal methods all delegate to the inspectable marshaler
     /// for this class.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Inking
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for this runtime class, hidden from IntelliSense and meant for generated
     /// callers.

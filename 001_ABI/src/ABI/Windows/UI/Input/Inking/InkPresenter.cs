@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Inking
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for this runtime class, hidden from editor browsing and used by
     /// projection code.

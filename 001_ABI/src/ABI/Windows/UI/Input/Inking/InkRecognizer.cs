@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Inking
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden marshaling helpers; the disposal methods delegate to the inspectable marshaler for
     /// this class.

@@ -711,6 +711,7 @@ namespace ABI.Windows.UI.Input.Inking.Core
 }
 namespace ABI.Windows.UI.Input.Inking.Core
 {
+    using System = global::System;
     [DynamicInterfaceCastableImplementation]
     [Guid("FB07D14C-3380-457A-A987-991357896C1B")]
     internal unsafe interface ICoreWetStrokeUpdateEventArgs : global::Windows.UI.Input.Inking.Core.ICoreWetStrokeUpdateEventArgs
@@ -804,6 +805,7 @@ namespace ABI.Windows.UI.Input.Inking.Core
 }
 namespace ABI.Windows.UI.Input.Inking.Analysis
 {
+    using System = global::System;
     /// <summary>
     /// This interface is chosen at run time for a WinRT object through IDynamicInterfaceCastable;
     /// the GUID has to match the native interface ID, or the cast and QueryInterface lookups fail.
@@ -862,6 +864,7 @@ namespace ABI.Windows.UI.Input.Inking.Analysis
 }
 namespace ABI.Windows.UI.Input.Inking.Analysis
 {
+    using System = global::System;
     /// <summary>
     /// This is IInkAnalysisLine; the ID in its GUID attribute is the native interface ID used for
     /// the dynamic cast.

@@ -3,6 +3,7 @@ using System;
 
 namespace ABI.Windows.UI.Input.Spatial
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for a runtime class passed as an inspectable object, hidden from editor
     /// completion because only projection code calls them.

@@ -3,6 +3,7 @@ using System;
 
 namespace ABI.Windows.UI.Input.Spatial
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for this event args class, treated as a plain inspectable object and
     /// hidden from completion.

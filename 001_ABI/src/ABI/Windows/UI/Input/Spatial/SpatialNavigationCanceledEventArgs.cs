@@ -3,6 +3,7 @@ using System;
 
 namespace ABI.Windows.UI.Input.Spatial
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers that move this event args class across the boundary as an inspectable
     /// object.

@@ -3,6 +3,7 @@ using System;
 
 namespace ABI.Windows.UI.Input.Spatial
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for this pose class, passed across the boundary as an inspectable object.
     /// </summary>

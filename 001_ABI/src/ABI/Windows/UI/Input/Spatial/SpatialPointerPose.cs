@@ -3,6 +3,7 @@ using System;
 
 namespace ABI.Windows.UI.Input.Spatial
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for this pose class as an inspectable object, hidden from completion.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Spatial
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because these helpers serve the interop layer, not application
     /// code. The struct has no instance state and only groups the conversions for

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Spatial
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because this struct holds only static ABI conversion helpers.
     /// Application code uses the projected type of the same name in Windows.UI.Input.Spatial.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Notifications.Management
 {
+    using System = global::System;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("62553E41-8A06-4CEF-8215-6033A5BE4B03")]
     internal partial interface IUserNotificationListener : global::Windows.UI.Notifications.Management.IUserNotificationListener

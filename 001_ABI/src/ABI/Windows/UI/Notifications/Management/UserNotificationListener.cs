@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Notifications.Management
 {
+    using System = global::System;
     /// <summary>
     /// Marshaling helpers for the UserNotificationListener runtime class. They are hidden from
     /// IntelliSense, and null maps to null or a zero pointer.

@@ -1,6 +1,7 @@
 using Windows.Foundation;
 namespace ABI.Windows.UI.Text.Core
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;

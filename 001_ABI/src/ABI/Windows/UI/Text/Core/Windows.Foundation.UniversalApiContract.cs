@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Text.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These structs only forward to the generic inspectable marshalers. They let the runtime class
     /// be passed across the ABI as an ordinary object pointer, and the attribute hides them from

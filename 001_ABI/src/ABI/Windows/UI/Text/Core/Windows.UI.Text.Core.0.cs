@@ -5,6 +5,7 @@ using System;
 
 namespace ABI.Windows.UI.Text.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These static helpers convert the projected type to and from native pointers and arrays.
     /// </summary>

@@ -2,6 +2,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Text.Core
 {
+    using WinRT = global::WinRT;
     #pragma warning disable CA2002
     #pragma warning disable CS0169
     #pragma warning disable CS0649
@@ -86,6 +87,7 @@ namespace ABI.Windows.UI.Text.Core
 }
 namespace ABI.Windows.UI.Text.Core
 {
+    using WinRT = global::WinRT;
     #pragma warning disable CA2002
     #pragma warning disable CS0169
     #pragma warning disable CS0649
@@ -128,6 +130,7 @@ namespace ABI.Windows.UI.Text.Core
 }
 namespace ABI.Windows.UI.Text.Core
 {
+    using WinRT = global::WinRT;
     #pragma warning disable CA2002
     #pragma warning disable CS0169
     #pragma warning disable CS0649
@@ -169,6 +172,7 @@ namespace ABI.Windows.UI.Text.Core
 }
 namespace ABI.Windows.UI.Text.Core
 {
+    using WinRT = global::WinRT;
     #pragma warning disable CA2002
     #pragma warning disable CS0169
     #pragma warning disable CS0649
@@ -210,6 +214,7 @@ namespace ABI.Windows.UI.Text.Core
 }
 namespace ABI.Windows.UI.Text.Core
 {
+    using WinRT = global::WinRT;
     #pragma warning disable CA2002
     #pragma warning disable CS0169
     #pragma warning disable CS0649
@@ -251,6 +256,7 @@ namespace ABI.Windows.UI.Text.Core
 }
 namespace ABI.Windows.UI.Text.Core
 {
+    using WinRT = global::WinRT;
     #pragma warning disable CA2002
     #pragma warning disable CS0169
     #pragma warning disable CS0649

@@ -1,5 +1,7 @@
 namespace ABI.Windows.UI.Xaml.Automation
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected TablePatternIdentifiers class. They are hidden
     /// from IntelliSense because generated interop code is their caller. Every CreateMarshaler or

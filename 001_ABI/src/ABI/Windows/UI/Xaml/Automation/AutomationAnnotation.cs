@@ -3,6 +3,7 @@
 
 namespace ABI.Windows.UI.Xaml.Automation
 {
+    using WinRT = global::WinRT;
     #nullable enable
 
     /// <summary>

@@ -1,5 +1,7 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected ListViewHeaderItem class; the struct holds no
     /// state. A pointer from GetAbi is borrowed from its marshaler and released through

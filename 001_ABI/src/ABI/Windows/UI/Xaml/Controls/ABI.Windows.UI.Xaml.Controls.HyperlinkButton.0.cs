@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native callers reach managed implementations of the control through this interface; the Guid
     /// must match the native interface identifier or lookups by that identifier will not find it.

@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Lets a managed object that implements the projected tree-view interface be reached from
     /// native callers. Each entry point looks up the managed object behind thisPtr and converts

@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Entry points for the drag, reorder and item-source members. Booleans cross the boundary as
     /// one byte.

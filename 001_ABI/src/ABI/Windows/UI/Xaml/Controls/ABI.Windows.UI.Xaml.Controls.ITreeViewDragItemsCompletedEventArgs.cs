@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Exposes the outcome of a finished drag to native callers.
     /// </summary>

@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Lets native code read and set whether a starting drag is cancelled.
     /// </summary>

@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Exposes unrealized-children state and the item source of a tree item to native callers.
     /// </summary>

@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Read-only entry points for the template values of a tree item.
     /// </summary>

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The Guid ties this implementation to the native image interface; changing it breaks native
     /// lookups.

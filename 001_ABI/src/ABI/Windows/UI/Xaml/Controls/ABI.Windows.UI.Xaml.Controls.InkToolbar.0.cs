@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Each method here is one slot of the native vtable for the ink toolbar interface; the Guid
     /// must match the native identifier.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Second ink toolbar interface with its own Guid; its methods are separate vtable slots from
     /// the first interface.

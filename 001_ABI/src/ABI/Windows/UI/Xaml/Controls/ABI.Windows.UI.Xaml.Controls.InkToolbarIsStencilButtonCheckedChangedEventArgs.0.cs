@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Only a getter exists for StencilKind, so native code can read it but cannot set it.
     /// </summary>

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The Guid must match the native menu button interface; MenuKind has only a getter here.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because this struct only holds static interop helpers for the
     /// projected InkToolbarMenuButton.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The Guid must match the native pen button interface; stroke widths and the brush index pass
     /// through as raw values.

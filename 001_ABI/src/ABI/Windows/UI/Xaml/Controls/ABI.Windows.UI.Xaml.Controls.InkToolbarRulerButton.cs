@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because the struct only bundles static interop helpers for the
     /// projected InkToolbarRulerButton.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native callers reach a managed IMediaElement2 through these stdcall entry points; each looks
     /// up the managed object behind thisPtr and forwards one call.

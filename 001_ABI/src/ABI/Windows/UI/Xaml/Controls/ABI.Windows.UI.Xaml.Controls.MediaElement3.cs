@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry points for IMediaElement3; the only member here sets a playback source on the
     /// managed object behind thisPtr.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry points for IMediaPlayerElement, each resolving thisPtr to its managed object
     /// and converting values and errors at the boundary.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry points for IMediaPlayerPresenter, forwarding full-window and stretch settings
     /// to the managed object behind thisPtr.

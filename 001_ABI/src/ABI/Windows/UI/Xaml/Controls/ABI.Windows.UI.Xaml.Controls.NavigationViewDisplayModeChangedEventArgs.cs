@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Editor-hidden ABI helper for NavigationViewDisplayModeChangedEventArgs. Each conversion here
     /// has a matching release call.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Editor-hidden ABI helper that converts NavigationViewItem between the projected class and
     /// native pointers.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion: this is the ABI-side helper for the projected
     /// NavigationViewItemBase class.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Editor-hidden ABI helper for NavigationViewItemHeader. Every create or convert call has a
     /// matching dispose call below.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Only static marshaling helpers live here; the struct holds no data and is hidden from code
     /// completion.

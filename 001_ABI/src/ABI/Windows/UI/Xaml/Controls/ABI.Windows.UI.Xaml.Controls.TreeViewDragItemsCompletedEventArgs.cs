@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Every member is static. Each create or convert call has a matching dispose call below, and
     /// the two must be used as a pair.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern as the event argument helpers, applied to the tree view item
     /// control.

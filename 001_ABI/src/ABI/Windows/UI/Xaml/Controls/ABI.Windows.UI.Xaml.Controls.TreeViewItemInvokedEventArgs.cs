@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that carry item invoked event data across the native boundary; no instance of
     /// this struct is ever needed.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helper for the projected permission-request class. It is hidden from IntelliSense
     /// so callers work with the projected type rather than this ABI shape.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helper for navigation-starting event args, hidden from IntelliSense.
     /// </summary>

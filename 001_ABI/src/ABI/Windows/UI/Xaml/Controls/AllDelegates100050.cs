@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native callers reach these static entry points through the vtable whose address is kept in
     /// AbiToProjectionVftablePtr; each one resolves thisPtr back to its managed object on every

@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only conversion helpers for the projected ChoosingItemContainerEventArgs. They are
     /// hidden from IntelliSense because only generated interop code calls them.

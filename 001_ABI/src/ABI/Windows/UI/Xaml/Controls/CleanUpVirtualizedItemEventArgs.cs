@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected CleanUpVirtualizedItemEventArgs. They are kept out of
     /// IntelliSense since only interop code uses them.

@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for the projected ColorChangedEventArgs, hidden from IntelliSense for
     /// interop-only use.

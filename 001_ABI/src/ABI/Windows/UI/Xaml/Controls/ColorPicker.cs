@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected ColorPicker, hidden from IntelliSense.
     /// </summary>

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. The struct holds no state; every member is a static
     /// conversion between the projected ComboBox and its native pointer.

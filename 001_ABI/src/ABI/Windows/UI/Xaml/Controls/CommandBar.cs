@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. The struct only holds static conversions between the
     /// projected CommandBar and native pointers, plus their matching release calls.

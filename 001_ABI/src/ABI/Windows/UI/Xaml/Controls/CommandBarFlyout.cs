@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. These are stateless static helpers that marshal the projected
     /// CommandBarFlyout to and from native pointers and free the results.

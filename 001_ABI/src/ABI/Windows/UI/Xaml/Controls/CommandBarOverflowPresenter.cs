@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. The struct holds no state; it maps the projected
     /// CommandBarOverflowPresenter to native pointers and back, one at a time or as arrays, and

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. These static helpers marshal the projected
     /// ContainerContentChangingEventArgs across the native boundary, singly or as arrays, and

@@ -1,5 +1,7 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
+    using Windows = global::Windows;
     /// <summary>
     /// Holds only static helpers that the projection calls to pass ContentControl across the native
     /// boundary. It has no fields and is hidden from editor completion.

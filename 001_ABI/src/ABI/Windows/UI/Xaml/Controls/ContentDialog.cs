@@ -1,5 +1,7 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
+    using Windows = global::Windows;
     /// <summary>
     /// Static-only marshaling helpers for ContentDialog. The struct carries no fields and is kept
     /// out of editor completion.

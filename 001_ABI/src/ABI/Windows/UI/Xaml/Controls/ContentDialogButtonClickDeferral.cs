@@ -1,5 +1,7 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
+    using Windows = global::Windows;
     /// <summary>
     /// Marshaling helpers for ContentDialogButtonClickDeferral. They are static only, keep no
     /// instance state and are hidden from editor completion.

@@ -1,5 +1,7 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
+    using Windows = global::Windows;
     /// <summary>
     /// Static marshaling helpers for ContentDialogButtonClickEventArgs. They have no instance state
     /// and are hidden from editor completion.

@@ -1,5 +1,7 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
+    using Windows = global::Windows;
     /// <summary>
     /// Static-only marshaling helpers for ContentDialogClosedEventArgs, with no fields and hidden
     /// from editor completion.

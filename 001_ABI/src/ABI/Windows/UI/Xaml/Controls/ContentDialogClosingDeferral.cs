@@ -1,5 +1,7 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
+    using Windows = global::Windows;
     /// <summary>
     /// Marshaling helpers for ContentDialogClosingDeferral. They are static only, carry no state
     /// and are hidden from editor completion.

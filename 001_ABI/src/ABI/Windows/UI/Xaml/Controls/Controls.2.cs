@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helper that converts ContentDialogClosingEventArgs between the managed
     /// projection and native references. It is hidden from IntelliSense because only generated

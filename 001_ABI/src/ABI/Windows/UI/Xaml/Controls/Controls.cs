@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI marshaler for the suggestion-chosen event args. It is hidden from editor completion
     /// because only projection plumbing calls it. Every create or from-managed call has a matching
@@ -68,6 +69,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI marshaler for the text-changed event args. It follows the same ownership pairs as the
     /// suggestion-chosen marshaler.
@@ -95,6 +97,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI marshaler for the back-click event args. Do_Abi_Invoke uses its FromAbi to convert the e
     /// argument.
@@ -122,6 +125,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Abi Delegate Type for projected type <see cref="global::Windows.UI.Xaml.Controls.BackClickEventHandler"/>.
     /// </summary>
@@ -183,6 +187,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI marshaler for BitmapIcon. It follows the same create and dispose pairing as the
     /// event-args marshalers.
@@ -210,6 +215,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI marshaler for BitmapIconSource. Its pairing rules match BitmapIcon's.
     /// </summary>
@@ -235,6 +241,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI marshaler for Border. Pointers from FromManaged and FromManagedArray are owned by the
     /// caller until their dispose call.

@@ -2,6 +2,7 @@ using System;
 using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls {
+    using System = global::System;
     [System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("645856c0-db7b-5e75-85e9-f623e3457ea6")]
     internal interface ICalendarDatePicker3 : global::Windows.UI.Xaml.Controls.ICalendarDatePicker3 {

@@ -5,6 +5,7 @@ using WinRT;
 using Windows.UI.Xaml.Controls;
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     #nullable enable
     /// <summary>
     /// Native-facing view of the container-content-changing event args; each entry point finds the

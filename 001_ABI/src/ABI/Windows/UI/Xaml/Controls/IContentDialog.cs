@@ -9,6 +9,7 @@ using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Input;
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     #nullable enable
     /// <summary>
     /// Native-facing accessors for dialog properties; every entry point returns 0 on success or the

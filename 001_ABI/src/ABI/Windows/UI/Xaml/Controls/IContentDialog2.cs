@@ -6,6 +6,7 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Input;
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     #nullable enable
     /// <summary>
     /// Native-facing accessors for the close button and default-button members of the dialog.

@@ -5,6 +5,7 @@ using WinRT;
 using Windows.UI.Xaml.Controls;
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     #nullable enable
     /// <summary>
     /// Lets native code complete a closing deferral on the managed object.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a managed object that only implements the projected list box interface be reached
     /// through this ABI shape; the Guid must match the native interface ID or native queries will

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("70572ABA-8AD1-4085-9350-DEEE359294E3")]
     internal interface IListBox2 : global::Windows.UI.Xaml.Controls.IListBox2

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes list picker flyout members to native callers; the Guid must equal the native
     /// interface ID for casts to resolve.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry points for the base list view interface; the Guid ties this shape to the native
     /// interface ID and must stay exact.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry points for the second list view interface; its Guid must match the native
     /// interface ID.

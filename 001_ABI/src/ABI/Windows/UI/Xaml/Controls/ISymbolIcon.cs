@@ -8,6 +8,7 @@ using WinRT;
 #pragma warning disable CS1591
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets the runtime treat a native object as this interface and routes native calls on it to
     /// the managed object; the Guid must match the native interface identity.

@@ -8,6 +8,7 @@ using WinRT;
 #pragma warning disable CS1591
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same pattern as the symbol icon; the Guid must match the native interface identity or casts
     /// from native code will fail.

@@ -8,6 +8,7 @@ using WinRT;
 #pragma warning disable CS1591
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Managed side of the native text block interface; the number in each entry point name is its
     /// slot in the native function table and must not be changed.

@@ -8,6 +8,7 @@ using WinRT;
 #pragma warning disable CS1591
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Managed side of the second native text block interface; its slot numbers start again from
     /// this interface's own table.

@@ -3,6 +3,7 @@
 #pragma warning disable 8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;

@@ -2,6 +2,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static helpers and is hidden from editor completion, so code reaches the button
     /// through the projected class.

@@ -2,6 +2,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helpers, hidden from editor completion. Application code works with the
     /// projected class instead of this struct.

@@ -2,6 +2,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers only, hidden from editor completion. Use the projected class in application
     /// code.

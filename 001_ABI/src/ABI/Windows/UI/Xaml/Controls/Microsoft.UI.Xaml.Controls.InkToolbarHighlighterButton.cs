@@ -2,6 +2,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds static helpers only and is hidden from editor completion. Callers go through the
     /// projected class.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Provides methods to perform activation, marshaling, and other operations for <see cref="global::Windows.UI.Xaml.Controls.ToggleSplitButton" />.
     /// </summary>
@@ -78,6 +79,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Provides methods to perform activation, marshaling, and other operations for <see cref="global::Windows.UI.Xaml.Controls.ToggleSplitButtonAutomationPeer" />.
     /// </summary>
@@ -149,6 +151,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Provides methods to perform activation, marshaling, and other operations for <see cref="global::Windows.UI.Xaml.Controls.ToggleSplitButtonIsCheckedChangedEventArgs" />.
     /// </summary>
@@ -221,6 +224,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Provides methods to perform activation, marshaling, and other operations for <see cref="global::Windows.UI.Xaml.Controls.ToggleSwitch" />.
     /// </summary>
@@ -291,6 +295,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Provides methods to perform activation, marshaling, and other operations for <see cref="global::Windows.UI.Xaml.Controls.ToolTip" />.
     /// </summary>
@@ -362,6 +367,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Provides methods to perform activation, marshaling, and other operations for <see cref="global::Windows.UI.Xaml.Controls.ToolTipService" />.
     /// </summary>
@@ -432,6 +438,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Provides methods to perform activation, marshaling, and other operations for <see cref="global::Windows.UI.Xaml.Controls.TreeView" />.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the query-changed event args. Null inputs map to a null marshaler or
     /// a zero pointer in every conversion.

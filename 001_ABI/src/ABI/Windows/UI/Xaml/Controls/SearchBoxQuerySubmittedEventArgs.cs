@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the query-submitted event args. A null object maps to a null
     /// marshaler or a zero pointer, and no exception is thrown.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the result-suggestion-chosen event args. A null object never throws
     /// and becomes a null marshaler or a zero pointer.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the suggestions-requested event args. Null input becomes a null
     /// marshaler or a zero pointer instead of an exception.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the sections-in-view event args. A null object becomes a null
     /// marshaler or a zero pointer instead of throwing.

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Guid("6BECAA6A-63F8-47FF-B6AC-76E7DA247D67")]
     public static partial class SectionsInViewChangedEventHandler

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for SelectionChangedEventArgs. The single-object members map null to a
     /// null reference or IntPtr.Zero instead of calling into the runtime.

@@ -8,6 +8,7 @@ using global::WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [Guid("E1A05352-5AA0-42CA-9CD9-068A14DB6E68")]
     [EditorBrowsable(EditorBrowsableState.Never)]
     public static partial class SelectionChangedEventHandler

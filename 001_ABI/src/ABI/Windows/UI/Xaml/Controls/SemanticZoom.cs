@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the SemanticZoom control. The single-object members treat null as a
     /// null reference or IntPtr.Zero.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for SemanticZoomLocation. Null checks happen here before any runtime
     /// helper is called, and arrays reuse the per-element converters below.

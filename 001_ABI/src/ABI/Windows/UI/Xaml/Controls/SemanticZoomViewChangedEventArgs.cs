@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for SemanticZoomViewChangedEventArgs. The delegate Do_Abi_Invoke uses
     /// FromAbi here to project the native e argument.

@@ -8,6 +8,7 @@ using global::WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [Guid("1FA9161D-5D73-44FB-81AC-D1C9384919D4")]
     [EditorBrowsable(EditorBrowsableState.Never)]
     public static partial class SemanticZoomViewChangedEventHandler

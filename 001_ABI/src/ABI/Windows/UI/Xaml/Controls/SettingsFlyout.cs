@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the SettingsFlyout control. Every single-object member short-circuits
     /// null to a null reference or IntPtr.Zero.

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 #pragma warning disable CS0169, CS0649, CS1591, CS0108, CA1416
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets objects that implement IDynamicInterfaceCastable be cast to this interface at run time.
     /// The Guid must equal the IID that native code queries for, or the lookup fails.

@@ -1,5 +1,7 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds no state and is hidden from editor completion. Every member works only on its
     /// arguments, so any thread may call these with its own values.

@@ -1,5 +1,7 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless helpers, hidden from editor completion, that move permission-requested event args
     /// across the native boundary.

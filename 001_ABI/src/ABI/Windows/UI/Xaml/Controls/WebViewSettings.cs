@@ -1,5 +1,7 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversion helpers for browser settings. They hold no state and are hidden from
     /// editor completion.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helpers with no instance state. They convert a TreeViewItemTemplateSettings
     /// between its projected class and a native pointer, and release that pointer afterwards.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that move TreeViewList between its managed and native forms. The struct holds
     /// no data.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for TreeViewNode. There are only static members and no fields.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for TwoPaneView. Nothing is stored in the struct itself.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers for UIElementCollection, which is marshaled as a list rather than through a
     /// class interface.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversion helpers for VariableSizedWrapGrid. The struct has no fields.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This IID is the interface identifier native callers query for, so it must equal the Windows
     /// Runtime definition of IBorder or calls will not reach these entry points.
@@ -125,6 +126,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("A1EFBD9D-CB8B-56B5-878D-3A7F43BC9730")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal interface IBorder2 : global::Windows.UI.Xaml.Controls.IBorder2
@@ -181,6 +183,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The runtime uses this implementation when a managed object is cast to IButton through
     /// IDynamicInterfaceCastable.
@@ -206,6 +209,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("09108F87-DF6C-4180-9B3A-E60845825811")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal interface IButtonWithFlyout : global::Windows.UI.Xaml.Controls.IButtonWithFlyout

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
     using global::ABI.Windows.UI.Xaml;
     using global::System;
     using global::System.Collections;

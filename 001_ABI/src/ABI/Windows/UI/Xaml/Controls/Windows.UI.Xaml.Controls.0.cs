@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// DynamicInterfaceCastableImplementation lets a managed wrapper around a native object be cast
     /// to this projected interface at run time. The Guid is the interface ID that native callers

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static marshaling helpers for the projected SymbolIconSource type and carries no
     /// instance data. EditorBrowsable Never keeps it out of code completion, so application code
@@ -37,6 +38,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same four-method pattern as SymbolIconSource, bound to TextBlock. GetAbi goes through
     /// MarshalInterfaceHelper and the three dispose methods go through MarshalInspectable, so
@@ -57,6 +59,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for TextBox. Keep the four signatures identical to the other structs in
     /// this file so every control helper can be called the same way.
@@ -76,6 +79,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Event data types are marshaled exactly like controls. This struct holds the same four static
     /// helpers bound to TextBoxBeforeTextChangingEventArgs.
@@ -95,6 +99,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TextBoxSelectionChangingEventArgs. Obtaining a pointer and releasing it must use
     /// the same type argument, or the wrong marshaler is disposed.
@@ -110,6 +115,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TextBoxTextChangingEventArgs. Same null rule: GetAbi returns IntPtr.Zero for
     /// null and never calls the helper.
@@ -125,6 +131,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TextChangedEventArgs. DisposeAbi and DisposeAbiArray each release what they are
     /// given once. Calling either twice on the same input is not allowed.
@@ -140,6 +147,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TextCommandBarFlyout. The struct only groups static members, so no value of it
     /// is ever created or copied.
@@ -155,6 +163,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TextCompositionChangedEventArgs. Hidden from code completion like every struct
     /// here, though still public and callable.
@@ -170,6 +179,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TextCompositionEndedEventArgs. Keep this type argument consistent across all
     /// four methods.
@@ -185,6 +195,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TextCompositionStartedEventArgs. Each namespace block holds one struct, so a
     /// block can be added or removed without touching its neighbours.
@@ -200,6 +211,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TextControlCopyingToClipboardEventArgs. A null reference marshals as
     /// IntPtr.Zero. Disposal of a null marshaler is left to MarshalInspectable.
@@ -215,6 +227,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TextControlCuttingToClipboardEventArgs. The four methods follow the same
     /// acquire-then-dispose order as the other structs.
@@ -230,6 +243,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TextControlPasteEventArgs. Do not use the pointer from GetAbi after
     /// DisposeMarshaler has run for the same value.
@@ -245,6 +259,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TimePickedEventArgs. Bound to a single type argument throughout.
     /// </summary>
@@ -259,6 +274,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TimePicker. Null becomes IntPtr.Zero, and any other reference is marshaled
     /// through MarshalInterfaceHelper.
@@ -274,6 +290,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TimePickerFlyout. Same four static members and the same ownership rules as the
     /// other controls.
@@ -289,6 +306,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TimePickerFlyoutPresenter. Release a pointer returned from native code with
     /// DisposeAbi exactly once.
@@ -304,6 +322,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TimePickerSelectedValueChangedEventArgs. Keep the four type arguments in step.
     /// </summary>
@@ -318,6 +337,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TimePickerValueChangedEventArgs. Event data is released like any other
     /// inspectable value.
@@ -333,6 +353,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for ToggleMenuFlyoutItem. Hidden from code completion and meant for marshaling code
     /// only.
@@ -348,6 +369,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for ToggleSplitButton. GetAbi checks for null, but the dispose methods pass their
     /// argument through unchanged.
@@ -363,6 +385,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for ToggleSplitButtonAutomationPeer. Automation peers are marshaled the same way as
     /// the controls they accompany.
@@ -378,6 +401,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for ToggleSplitButtonIsCheckedChangedEventArgs. Dispose the marshaler only after the
     /// native call has returned.
@@ -393,6 +417,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for ToggleSwitch. Same pattern: a null-checked GetAbi and three pass-through dispose
     /// methods.
@@ -408,6 +433,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for ToolTip. Null marshals as IntPtr.Zero.
     /// </summary>
@@ -422,6 +448,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for ToolTipService. These helpers handle it the same way as the other types here,
     /// through object references and inspectable marshaling.
@@ -437,6 +464,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TreeView. Arrays of this type are released through DisposeAbiArray using the
     /// boxed form.
@@ -452,6 +480,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TreeViewCollapsedEventArgs. Each pointer or array is released once.
     /// </summary>
@@ -466,6 +495,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TreeViewDragItemsCompletedEventArgs. Keep the type argument identical in all
     /// four methods.
@@ -481,6 +511,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TreeViewDragItemsStartingEventArgs. Same ordering: get the pointer, make the
     /// native call, then dispose.
@@ -496,6 +527,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TreeViewExpandingEventArgs. A null reference becomes IntPtr.Zero rather than an
     /// exception in GetAbi.
@@ -511,6 +543,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TreeViewItem. Same four static members, bound to this type.
     /// </summary>
@@ -525,6 +558,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TreeViewItemInvokedEventArgs. Released through MarshalInspectable like the rest.
     /// </summary>
@@ -539,6 +573,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TreeViewItemTemplateSettings. The pointer from GetAbi stays tied to the
     /// reference it came from.
@@ -554,6 +589,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TreeViewList. Keep the signatures identical to the other control helpers.
     /// </summary>
@@ -568,6 +604,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TreeViewNode. Null marshals as IntPtr.Zero. DisposeAbi releases each returned
     /// pointer once.
@@ -583,6 +620,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for TwoPaneView. Same pattern and ownership rules as every struct in this file.
     /// </summary>
@@ -597,6 +635,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for UIElementCollection. The collection is passed as a single object reference, not
     /// element by element.
@@ -612,6 +651,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for UserControl. As everywhere in this file, GetAbi and the dispose methods must
     /// name the same projected type.

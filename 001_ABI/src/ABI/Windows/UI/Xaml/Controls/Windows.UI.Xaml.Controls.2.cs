@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This GUID is the interface ID the native side asks for, so it must match the Windows Runtime
     /// definition of IParallaxView exactly. DynamicInterfaceCastableImplementation lets a managed

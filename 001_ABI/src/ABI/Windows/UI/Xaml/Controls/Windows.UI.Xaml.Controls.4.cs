@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These are ABI-side conversion helpers for DropDownButtonAutomationPeer, hidden from editor
     /// completion. Each create call pairs with one dispose call: CreateMarshaler with
@@ -62,6 +63,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These helpers are for DynamicOverflowItemsChangingEventArgs. Ownership and pairing follow
     /// the DropDownButtonAutomationPeer helpers above.
@@ -93,6 +95,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These helpers are for FlipView. Ownership and pairing follow the
     /// DropDownButtonAutomationPeer helpers above.
@@ -124,6 +127,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These helpers are for FlipViewItem. Ownership and pairing follow the
     /// DropDownButtonAutomationPeer helpers above.
@@ -155,6 +159,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These helpers are for Flyout. Ownership and pairing follow the DropDownButtonAutomationPeer
     /// helpers above.
@@ -186,6 +191,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These helpers are for FlyoutPresenter. Ownership and pairing follow the
     /// DropDownButtonAutomationPeer helpers above.
@@ -217,6 +223,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These helpers are for FocusDisengagedEventArgs. Ownership and pairing follow the
     /// DropDownButtonAutomationPeer helpers above.

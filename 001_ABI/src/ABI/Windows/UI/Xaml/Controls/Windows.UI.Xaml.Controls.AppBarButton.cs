@@ -2,6 +2,7 @@
 #pragma warning disable 114 // new keyword hiding
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. These helpers serve the projection's interop calls rather
     /// than application code. Every struct below follows the same pattern and differs only in the
@@ -77,6 +78,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AppBarElementContainer
     {
@@ -114,6 +116,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AppBarSeparator
     {
@@ -151,6 +154,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AppBarToggleButton
     {
@@ -188,6 +192,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AutoSuggestBox
     {
@@ -225,6 +230,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AutoSuggestBoxQuerySubmittedEventArgs
     {

@@ -9,6 +9,8 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets a managed object be cast to the projected IScrollViewerStatics at run time and supplies
     /// the native-callable entry points for it. The Guid attribute is the interface identity that

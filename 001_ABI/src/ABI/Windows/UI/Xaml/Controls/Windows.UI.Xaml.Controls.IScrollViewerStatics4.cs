@@ -9,6 +9,8 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Gives IScrollViewerStatics4 the same cast-and-dispatch role. Its own Guid lets native
     /// callers request it separately from IScrollViewerStatics.

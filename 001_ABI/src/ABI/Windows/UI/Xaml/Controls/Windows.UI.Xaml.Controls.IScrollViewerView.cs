@@ -9,6 +9,8 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Gives native callers read-only access to a view's offsets and zoom. Every member here is a
     /// property getter with no element argument.

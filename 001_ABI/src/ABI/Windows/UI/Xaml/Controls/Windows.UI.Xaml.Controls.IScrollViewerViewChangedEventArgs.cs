@@ -9,6 +9,8 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry point for reading the IsIntermediate flag of a view-changed event. Its Guid
     /// differs from the view-changing interface by a single hex digit, so the two must not be

@@ -9,6 +9,8 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native entry point for reading the IsInertial flag of a view-changing event. Its Guid is one
     /// digit away from the view-changed interface and must stay distinct from it.

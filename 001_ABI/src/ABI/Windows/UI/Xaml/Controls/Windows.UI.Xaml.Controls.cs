@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Managed side of this WinRT interface. Native callers reach the entry points below through
     /// the vtable at AbiToProjectionVftablePtr, and each one must return an error code and never
@@ -46,6 +47,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("955575BA-75F5-432D-B49B-60E47552D5EE")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal interface INavigationViewPaneClosingEventArgs : global::Windows.UI.Xaml.Controls.INavigationViewPaneClosingEventArgs
@@ -98,6 +100,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("5AA509A0-3A5E-4F54-896C-98B85F819508")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal interface INavigationViewSelectionChangedEventArgs : global::Windows.UI.Xaml.Controls.INavigationViewSelectionChangedEventArgs
@@ -125,6 +128,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes the read-only layout values of the template settings to native code. Every member
     /// here is a getter, so native code cannot change these values.
@@ -276,6 +280,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("C4B27075-E641-453E-824D-012FC7CF95CF")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal interface IPage : global::Windows.UI.Xaml.Controls.IPage
@@ -326,6 +331,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("A50A4BBD-8361-469C-90DA-E9A40C7474DF")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal interface IPanel : global::Windows.UI.Xaml.Controls.IPanel

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Diagnostics.CodeAnalysis;
     using global::System.Runtime.CompilerServices;

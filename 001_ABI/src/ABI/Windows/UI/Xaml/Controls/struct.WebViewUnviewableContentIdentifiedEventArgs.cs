@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. This struct has no instance fields and only holds static
     /// marshaling helpers for the projected class.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Kept out of editor completion lists. All members are static and the struct has no fields.
     /// </summary>

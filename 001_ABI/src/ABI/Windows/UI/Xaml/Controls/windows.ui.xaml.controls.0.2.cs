@@ -8,6 +8,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because these ABI helpers share the name of the projected type and
     /// are meant only for marshaling code.
@@ -64,6 +65,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern as DatePickerSelectedValueChangedEventArgs, keyed on the
     /// IDatePickerValueChangedEventArgs default interface.
@@ -89,6 +91,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern, keyed on the IDragItemsCompletedEventArgs default interface.
     /// </summary>
@@ -113,6 +116,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern, keyed on the IDragItemsStartingEventArgs default interface. These
     /// args are what Do_Abi_Invoke passes to the handler.
@@ -231,6 +235,7 @@ namespace ABI.Windows.UI.Xaml.Controls
 }
 namespace ABI.Windows.UI.Xaml.Controls
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern, keyed on the IDropDownButton default interface.
     /// </summary>

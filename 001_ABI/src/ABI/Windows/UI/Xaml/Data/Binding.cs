@@ -2,6 +2,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Data
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected Binding class, hidden from editor completion.
     /// This struct and the ones below share one pattern, so a change to one should be mirrored in

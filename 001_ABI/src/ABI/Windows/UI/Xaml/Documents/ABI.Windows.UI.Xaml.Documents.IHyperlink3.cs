@@ -4,6 +4,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
 using static global::ABI.Windows.UI.Xaml.Documents.IHyperlink3Methods;
     /// <summary>
     /// Lets a managed object stand in for this Windows Runtime interface when native code calls it.

@@ -4,6 +4,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
 using static global::ABI.Windows.UI.Xaml.Documents.IHyperlink4Methods;
     /// <summary>
     /// Exposes focus and directional-navigation members to native callers. Enum results are written

@@ -4,6 +4,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
 using static global::ABI.Windows.UI.Xaml.Documents.IHyperlink5Methods;
     /// <summary>
     /// Tab-navigation members for native callers. Booleans cross as bytes and TabIndex as a plain

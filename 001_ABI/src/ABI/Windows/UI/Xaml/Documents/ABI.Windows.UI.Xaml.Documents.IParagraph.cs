@@ -4,6 +4,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
 using static global::ABI.Windows.UI.Xaml.Documents.IParagraphMethods;
     /// <summary>
     /// Paragraph indentation for native callers. The double crosses the boundary unchanged.

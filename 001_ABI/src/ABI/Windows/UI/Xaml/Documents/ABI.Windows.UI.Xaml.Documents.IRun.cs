@@ -4,6 +4,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
 using static global::ABI.Windows.UI.Xaml.Documents.IRunMethods;
     /// <summary>
     /// Text and flow direction of a run for native callers. Strings arrive as native string

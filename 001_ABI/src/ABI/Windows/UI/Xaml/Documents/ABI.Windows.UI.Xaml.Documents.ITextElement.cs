@@ -4,6 +4,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
 using static global::ABI.Windows.UI.Xaml.Documents.ITextElementMethods;
     /// <summary>
     /// Font and language members of a general text element for native callers. Values that have a

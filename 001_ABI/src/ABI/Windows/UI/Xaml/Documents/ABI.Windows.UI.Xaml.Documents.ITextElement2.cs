@@ -4,6 +4,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
 using static global::ABI.Windows.UI.Xaml.Documents.ITextElement2Methods;
     /// <summary>
     /// Text-scaling switch for native callers, with the boolean carried as a byte.

@@ -4,6 +4,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
 using static global::ABI.Windows.UI.Xaml.Documents.ITextElement3Methods;
     /// <summary>
     /// Focus-on-interaction and access-key members for native callers. Booleans cross as bytes and

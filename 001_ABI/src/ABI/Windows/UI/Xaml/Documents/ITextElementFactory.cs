@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets the runtime use this interface's method bodies when a native-backed object is cast to
     /// the projected interface.

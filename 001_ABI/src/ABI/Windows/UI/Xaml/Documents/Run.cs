@@ -3,6 +3,7 @@ using global::System;
 
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for Run. Each Create or From call has a matching Dispose call that
     /// releases what it produced.

@@ -3,6 +3,7 @@ using global::System;
 
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for Span. Pair every Create or From call with the matching Dispose call
     /// so no native reference is left held.

@@ -3,6 +3,7 @@ using global::System;
 
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct TextElement
     {

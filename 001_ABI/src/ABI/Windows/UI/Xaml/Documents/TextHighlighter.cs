@@ -3,6 +3,7 @@ using global::System;
 
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for TextHighlighter. Each method that creates a marshaler or pointer has
     /// a Dispose counterpart further down.

@@ -3,6 +3,7 @@ using global::System;
 
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for TextHighlighterBase, built the same way as the other document types.
     /// Create and From calls must be balanced by the matching Dispose calls.

@@ -3,6 +3,7 @@ using global::System;
 
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for TextPointer. Anything created here is released through the matching
     /// Dispose method.

@@ -2,6 +2,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Documents
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct Underline
     {

@@ -5,6 +5,7 @@ using Windows.Foundation;
 
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helpers that move the projected type across the ABI; hidden from IntelliSense.
     /// </summary>

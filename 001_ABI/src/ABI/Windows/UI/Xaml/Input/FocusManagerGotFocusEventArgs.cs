@@ -5,6 +5,7 @@ using Windows.Foundation;
 
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     [EditorBrowsable(EditorBrowsableState.Never)]
     public
     struct FocusManagerGotFocusEventArgs

@@ -7,6 +7,8 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Guid("ECAE8CCD-8E5E-4FBE-9846-30A6370AFCDF")]
     public

@@ -10,6 +10,7 @@ using WinRT.Interop;
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that marshal the projected LosingFocusEventArgs class; the struct holds no
     /// state and is hidden from editor browsing.

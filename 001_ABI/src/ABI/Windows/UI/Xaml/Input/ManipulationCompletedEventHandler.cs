@@ -11,6 +11,7 @@ using WinRT.Interop;
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [Guid("38EF4B0F-14F8-42DF-9A1E-A4BCC4AF77F4")]
     public static partial class ManipulationCompletedEventHandler

@@ -11,6 +11,7 @@ using WinRT.Interop;
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [Guid("AA1160CB-DFB9-4C56-ABDC-711B63C8EB94")]
     public static partial class ManipulationDeltaEventHandler

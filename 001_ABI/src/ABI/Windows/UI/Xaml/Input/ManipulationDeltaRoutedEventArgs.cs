@@ -10,6 +10,7 @@ using WinRT.Interop;
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless marshaling helpers for the projected ManipulationDeltaRoutedEventArgs class,
     /// hidden from editor browsing.

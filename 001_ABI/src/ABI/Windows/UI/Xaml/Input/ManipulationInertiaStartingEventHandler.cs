@@ -11,6 +11,7 @@ using WinRT.Interop;
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [Guid("D39D6322-7C9C-481B-827B-C8B2D9BB6FC7")]
     public static partial class ManipulationInertiaStartingEventHandler

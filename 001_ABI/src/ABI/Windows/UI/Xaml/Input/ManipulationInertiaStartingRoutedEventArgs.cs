@@ -10,6 +10,7 @@ using WinRT.Interop;
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless helpers that marshal the projected ManipulationInertiaStartingRoutedEventArgs
     /// class across the ABI. They are hidden from editor browsing.

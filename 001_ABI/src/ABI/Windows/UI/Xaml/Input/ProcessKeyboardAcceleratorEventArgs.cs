@@ -9,6 +9,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for keyboard-accelerator event args. A null object maps to null or
     /// IntPtr.Zero, and a null marshaler maps to IntPtr.Zero.

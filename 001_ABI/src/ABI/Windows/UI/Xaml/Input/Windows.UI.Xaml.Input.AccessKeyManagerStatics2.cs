@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;

@@ -6,6 +6,7 @@ using Windows.Foundation.Collections;
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Collections;
     using global::System.Collections.Generic;

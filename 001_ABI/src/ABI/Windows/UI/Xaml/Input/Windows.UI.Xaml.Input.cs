@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Struct with only static marshaling hooks and no instance state, used to pass
     /// AccessKeyDisplayDismissedEventArgs references across the native boundary. EditorBrowsable

@@ -16,6 +16,7 @@ using global::System.Runtime.InteropServices;
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Interop
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected NotifyCollectionChangedEventArgs. The struct has
     /// no fields and only groups the helpers under the ABI namespace, and it is hidden from editor
@@ -83,6 +84,7 @@ namespace ABI.Windows.UI.Xaml.Interop
 }
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set for AccessKeyDisplayDismissedEventArgs. The pairing rules noted on
     /// NotifyCollectionChangedEventArgs apply here unchanged.
@@ -111,6 +113,7 @@ namespace ABI.Windows.UI.Xaml.Input
 }
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set for AccessKeyDisplayRequestedEventArgs, with the same create, dispose and
     /// null rules.
@@ -138,6 +141,7 @@ namespace ABI.Windows.UI.Xaml.Input
 }
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set for AccessKeyInvokedEventArgs, with the same create, dispose and null rules.
     /// </summary>
@@ -164,6 +168,7 @@ namespace ABI.Windows.UI.Xaml.Input
 }
 namespace ABI.Windows.UI.Xaml.Input
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same helper set for AccessKeyManager, with the same create, dispose and null rules.
     /// </summary>

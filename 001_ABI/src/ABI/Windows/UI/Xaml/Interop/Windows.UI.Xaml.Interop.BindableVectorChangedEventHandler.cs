@@ -11,6 +11,8 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Interop
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Guid("624CD4E1-D007-43B1-9C03-AF4D3E6258C4")]
     public static class BindableVectorChangedEventHandler

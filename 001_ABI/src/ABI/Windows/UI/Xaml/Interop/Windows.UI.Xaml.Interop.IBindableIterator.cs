@@ -9,6 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.UI.Xaml.Interop
 {
+    using System = global::System;
     /// <summary>
     /// Native-facing implementation of the bindable iterator, dispatching to the managed iterator
     /// found for the interface pointer.

@@ -5,6 +5,8 @@ using System.Runtime.InteropServices;
 #pragma warning disable
 namespace ABI.Windows.UI.Xaml.Interop
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets an object implementing IDynamicInterfaceCastable be cast to IBindableVector, so the
     /// default method bodies here run against that object. The Guid is the interface IID and must
@@ -186,6 +188,8 @@ namespace ABI.Windows.UI.Xaml.Interop
 #pragma warning disable
 namespace ABI.Windows.UI.Xaml.Interop
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Read-only counterpart of IBindableVector. Only IndexOf and Size get native entry points
     /// here, and First is forwarded the same way.
@@ -252,6 +256,7 @@ namespace ABI.Windows.UI.Xaml.Interop
 
 namespace ABI.Windows.UI.Xaml.Interop
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only marshaler with the same hooks as the input event argument types. A null
     /// reference becomes IntPtr.Zero.
@@ -270,6 +275,8 @@ namespace ABI.Windows.UI.Xaml.Interop
 #pragma warning disable
 namespace ABI.Windows.UI.Xaml.Interop
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// Exposes a managed INotifyCollectionChangedEventArgs to native callers. Only Action and the
     /// two starting indices have entry points here.

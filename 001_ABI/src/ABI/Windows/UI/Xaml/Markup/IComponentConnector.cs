@@ -9,6 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.UI.Xaml.Markup
 {
+    using System = global::System;
     /// <summary>
     /// Native-facing implementation of the component connector; the runtime calls the static entry
     /// points below with a raw interface pointer that is mapped back to the managed object.

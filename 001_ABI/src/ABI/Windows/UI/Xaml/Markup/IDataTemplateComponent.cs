@@ -9,6 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.UI.Xaml.Markup
 {
+    using System = global::System;
     /// <summary>
     /// Native-facing implementation of the data template component; each static entry point
     /// resolves the managed object from the incoming interface pointer.

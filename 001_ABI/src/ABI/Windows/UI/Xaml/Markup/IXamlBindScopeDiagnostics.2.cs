@@ -5,6 +5,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.Xaml.Markup
 {
+    using System = global::System;
     /// <summary>
     /// Lets native code call a managed implementation of the projected interface through this ABI
     /// layer.

@@ -9,6 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.UI.Xaml.Markup
 {
+    using System = global::System;
     /// <summary>
     /// Native-facing implementation of bind scope diagnostics, dispatching to the managed object
     /// found for the interface pointer.

@@ -5,6 +5,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.Xaml.Markup
 {
+    using System = global::System;
     /// <summary>
     /// Static binding helpers exposed to native code. Each entry point resolves the managed
     /// implementation from thisPtr, converts its arguments, forwards the call and turns any

@@ -5,6 +5,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.Xaml.Markup
 {
+    using System = global::System;
     [DynamicInterfaceCastableImplementation]
     [Guid("C9BC3725-F34F-445C-81A2-6B72A5E8F072")]
     internal interface IXamlMarkupHelperStatics : global::Windows.UI.Xaml.Markup.IXamlMarkupHelperStatics

@@ -5,6 +5,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.Xaml.Markup
 {
+    using System = global::System;
     [DynamicInterfaceCastableImplementation]
     [Guid("C541F58C-43A9-4216-B718-E0B11B14E93E")]
     internal interface IXamlMember : global::Windows.UI.Xaml.Markup.IXamlMember

@@ -9,6 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.UI.Xaml.Markup
 {
+    using System = global::System;
     /// <summary>
     /// Native-facing implementation of member metadata; the static methods are entry points reached
     /// through the interface pointer.

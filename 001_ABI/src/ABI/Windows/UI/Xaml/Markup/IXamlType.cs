@@ -9,6 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.UI.Xaml.Markup
 {
+    using System = global::System;
     /// <summary>
     /// Native-facing implementation of type metadata; every entry point finds the managed object
     /// for the interface pointer and turns exceptions into HRESULTs.

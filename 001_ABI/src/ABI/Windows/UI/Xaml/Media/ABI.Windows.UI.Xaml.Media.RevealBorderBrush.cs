@@ -7,6 +7,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion lists.
     /// </summary>

@@ -11,6 +11,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Every struct in this namespace has the same four static members and no instance state. Each
     /// one exists only as a per-type name that the projection's marshaling code can call. All four

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling shim for this runtime class; every member forwards to the shared inspectable
     /// helpers, so behavior matches the other projected classes.

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     using global::WinRT;
     [global::System.Runtime.InteropServices.Guid("2B1AF03D-1ED2-4B59-BD00-7594EE92832B")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]

@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. This type only holds static conversions between a projected
     /// MatrixTransform and native interface pointers.

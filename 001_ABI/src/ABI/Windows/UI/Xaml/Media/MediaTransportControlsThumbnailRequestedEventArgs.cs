@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only ABI helper for the thumbnail-requested event args. It is hidden from editor
     /// completion, and no instance state is ever used.

@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI helper for the partial-media-failure event args. It is hidden from editor completion and
     /// has only static conversion and release members.

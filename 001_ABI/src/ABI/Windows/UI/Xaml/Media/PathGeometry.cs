@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden ABI helper that converts path geometries for native calls, singly or as arrays.
     /// </summary>

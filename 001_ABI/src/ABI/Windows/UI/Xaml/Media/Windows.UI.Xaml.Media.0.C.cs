@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI-side projection of ITimelineMarker. Native code calls these entry points with the COM
     /// pointer of a managed object, and the matching property is forwarded to that object.

@@ -11,6 +11,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     #pragma warning disable CS0169
     #pragma warning disable CS0649
     #pragma warning disable CS0169

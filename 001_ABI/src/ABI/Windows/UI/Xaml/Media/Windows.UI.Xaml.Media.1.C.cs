@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("7C3B3EF3-2C88-4D9C-99B6-46CDBD48D4C1")]
     internal unsafe interface ITimelineMarkerRoutedEventArgs : global::Windows.UI.Xaml.Media.ITimelineMarkerRoutedEventArgs

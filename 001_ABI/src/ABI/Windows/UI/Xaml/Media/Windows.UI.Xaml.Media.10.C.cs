@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("1513F3D8-0457-4E1C-AD77-11C1D9879743")]
     internal unsafe interface IXamlCompositionBrushBaseProtected : global::Windows.UI.Xaml.Media.IXamlCompositionBrushBaseProtected

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("0CC3FC1F-B327-4A18-9648-7C84DB26CE22")]
     internal unsafe interface IXamlLight : global::Windows.UI.Xaml.Media.IXamlLight

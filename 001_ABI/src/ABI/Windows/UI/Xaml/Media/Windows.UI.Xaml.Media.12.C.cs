@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("7C6296C7-0173-48E1-B73D-7FA216A9AC28")]
     internal unsafe interface IXamlLightOverrides : global::Windows.UI.Xaml.Media.IXamlLightOverrides

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("5ECF220B-1252-43D0-9729-6EA692046838")]
     internal unsafe interface IXamlLightProtected : global::Windows.UI.Xaml.Media.IXamlLightProtected

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static entry points for registering light targets. Each takes a light id string and a
     /// target, converts both, and then calls the statics object found for thisPtr.

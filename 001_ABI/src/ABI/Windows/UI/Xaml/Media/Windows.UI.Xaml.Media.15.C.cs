@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for ImageBrush across the ABI. A null object maps to a null
     /// marshaler or a zero pointer rather than throwing.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for ImageSource across the ABI. Null input yields a null marshaler
     /// or a zero pointer.

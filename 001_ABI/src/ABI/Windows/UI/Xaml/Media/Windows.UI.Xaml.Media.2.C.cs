@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("4DF74078-BFD6-4ED1-9682-D2FD8BF2FE6F")]
     internal unsafe interface ITransform : global::Windows.UI.Xaml.Media.ITransform

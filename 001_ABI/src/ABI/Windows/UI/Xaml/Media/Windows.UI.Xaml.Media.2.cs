@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. It holds no state and only groups static conversions between
     /// the projected ThemeShadow and its native pointer. TileBrush, TimelineMarker,

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("1A955A66-7CF4-4320-B416-6181192FCC6D")]
     internal unsafe interface ITransformFactory : global::Windows.UI.Xaml.Media.ITransformFactory

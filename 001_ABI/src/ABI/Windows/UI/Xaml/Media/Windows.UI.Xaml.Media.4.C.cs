@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("63418CCC-8D2D-4737-B951-2AFCE1DDC4C4")]
     internal unsafe interface ITransformGroup : global::Windows.UI.Xaml.Media.ITransformGroup

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI-side projection of ITranslateTransform. The X and Y accessors pass a double by value or
     /// through an out pointer.

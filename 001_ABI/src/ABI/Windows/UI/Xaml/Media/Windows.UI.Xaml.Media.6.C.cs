@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("24B935E3-52C7-4141-8BAC-A73D06130569")]
     internal unsafe interface IVisualTreeHelper : global::Windows.UI.Xaml.Media.IVisualTreeHelper

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("E75758C4-D25D-4B1D-971F-596F17F12BAA")]
     internal unsafe interface IVisualTreeHelperStatics : global::Windows.UI.Xaml.Media.IVisualTreeHelperStatics

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("03E432D9-B35C-4A79-811C-C5652004DA0E")]
     internal unsafe interface IXamlCompositionBrushBase : global::Windows.UI.Xaml.Media.IXamlCompositionBrushBase

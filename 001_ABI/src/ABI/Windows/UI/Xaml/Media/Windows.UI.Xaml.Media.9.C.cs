@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These are entry points that let native code invoke the managed OnConnected and
     /// OnDisconnected of the object behind thisPtr.

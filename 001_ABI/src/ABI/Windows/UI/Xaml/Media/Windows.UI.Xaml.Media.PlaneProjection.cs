@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-to-managed bridge for the plane projection element. Each static method below is
     /// entered from native code through a vtable slot, looks up the managed object behind the

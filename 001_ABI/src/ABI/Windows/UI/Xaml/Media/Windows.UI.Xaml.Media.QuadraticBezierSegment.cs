@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Bridge for the quadratic curve segment. Only setters are shown, and each one takes a Point
     /// by value in the native layout.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Bridge for the rectangle shape. Only the Rect setter is shown.
     /// </summary>

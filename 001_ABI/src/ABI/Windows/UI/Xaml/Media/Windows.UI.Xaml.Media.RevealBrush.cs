@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Bridge for the light-effect brush. Booleans and the theme enum cross the native boundary as
     /// a byte and an int.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Bridge for the rotation transform, covering its angle and its centre point.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Navigation
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("B539AD2A-9FB7-520A-8F41-57A50C59CF92")]
     internal interface IFrameNavigationOptions : global::Windows.UI.Xaml.Navigation.IFrameNavigationOptions

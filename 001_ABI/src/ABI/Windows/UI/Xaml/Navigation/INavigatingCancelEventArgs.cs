@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Navigation
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("FD1D67AE-EAFB-4079-BE80-6DC92A03AEDF")]
     internal interface INavigatingCancelEventArgs : global::Windows.UI.Xaml.Navigation.INavigatingCancelEventArgs

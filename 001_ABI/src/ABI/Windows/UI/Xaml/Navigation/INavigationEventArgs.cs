@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Navigation
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("B6AA9834-6691-44D1-BDF7-58820C27B0D0")]
     internal interface INavigationEventArgs : global::Windows.UI.Xaml.Navigation.INavigationEventArgs

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Navigation
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("11C1DFF7-36C2-4102-B2EF-0217A97289B3")]
     internal interface INavigationFailedEventArgs : global::Windows.UI.Xaml.Navigation.INavigationFailedEventArgs

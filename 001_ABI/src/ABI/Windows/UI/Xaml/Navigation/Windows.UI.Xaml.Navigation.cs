@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.Xaml.Navigation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. The struct only groups static marshaling helpers and holds no
     /// data.

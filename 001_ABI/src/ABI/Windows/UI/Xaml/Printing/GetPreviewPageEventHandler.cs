@@ -7,6 +7,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Printing
 {
+    using System = global::System;
     [EditorBrowsable(EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.Guid("CCB3E9ED-9C11-4E50-AB49-E98086BBFDEF")]
     public static partial class GetPreviewPageEventHandler

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Printing
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("A43D703D-DEA9-4DF6-A7ED-35049CD485C7")]
     internal interface IGetPreviewPageEventArgs : global::Windows.UI.Xaml.Printing.IGetPreviewPageEventArgs

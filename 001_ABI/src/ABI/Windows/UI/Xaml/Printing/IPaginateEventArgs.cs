@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Printing
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("ED945FD6-79AB-42B7-930A-3D6E09011D21")]
     internal interface IPaginateEventArgs : global::Windows.UI.Xaml.Printing.IPaginateEventArgs

@@ -7,6 +7,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Printing
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.Guid("E44327C3-A999-485B-B1D8-72DC517821E6")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     internal partial interface IPrintDocument : global::Windows.UI.Xaml.Printing.IPrintDocument

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Printing
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("E44327C3-A999-485B-B1D8-72DC517821E6")]
     internal interface IPrintDocument : global::Windows.UI.Xaml.Printing.IPrintDocument

@@ -7,6 +7,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Printing
 {
+    using System = global::System;
     [EditorBrowsable(EditorBrowsableState.Never)]
     [global::System.Runtime.InteropServices.Guid("0CC05B61-811B-4A32-9965-13EB78DBB01B")]
     public static partial class PaginateEventHandler

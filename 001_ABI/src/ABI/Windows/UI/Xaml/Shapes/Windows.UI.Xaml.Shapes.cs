@@ -7,6 +7,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Shapes
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>
@@ -427,6 +428,7 @@ namespace ABI.Windows.UI.Xaml.Shapes
 
 namespace ABI.Windows.UI.Xaml.Shapes
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>
@@ -457,6 +459,7 @@ namespace ABI.Windows.UI.Xaml.Shapes
 
 namespace ABI.Windows.UI.Xaml.Shapes
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>
@@ -486,6 +489,7 @@ namespace ABI.Windows.UI.Xaml.Shapes
 
 namespace ABI.Windows.UI.Xaml.Shapes
 {
+    using WinRT = global::WinRT;
     using global::System;
 
     /// <summary>

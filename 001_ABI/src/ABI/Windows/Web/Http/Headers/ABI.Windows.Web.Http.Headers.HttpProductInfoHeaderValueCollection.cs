@@ -9,6 +9,7 @@ using WinRT;
 
 namespace ABI.Windows.Web.Http.Headers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers that move HttpProductInfoHeaderValueCollection references across the
     /// runtime boundary. They are hidden from IntelliSense because callers work with the projected

@@ -9,6 +9,7 @@ using WinRT;
 
 namespace ABI.Windows.Web.Http.Headers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for HttpTransferCodingHeaderValue references. They are hidden from
     /// IntelliSense because callers use the projected class.

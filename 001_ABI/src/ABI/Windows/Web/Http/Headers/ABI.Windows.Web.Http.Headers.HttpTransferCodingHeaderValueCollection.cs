@@ -9,6 +9,7 @@ using WinRT;
 
 namespace ABI.Windows.Web.Http.Headers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for HttpTransferCodingHeaderValueCollection references. They are kept out
     /// of IntelliSense in favour of the projected class.

@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Web.Http.Headers
 {
+    using System = global::System;
     /// <summary>
     /// Hidden from code completion. These static helpers serve the interop layer when a value of
     /// this runtime class crosses the native boundary.

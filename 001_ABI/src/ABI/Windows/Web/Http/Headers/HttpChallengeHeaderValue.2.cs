@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Web.Http.Headers
 {
+    using System = global::System;
     /// <summary>
     /// Interop-only helpers for passing this header value between managed and native code. They are
     /// hidden from code completion.

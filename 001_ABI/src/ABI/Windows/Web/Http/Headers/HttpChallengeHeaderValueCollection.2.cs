@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Web.Http.Headers
 {
+    using System = global::System;
     /// <summary>
     /// Helpers the interop layer uses to carry this collection across the native boundary. They are
     /// hidden from code completion.

@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.Web.Http.Headers
 {
+    using System = global::System;
     /// <summary>
     /// Hidden from code completion. These are static conversions between the projected header value
     /// and its native interface pointer.

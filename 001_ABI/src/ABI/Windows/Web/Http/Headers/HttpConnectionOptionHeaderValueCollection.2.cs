@@ -6,6 +6,7 @@ using WinRT;
 #nullable enable
 namespace ABI.Windows.Web.Http.Headers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static conversion helpers and no state. The attribute hides it from editor
     /// completion.

@@ -6,6 +6,7 @@ using WinRT;
 #nullable enable
 namespace ABI.Windows.Web.Http.Headers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless ABI helper for one header value type. It is not meant for direct use from
     /// application code.

@@ -6,6 +6,7 @@ using WinRT;
 #nullable enable
 namespace ABI.Windows.Web.Http.Headers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI helper for the content coding collection. All members are static.
     /// </summary>

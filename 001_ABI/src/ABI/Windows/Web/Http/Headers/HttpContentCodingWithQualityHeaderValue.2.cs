@@ -6,6 +6,7 @@ using WinRT;
 #nullable enable
 namespace ABI.Windows.Web.Http.Headers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helper that converts this header value between managed and native form.
     /// </summary>

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.Web.Http.Headers
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct HttpContentCodingWithQualityHeaderValue
     {

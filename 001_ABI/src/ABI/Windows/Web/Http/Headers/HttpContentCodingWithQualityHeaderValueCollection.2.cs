@@ -6,6 +6,7 @@ using WinRT;
 #nullable enable
 namespace ABI.Windows.Web.Http.Headers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers for the quality-weighted content coding collection. The struct has no
     /// fields and is hidden from completion lists.

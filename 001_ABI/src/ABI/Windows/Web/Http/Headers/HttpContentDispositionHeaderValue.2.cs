@@ -6,6 +6,7 @@ using WinRT;
 #nullable enable
 namespace ABI.Windows.Web.Http.Headers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI helper for the content disposition header value, made of static members only.
     /// </summary>

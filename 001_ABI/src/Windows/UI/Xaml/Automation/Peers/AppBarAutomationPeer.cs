@@ -3,6 +3,7 @@
 #nullable enable
 namespace Windows.UI.Xaml.Automation.Peers
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass("_default")]
     [global::WinRT.ObjectReferenceWrapper("_inner")]

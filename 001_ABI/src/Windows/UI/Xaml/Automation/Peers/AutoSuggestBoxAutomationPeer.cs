@@ -6,6 +6,7 @@ using WinRT;
 
 namespace Windows.UI.Xaml.Automation.Peers
 {
+    using System = global::System;
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass(nameof(_default))]

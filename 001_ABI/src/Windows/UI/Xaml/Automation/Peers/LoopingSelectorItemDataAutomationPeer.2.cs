@@ -4,6 +4,7 @@ using WinRT;
 using System.Runtime.CompilerServices;
 namespace Windows.UI.Xaml.Automation.Peers
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]

@@ -2,6 +2,7 @@
 #pragma warning disable 0114 // new keyword hiding
 namespace Windows.UI.Xaml.Automation.Peers
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClass(nameof(_default))]
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]

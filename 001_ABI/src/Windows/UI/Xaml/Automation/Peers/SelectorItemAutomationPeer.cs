@@ -2,6 +2,7 @@
 #pragma warning disable 114 // new keyword hiding
 namespace Windows.UI.Xaml.Automation.Peers
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace Windows.UI.Xaml.Automation.Peers
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
     [global::WinRT.ObjectReferenceWrapperAttribute("_inner")]

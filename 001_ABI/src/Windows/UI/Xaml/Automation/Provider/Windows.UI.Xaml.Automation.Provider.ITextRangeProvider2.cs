@@ -1,5 +1,6 @@
 namespace Windows.UI.Xaml.Automation.Provider
 {
+    using System = global::System;
     /// <summary>
     /// Windows::UI::Xaml::Automation::Provider::ITextRangeProvider2 interface
     /// </summary>

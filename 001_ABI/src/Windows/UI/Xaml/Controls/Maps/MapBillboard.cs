@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace Windows.UI.Xaml.Controls.Maps
 {
+    using System = global::System;
     [global::WinRT.ProjectedRuntimeClass(nameof(_default))]
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]

@@ -5,6 +5,7 @@ using WF = Windows.Foundation;
 using WUXC = Windows.UI.Xaml.Controls;
 namespace Windows.UI.Xaml.Controls.Maps
 {
+    using System = global::System;
     public sealed partial class MapControl :
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject,

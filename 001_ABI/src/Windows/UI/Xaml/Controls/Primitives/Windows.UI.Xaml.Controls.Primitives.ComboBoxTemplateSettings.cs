@@ -7,6 +7,7 @@ using WinRT;
 using WinRT.Interop;
 namespace Windows.UI.Xaml.Controls.Primitives
 {
+    using System = global::System;
     [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.ProjectedRuntimeClassAttribute(nameof(_default))]
     [global::WinRT.ObjectReferenceWrapperAttribute(nameof(_inner))]

@@ -12,6 +12,7 @@ using WinRT;
 #pragma warning disable IDE1006
 namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected CoreDragInfo class, hidden from editor completion. A
     /// null object maps to null or a zero pointer throughout.

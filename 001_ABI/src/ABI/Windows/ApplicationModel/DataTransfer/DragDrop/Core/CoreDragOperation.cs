@@ -11,6 +11,7 @@ using WinRT;
 #pragma warning disable IDE1006
 namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected CoreDragOperation class, hidden from editor completion.
     /// Every single-value helper treats null as an empty result rather than an error.

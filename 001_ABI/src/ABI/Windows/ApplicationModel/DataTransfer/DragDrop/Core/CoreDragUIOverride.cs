@@ -12,6 +12,7 @@ using WinRT;
 #pragma warning disable IDE1006
 namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected CoreDragUIOverride class, hidden from editor
     /// completion. A null override is passed as a null reference or a zero pointer, never as a

@@ -12,6 +12,7 @@ using WinRT;
 #pragma warning disable IDE1006
 namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected CoreDropOperationTargetRequestedEventArgs class, hidden
     /// from editor completion. These arguments reach native code only through these conversions,

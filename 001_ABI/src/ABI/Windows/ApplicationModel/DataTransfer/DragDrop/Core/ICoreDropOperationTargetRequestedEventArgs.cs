@@ -1,6 +1,8 @@
 #pragma warning disable 
 namespace ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Runtime.InteropServices;
     using global::WinRT;

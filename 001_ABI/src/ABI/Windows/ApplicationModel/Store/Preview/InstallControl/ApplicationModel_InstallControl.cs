@@ -1,5 +1,6 @@
 namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected AppInstallItem class, hidden from editor completion.
     /// What CreateMarshaler or CreateMarshalerArray makes goes back through the matching

@@ -3,6 +3,7 @@
 using WinRT;
 namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. The struct holds only static conversion helpers and never
     /// carries instance data.
@@ -72,6 +73,7 @@ namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
 }
 namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AppInstallOptions
     {
@@ -102,6 +104,7 @@ namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
 }
 namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AppInstallStatus
     {
@@ -132,6 +135,7 @@ namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
 }
 namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AppUpdateOptions
     {
@@ -162,6 +166,7 @@ namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
 }
 namespace ABI.Windows.ApplicationModel.Store.Preview.InstallControl
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct GetEntitlementResult
     {

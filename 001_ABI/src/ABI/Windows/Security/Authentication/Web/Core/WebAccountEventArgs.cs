@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Authentication.Web.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers that move WebAccountEventArgs between managed code and native
     /// interface pointers. The struct holds no state and is hidden from IntelliSense.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Authentication.Web.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless marshaling helpers for WebAccountMonitor, hidden from IntelliSense. They convert
     /// between the projected class and raw interface pointers.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Authentication.Web.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for WebProviderError with no instance state. They translate the projected
     /// class to and from native interface pointers.

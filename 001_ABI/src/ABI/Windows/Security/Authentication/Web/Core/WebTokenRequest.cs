@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Authentication.Web.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for WebTokenRequest, kept stateless and hidden from IntelliSense. They
     /// bridge the projected class and raw interface pointers.

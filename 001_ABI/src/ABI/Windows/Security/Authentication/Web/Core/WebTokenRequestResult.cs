@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Authentication.Web.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless helpers that marshal WebTokenRequestResult to and from native interface pointers.
     /// They are hidden from IntelliSense.

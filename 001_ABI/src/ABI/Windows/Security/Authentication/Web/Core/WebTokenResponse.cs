@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Authentication.Web.Core
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for WebTokenResponse with no instance state. They are hidden from
     /// IntelliSense.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.Security.Authentication.Web.Provider
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices;

@@ -1,4 +1,5 @@
 namespace ABI.Windows.Security.Authentication.Web.Provider {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holder of static helpers that move WebAccountProviderGetTokenSilentOperation across the
     /// native boundary. It is hidden from editor completion lists so that only interop code reaches
@@ -76,6 +77,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider {
     }
 }
 namespace ABI.Windows.Security.Authentication.Web.Provider {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The contract matches the silent token struct. CreateMarshaler differs in how it reaches the
     /// interface handed to native code.
@@ -125,6 +127,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider {
     }
 }
 namespace ABI.Windows.Security.Authentication.Web.Provider {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The contract matches the silent token struct. Native code also receives the
     /// IWebAccountProviderTokenOperation view of the object.
@@ -170,6 +173,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider {
     }
 }
 namespace ABI.Windows.Security.Authentication.Web.Provider {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The contract matches the manage account struct. The interface handed over is
     /// IWebAccountProviderRetrieveCookiesOperation, looked up by IID.
@@ -215,6 +219,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider {
     }
 }
 namespace ABI.Windows.Security.Authentication.Web.Provider {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The contract matches the manage account struct. The interface handed over is
     /// IWebAccountProviderSignOutAccountOperation, looked up by IID.
@@ -260,6 +265,7 @@ namespace ABI.Windows.Security.Authentication.Web.Provider {
     }
 }
 namespace ABI.Windows.Security.Authentication.Web.Provider {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The contract matches the silent token struct, but native code receives the
     /// IWebAccountProviderTokenObjects view of the object.

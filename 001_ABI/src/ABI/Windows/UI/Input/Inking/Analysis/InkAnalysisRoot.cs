@@ -1,4 +1,5 @@
 namespace ABI.Windows.UI.Input.Inking.Analysis {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because this struct only holds static ABI helpers for the projected
     /// InkAnalysisRoot. Application code uses the projected class instead.

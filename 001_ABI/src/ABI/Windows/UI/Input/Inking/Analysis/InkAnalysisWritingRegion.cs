@@ -1,4 +1,5 @@
 namespace ABI.Windows.UI.Input.Inking.Analysis {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense because this struct exists only to carry ABI conversion helpers for
     /// InkAnalysisWritingRegion. It is never meant to be instantiated.

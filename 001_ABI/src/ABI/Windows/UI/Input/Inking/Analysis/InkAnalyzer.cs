@@ -1,4 +1,5 @@
 namespace ABI.Windows.UI.Input.Inking.Analysis {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. These are static ABI helpers for the projected InkAnalyzer and are
     /// not part of the public surface.

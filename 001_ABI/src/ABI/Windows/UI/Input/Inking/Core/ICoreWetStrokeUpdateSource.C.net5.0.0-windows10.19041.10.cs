@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Inking.Core
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Diagnostics;
     using global::System.Diagnostics.CodeAnalysis;

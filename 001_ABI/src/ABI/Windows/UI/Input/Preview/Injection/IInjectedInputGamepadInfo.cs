@@ -3,6 +3,7 @@ using System;
 
 namespace ABI.Windows.UI.Input.Preview.Injection
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// This identifier must match the native interface identifier exactly, or native callers will
     /// not find these entry points.

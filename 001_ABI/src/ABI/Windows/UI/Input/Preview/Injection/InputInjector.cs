@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Input.Preview.Injection
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct InputInjector
     {

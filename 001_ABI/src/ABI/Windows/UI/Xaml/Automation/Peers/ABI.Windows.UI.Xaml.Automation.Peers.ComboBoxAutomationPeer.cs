@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helpers that move ComboBoxAutomationPeer across the native boundary. The type
     /// holds no instance state and is hidden from editor completion.

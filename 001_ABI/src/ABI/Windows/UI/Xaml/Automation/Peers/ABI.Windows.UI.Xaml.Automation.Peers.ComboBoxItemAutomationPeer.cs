@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling entry points for ComboBoxItemAutomationPeer. All members are static, and the type
     /// is hidden from editor browsing.

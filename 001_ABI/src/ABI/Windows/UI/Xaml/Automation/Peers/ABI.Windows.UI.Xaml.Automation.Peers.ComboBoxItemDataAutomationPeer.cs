@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversion helpers for ComboBoxItemDataAutomationPeer with no per-instance data. They
     /// are kept out of editor completion lists.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers for handing DatePickerAutomationPeer to native code and back. They are static only
     /// and hidden from editor browsing.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for DatePickerFlyoutPresenterAutomationPeer. There is no instance
     /// state, and the type is hidden from editor completion.

@@ -5,6 +5,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that pass FlipViewAutomationPeer to and from native code. The type holds no
     /// state and is hidden from editor browsing.

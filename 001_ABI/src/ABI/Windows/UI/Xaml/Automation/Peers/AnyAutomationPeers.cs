@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only marshaling holder for RichEditBoxAutomationPeer. It has no fields, so creating
     /// an instance gains nothing. The attribute only hides it from IntelliSense completion; it

@@ -11,6 +11,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using System = global::System;
     /// <summary>
     /// ABI-side view of the peer interface; native callers reach the managed peer through these
     /// static entry points rather than through the projected members.

@@ -11,6 +11,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using System = global::System;
     /// <summary>
     /// ABI-side view of the peer interface whose two queries each return a flag through a
     /// byte-sized out slot.

@@ -11,6 +11,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using System = global::System;
     /// <summary>
     /// ABI-side view of the overridable core methods; native code calls into managed overrides
     /// through these entry points. The suffix on each method is its slot number in this interface.

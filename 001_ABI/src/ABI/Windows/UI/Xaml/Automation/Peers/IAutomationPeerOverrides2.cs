@@ -11,6 +11,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using System = global::System;
     /// <summary>
     /// ABI-side view of the second overrides interface, which holds a single action entry point.
     /// </summary>

@@ -11,6 +11,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using System = global::System;
     /// <summary>
     /// ABI-side view of the eighth overrides interface, which reports the heading level.
     /// </summary>

@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected peer, hidden from IntelliSense.
     /// </summary>

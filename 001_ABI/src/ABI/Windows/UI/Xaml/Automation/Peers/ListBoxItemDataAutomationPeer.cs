@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI-side marshaling helpers for the projected ListBoxItemDataAutomationPeer. They are hidden
     /// from editor completion because projection code calls them, not app code.

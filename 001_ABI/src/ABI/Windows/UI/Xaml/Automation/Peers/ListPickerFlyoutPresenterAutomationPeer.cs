@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Conversion helpers between ListPickerFlyoutPresenterAutomationPeer and its native interface
     /// pointer, kept out of editor completion.

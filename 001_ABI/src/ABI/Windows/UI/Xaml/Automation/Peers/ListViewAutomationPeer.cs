@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helper for ListViewAutomationPeer used by interop code.
     /// EditorBrowsableState.Never keeps it out of completion lists.

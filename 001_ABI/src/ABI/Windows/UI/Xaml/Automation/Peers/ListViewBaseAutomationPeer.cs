@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Interop marshaler for ListViewBaseAutomationPeer, hidden from completion because only
     /// projection code calls it.

@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Helpers that marshal ListViewBaseHeaderItemAutomationPeer across the Windows Runtime
     /// boundary. They never appear in editor completion.

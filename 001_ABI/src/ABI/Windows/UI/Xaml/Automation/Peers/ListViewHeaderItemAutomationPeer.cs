@@ -5,6 +5,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversions for ListViewHeaderItemAutomationPeer, hidden from editor completion like
     /// the other ABI helpers.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Holds only static conversion members for RangeBaseAutomationPeer and is hidden from editor
     /// completion.

@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling entry points for the projected toggle-button peer. Each call that hands
     /// out a marshaler or a native pointer has a matching Dispose method below.

@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the toggle menu flyout item peer. Marshalers pair with
     /// DisposeMarshaler, and owned native pointers pair with DisposeAbi.

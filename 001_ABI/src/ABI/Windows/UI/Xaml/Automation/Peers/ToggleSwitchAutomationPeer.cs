@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the toggle switch peer. Anything these methods allocate is released
     /// only through the Dispose methods at the end of the struct.

@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the tree view item peer. Each creating or converting method has its
     /// own Dispose counterpart, and the two must be used as a pair.

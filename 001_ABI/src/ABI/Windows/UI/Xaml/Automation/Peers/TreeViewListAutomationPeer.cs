@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the tree view list peer. Marshalers and owned pointers are released
     /// by different Dispose methods, so each must go to its own.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// A static-only interop helper hidden from editor completion. Application code uses the
     /// projected peer class, and these members serve marshaling.
@@ -64,6 +65,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
 }
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct SearchBoxAutomationPeer
     {
@@ -91,6 +93,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
 }
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct SelectorAutomationPeer
     {
@@ -118,6 +121,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
 }
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct SelectorItemAutomationPeer
     {
@@ -146,6 +150,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
 }
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct SemanticZoomAutomationPeer
     {
@@ -174,6 +179,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Peers
 }
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct SettingsFlyoutAutomationPeer
     {

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Automation.Provider
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// The runtime uses this interface to implement the projected toggle interface when a WinRT
     /// object is cast to it dynamically. The static methods are entry points for native callers
@@ -656,6 +657,7 @@ namespace ABI.Windows.UI.Xaml.Automation.Provider
 }
 namespace ABI.Windows.UI.Xaml.Automation.Peers
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshalling helpers for the peer type. The struct is hidden from editor completion because
     /// it exists only for generated interop code.

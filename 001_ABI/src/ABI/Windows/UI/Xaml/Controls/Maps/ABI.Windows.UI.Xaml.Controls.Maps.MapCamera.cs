@@ -1,6 +1,7 @@
 #pragma warning disable 
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helper hidden from IntelliSense. Each conversion from managed to native here has
     /// a matching Dispose method that releases what it produced.

@@ -1,6 +1,7 @@
 #pragma warning disable 
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Carries no state. It only groups static conversions for the event arguments and is hidden
     /// from IntelliSense.

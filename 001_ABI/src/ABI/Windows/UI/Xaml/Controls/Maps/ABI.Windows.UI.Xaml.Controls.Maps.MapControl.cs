@@ -1,6 +1,7 @@
 #pragma warning disable 
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversion helper for the map control, hidden from IntelliSense. Each value it
     /// creates must be released by its paired Dispose method.

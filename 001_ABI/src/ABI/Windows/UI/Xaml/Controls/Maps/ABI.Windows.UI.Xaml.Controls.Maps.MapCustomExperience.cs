@@ -1,6 +1,7 @@
 #pragma warning disable 
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helper for custom map experiences, hidden from IntelliSense. It creates no instances
     /// and keeps no state.

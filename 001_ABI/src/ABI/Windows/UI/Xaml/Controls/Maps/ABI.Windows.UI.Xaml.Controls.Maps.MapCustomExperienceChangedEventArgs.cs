@@ -1,6 +1,7 @@
 #pragma warning disable 
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden helper for the changed-event arguments. All members are static, and every allocation
     /// has a matching Dispose method.

@@ -1,6 +1,7 @@
 #pragma warning disable 
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversion helper for map elements, hidden from IntelliSense. Each conversion has its
     /// paired Dispose method.

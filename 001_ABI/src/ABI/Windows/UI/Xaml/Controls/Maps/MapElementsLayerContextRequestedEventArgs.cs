@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected class. They are hidden from editor completion because
     /// only interop code calls them.

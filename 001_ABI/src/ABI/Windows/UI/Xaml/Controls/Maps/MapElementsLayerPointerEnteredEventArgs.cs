@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Interop-only helpers, kept out of editor completion.
     /// </summary>

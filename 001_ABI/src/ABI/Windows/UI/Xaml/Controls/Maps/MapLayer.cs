@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that move MapLayer between managed objects and native pointers. Each
     /// conversion has a matching Dispose method that releases what it produced.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for MapPolygon. Creation methods pair with Dispose methods:
     /// DisposeMarshaler for CreateMarshaler, DisposeAbi for FromManaged, and the array forms

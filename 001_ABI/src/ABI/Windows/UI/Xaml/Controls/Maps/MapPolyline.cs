@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for MapPolyline. Each value created here must be released once
     /// through its matching Dispose method.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that carry MapRightTappedEventArgs across the native boundary in both
     /// directions. Each conversion has a Dispose counterpart that releases what it made.

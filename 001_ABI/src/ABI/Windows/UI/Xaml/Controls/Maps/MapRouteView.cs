@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that turn MapRouteView objects and arrays into native pointers and back.
     /// Release each created value with the Dispose method of the same shape.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Maps
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for MapScene. Values made by the creation methods stay alive until
     /// the matching Dispose method releases them.

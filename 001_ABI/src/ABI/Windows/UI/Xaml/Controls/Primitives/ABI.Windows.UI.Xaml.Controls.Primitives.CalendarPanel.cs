@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. This struct only groups the static helpers that marshal
     /// CalendarPanel to and from native pointers.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. This struct is a holder of static marshaling helpers for
     /// CalendarViewTemplateSettings and is never used as a value.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. This struct holds only static helpers for marshaling
     /// ColorPickerSlider and has no fields.

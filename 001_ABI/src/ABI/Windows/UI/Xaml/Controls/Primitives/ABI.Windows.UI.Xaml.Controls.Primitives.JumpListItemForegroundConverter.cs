@@ -3,6 +3,7 @@ using Windows.Foundation;
 using WinRT;
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using System = global::System;
     /// <summary>
     /// Hidden from IntelliSense. These static members convert the projected
     /// JumpListItemForegroundConverter to and from native pointers, one at a time or in arrays.

@@ -3,6 +3,7 @@ using Windows.Foundation;
 using WinRT;
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using System = global::System;
     [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct LoopingSelector
     {

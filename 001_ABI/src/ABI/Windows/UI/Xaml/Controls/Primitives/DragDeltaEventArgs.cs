@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI helpers for the projected DragDeltaEventArgs. They convert between the managed object
     /// and a native interface pointer, and release what they create.

@@ -6,6 +6,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These mirror the DragDeltaEventArgs helpers for DragStartedEventArgs. A null object maps to
     /// a null marshaler and a zero pointer.

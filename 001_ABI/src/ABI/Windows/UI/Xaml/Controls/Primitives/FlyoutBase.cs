@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI helpers for the projected FlyoutBase. Null maps to a null marshaler and a zero pointer.
     /// </summary>

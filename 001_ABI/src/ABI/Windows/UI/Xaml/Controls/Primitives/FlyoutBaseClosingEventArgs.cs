@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// ABI helpers for the projected FlyoutBaseClosingEventArgs, following the same pattern as the
     /// drag event arguments.

@@ -3,6 +3,8 @@ using System.Runtime.InteropServices;
 
 #pragma warning disable
 namespace ABI.Windows.UI.Xaml.Controls.Primitives {
+    using System = global::System;
+    using WinRT = global::WinRT;
 using global::System;    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("723EEA0B-D12E-430D-A9F0-9BB32BBF9913")]
     internal interface IFlyoutBase : global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBase

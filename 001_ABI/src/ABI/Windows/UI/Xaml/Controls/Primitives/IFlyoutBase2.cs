@@ -3,6 +3,8 @@ using System.Runtime.InteropServices;
 
 #pragma warning disable
 namespace ABI.Windows.UI.Xaml.Controls.Primitives {
+    using System = global::System;
+    using WinRT = global::WinRT;
 using global::System;    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("F82B435E-65B3-41C6-A9E2-77B67BC4C00C")]
     internal interface IFlyoutBase2 : global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBase2

@@ -3,6 +3,8 @@ using System.Runtime.InteropServices;
 
 #pragma warning disable
 namespace ABI.Windows.UI.Xaml.Controls.Primitives {
+    using System = global::System;
+    using WinRT = global::WinRT;
 using global::System;    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("AD3EC0C7-12BB-5A73-B78E-105192CA73D6")]
     internal interface IFlyoutBase5 : global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBase5

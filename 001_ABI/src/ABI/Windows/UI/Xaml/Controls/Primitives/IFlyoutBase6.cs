@@ -3,6 +3,8 @@ using System.Runtime.InteropServices;
 
 #pragma warning disable
 namespace ABI.Windows.UI.Xaml.Controls.Primitives {
+    using System = global::System;
+    using WinRT = global::WinRT;
 using global::System;    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("5399DE8C-06CC-5B52-B65A-FF9322D1C940")]
     internal interface IFlyoutBase6 : global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBase6

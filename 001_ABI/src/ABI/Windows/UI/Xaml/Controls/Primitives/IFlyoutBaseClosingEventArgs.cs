@@ -3,6 +3,8 @@ using System.Runtime.InteropServices;
 
 #pragma warning disable
 namespace ABI.Windows.UI.Xaml.Controls.Primitives {
+    using System = global::System;
+    using WinRT = global::WinRT;
 using global::System;    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("D075852D-B09A-4FD1-B005-DB2BA01206FB")]
     internal interface IFlyoutBaseClosingEventArgs : global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBaseClosingEventArgs

@@ -3,6 +3,8 @@ using System.Runtime.InteropServices;
 
 #pragma warning disable
 namespace ABI.Windows.UI.Xaml.Controls.Primitives {
+    using System = global::System;
+    using WinRT = global::WinRT;
 using global::System;    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("57D693AD-0C74-54DD-B110-1EE43FABADD9")]
     internal interface IFlyoutShowOptions : global::Windows.UI.Xaml.Controls.Primitives.IFlyoutShowOptions

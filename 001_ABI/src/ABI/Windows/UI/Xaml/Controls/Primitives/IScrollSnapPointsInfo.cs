@@ -12,6 +12,7 @@ using System.Runtime.InteropServices;
 
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("1B5D1336-E61B-4D51-BE41-FD8DDC55C58C")]
     internal partial interface IScrollSnapPointsInfo : global::Windows.UI.Xaml.Controls.Primitives.IScrollSnapPointsInfo

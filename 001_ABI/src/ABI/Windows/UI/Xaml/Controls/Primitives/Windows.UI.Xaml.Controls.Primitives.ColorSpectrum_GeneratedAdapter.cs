@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-to-managed adapter for the color spectrum interface: each static method is a vtable
     /// entry that native code calls with a COM pointer, finds the managed object behind it, and

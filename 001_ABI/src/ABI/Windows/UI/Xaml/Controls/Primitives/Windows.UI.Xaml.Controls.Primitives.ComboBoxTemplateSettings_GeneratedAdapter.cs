@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Adapter for the combo box template settings interface; it exposes only getters, so native
     /// code can read these values but has no vtable slot to set them.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Adapter for the second version of the template settings interface, under its own Guid, so it
     /// adds its member without changing the vtable of the first interface.

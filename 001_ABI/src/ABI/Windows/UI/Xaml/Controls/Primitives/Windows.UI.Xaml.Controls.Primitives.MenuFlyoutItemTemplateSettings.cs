@@ -6,6 +6,7 @@ using ABI.WinRT.Interop;
 using global::Windows.UI.Xaml.Controls.Primitives;
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. This is the ABI helper that the projection uses for
     /// MenuFlyoutItemTemplateSettings parameters and return values.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. This is a static-only helper set paired with the projected
     /// AppBarButtonTemplateSettings class.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Controls.Primitives
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion. It has no instance fields, only static conversions for
     /// AppBarTemplateSettings.

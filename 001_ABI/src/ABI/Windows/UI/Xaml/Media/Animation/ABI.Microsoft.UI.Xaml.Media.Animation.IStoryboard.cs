@@ -5,6 +5,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-facing side of IStoryboard: each Do_Abi_ method is reached through a vtable slot,
     /// looks up the managed object behind thisPtr and forwards one call. Exceptions must never

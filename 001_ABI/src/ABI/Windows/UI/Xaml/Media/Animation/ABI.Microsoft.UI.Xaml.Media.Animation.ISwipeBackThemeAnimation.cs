@@ -6,6 +6,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-facing side of ISwipeBackThemeAnimation. It sets the target name and reads and writes
     /// the starting offsets, with every failure returned as a result code.

@@ -6,6 +6,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native-facing side of ISwipeHintThemeAnimation, mirroring the swipe-back bridge but for the
     /// ending offsets.

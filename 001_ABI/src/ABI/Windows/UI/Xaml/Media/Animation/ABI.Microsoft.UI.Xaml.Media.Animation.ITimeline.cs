@@ -6,6 +6,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("0BC465DC-BE4D-4D0D-9549-2208B715F40D")]
     internal partial interface ITimeline : global::Windows.UI.Xaml.Media.Animation.ITimeline

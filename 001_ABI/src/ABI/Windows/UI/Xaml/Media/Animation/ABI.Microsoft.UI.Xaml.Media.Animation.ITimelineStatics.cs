@@ -6,6 +6,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("A902ED4E-EF10-4D6F-9A40-93CB8895F4E5")]
     internal interface ITimelineStatics : global::Windows.UI.Xaml.Media.Animation.ITimelineStatics

@@ -5,6 +5,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for KeySpline, which crosses the boundary as an inspectable reference
     /// rather than as a struct.

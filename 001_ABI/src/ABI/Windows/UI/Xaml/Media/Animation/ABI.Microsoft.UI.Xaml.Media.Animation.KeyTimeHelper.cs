@@ -5,6 +5,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same inspectable-reference helpers as KeySpline; a null reference becomes a zero pointer.
     /// </summary>

@@ -5,6 +5,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for a runtime class. It crosses the boundary as a reference, so these
     /// helpers only forward to the inspectable marshaler.

@@ -5,6 +5,7 @@
 #nullable enable
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Reference marshaling helpers; a null reference maps to a zero pointer.
     /// </summary>

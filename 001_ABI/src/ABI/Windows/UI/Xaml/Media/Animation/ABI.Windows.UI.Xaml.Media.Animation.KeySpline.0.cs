@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion; these helpers only move KeySpline references across the
     /// Windows Runtime boundary.

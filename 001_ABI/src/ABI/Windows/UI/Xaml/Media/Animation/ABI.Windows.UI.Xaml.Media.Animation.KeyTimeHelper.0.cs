@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion; used only when KeyTimeHelper objects cross into or out of
     /// native code.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion; only marshaling code is expected to call these
     /// LinearColorKeyFrame helpers.

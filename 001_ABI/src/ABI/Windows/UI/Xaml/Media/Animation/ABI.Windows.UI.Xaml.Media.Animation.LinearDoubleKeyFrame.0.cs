@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion; these helpers exist to move LinearDoubleKeyFrame references
     /// between managed and native code.

@@ -2,6 +2,7 @@ using System;
 
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from editor completion; used only to pass NavigationThemeTransition objects across
     /// the Windows Runtime boundary.

@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static marshaling helpers for the projected SplineDoubleKeyFrame. The struct holds no state
     /// and is hidden from editors.

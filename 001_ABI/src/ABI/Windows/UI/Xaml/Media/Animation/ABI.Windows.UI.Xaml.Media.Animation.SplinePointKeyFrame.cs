@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static helpers that move projected SplinePointKeyFrame objects across the native boundary.
     /// Nothing here holds state.

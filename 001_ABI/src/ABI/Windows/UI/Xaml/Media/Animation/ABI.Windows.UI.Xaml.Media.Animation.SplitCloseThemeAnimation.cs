@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static conversions between the projected SplitCloseThemeAnimation and native pointers. The
     /// struct is hidden from editors.

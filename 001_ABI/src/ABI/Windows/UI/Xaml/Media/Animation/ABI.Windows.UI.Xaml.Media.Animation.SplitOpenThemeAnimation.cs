@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless helpers for passing SplitOpenThemeAnimation between managed code and the Windows
     /// Runtime. The struct is hidden from editors.

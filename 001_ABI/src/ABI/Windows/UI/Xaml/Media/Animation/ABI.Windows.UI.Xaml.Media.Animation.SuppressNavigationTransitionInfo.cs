@@ -4,6 +4,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Stateless helpers that marshal SuppressNavigationTransitionInfo objects to and from native
     /// pointers. The struct is hidden from editors.

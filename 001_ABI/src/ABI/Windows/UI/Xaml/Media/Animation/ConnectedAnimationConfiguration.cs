@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. Holds the static helpers that marshal
     /// ConnectedAnimationConfiguration across the Windows Runtime boundary.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. Groups the static helpers that marshal ConnectedAnimationService
     /// across the Windows Runtime boundary.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. These are static marshaling helpers for ContentThemeTransition,
     /// kept in a struct with no instance state.

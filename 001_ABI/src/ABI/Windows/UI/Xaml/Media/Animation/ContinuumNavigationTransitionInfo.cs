@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. These are the marshaling entry points for
     /// ContinuumNavigationTransitionInfo, both singly and in arrays.

@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. These are static helpers that marshal CubicEase to and from native
     /// ICubicEase pointers.

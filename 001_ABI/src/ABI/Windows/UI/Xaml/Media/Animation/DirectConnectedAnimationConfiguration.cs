@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Hidden from IntelliSense. These are marshaling helpers for
     /// DirectConnectedAnimationConfiguration across the Windows Runtime boundary.

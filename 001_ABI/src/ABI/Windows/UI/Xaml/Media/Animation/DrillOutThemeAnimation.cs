@@ -6,6 +6,8 @@
 
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// This struct holds only static conversion helpers for the projected class, and the attribute
     /// hides it from editor completion.

@@ -6,6 +6,8 @@
 
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     /// <summary>
     /// The attribute keeps this helper-only struct out of editor completion.
     /// </summary>

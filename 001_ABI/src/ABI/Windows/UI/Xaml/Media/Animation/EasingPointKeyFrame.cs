@@ -6,6 +6,8 @@
 
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using System = global::System;
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct EasingPointKeyFrame
     {

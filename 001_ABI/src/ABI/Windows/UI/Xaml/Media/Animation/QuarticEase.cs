@@ -6,6 +6,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helper, hidden from editor completion lists. It pairs every conversion with a
     /// matching release method below.

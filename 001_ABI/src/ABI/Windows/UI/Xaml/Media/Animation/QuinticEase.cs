@@ -6,6 +6,7 @@ using WinRT;
 using WinRT.Interop;
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only helper, hidden from editor completion lists. Each way of handing an object over
     /// has a matching release method below.

@@ -105,6 +105,7 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 }
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshals the runtime class through its IRepeatBehaviorHelper interface. Each type that
     /// follows uses the same pattern with its own interface.
@@ -158,6 +159,7 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 }
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern as RepeatBehaviorHelper, keyed to IRepositionThemeAnimation.
     /// </summary>
@@ -184,6 +186,7 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 }
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern as RepeatBehaviorHelper, keyed to IRepositionThemeTransition.
     /// </summary>
@@ -210,6 +213,7 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 }
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern as RepeatBehaviorHelper, keyed to ISineEase.
     /// </summary>
@@ -236,6 +240,7 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 }
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern as RepeatBehaviorHelper, keyed to ISlideNavigationTransitionInfo.
     /// </summary>
@@ -262,6 +267,7 @@ namespace ABI.Windows.UI.Xaml.Media.Animation
 }
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same marshaling pattern as RepeatBehaviorHelper, keyed to ISplineColorKeyFrame.
     /// </summary>

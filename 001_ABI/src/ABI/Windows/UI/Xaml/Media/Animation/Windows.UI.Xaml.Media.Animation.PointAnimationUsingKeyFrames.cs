@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Static-only marshaling helpers between the projected PointAnimationUsingKeyFrames class and
     /// its native interface pointer.

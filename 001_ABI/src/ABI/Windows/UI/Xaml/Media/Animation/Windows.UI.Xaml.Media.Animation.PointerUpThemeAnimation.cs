@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Marshaling helpers for the projected PointerUpThemeAnimation class.
     /// </summary>

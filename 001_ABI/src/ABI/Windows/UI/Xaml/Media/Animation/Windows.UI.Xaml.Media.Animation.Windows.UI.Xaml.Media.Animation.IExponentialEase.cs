@@ -1,5 +1,6 @@
 namespace ABI.Windows.UI.Xaml.Media.Animation
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::Windows.UI.Xaml.Media.Animation;
     using global::System.Runtime.CompilerServices;

@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Media.Imaging
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Native callers reach the managed object through these static entry points; the attribute
     /// lets the runtime treat an object as this interface when its metadata does not declare it.

@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Media.Imaging
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Same forwarding pattern as the first bitmap interface; only the decode pixel type property
     /// is covered here.

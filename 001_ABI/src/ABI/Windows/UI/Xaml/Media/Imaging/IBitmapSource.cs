@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Media.Imaging
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Entry points shared by all bitmap sources: loading from a stream and reading pixel size.
     /// </summary>

@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.UI.Xaml.Media.Imaging
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("03E1CEC3-0CA8-4A4E-8D7C-C808A0838586")]
     partial interface ISvgImageSource : global::Windows.UI.Xaml.Media.Imaging.ISvgImageSource

@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Media.Imaging
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// SVG source entry points; rasterize sizes cross as doubles and the URI crosses as a native
     /// pointer.

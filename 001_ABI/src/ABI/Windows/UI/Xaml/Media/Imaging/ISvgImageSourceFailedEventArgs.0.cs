@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.UI.Xaml.Media.Imaging
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("68BB3170-3CCC-4035-AC01-9834543D744E")]
     interface ISvgImageSourceFailedEventArgs : global::Windows.UI.Xaml.Media.Imaging.ISvgImageSourceFailedEventArgs

@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.UI.Xaml.Media.Imaging
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("85EF4C16-748E-4008-95C7-6A23DD7316DB")]
     interface ISvgImageSourceOpenedEventArgs : global::Windows.UI.Xaml.Media.Imaging.ISvgImageSourceOpenedEventArgs

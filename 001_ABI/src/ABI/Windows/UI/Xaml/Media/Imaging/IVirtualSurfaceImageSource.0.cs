@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.UI.Xaml.Media.Imaging
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("4A711FEA-BFAC-11E0-A06A-9DE44724019B")]
     interface IVirtualSurfaceImageSource : global::Windows.UI.Xaml.Media.Imaging.IVirtualSurfaceImageSource

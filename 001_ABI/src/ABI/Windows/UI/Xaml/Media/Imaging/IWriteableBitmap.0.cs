@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.UI.Xaml.Media.Imaging
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("BF0B7E6F-DF7C-4A85-8413-A1216285835C")]
     interface IWriteableBitmap : global::Windows.UI.Xaml.Media.Imaging.IWriteableBitmap

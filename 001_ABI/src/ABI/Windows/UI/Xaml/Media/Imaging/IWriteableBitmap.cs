@@ -8,6 +8,7 @@ using WinRT.Interop;
 
 namespace ABI.Windows.UI.Xaml.Media.Imaging
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// Lets native code ask a managed writeable bitmap to redraw after its pixels change.
     /// </summary>

@@ -2,6 +2,7 @@
 
 namespace ABI.Windows.UI.Xaml.Media.Imaging
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("9C2A6997-A908-4711-B4B2-A960DB3D8E5A")]
     interface IXamlRenderingBackgroundTaskOverrides : global::Windows.UI.Xaml.Media.Imaging.IXamlRenderingBackgroundTaskOverrides

@@ -3,6 +3,7 @@ using WinRT;
 
 namespace ABI.Windows.UI.Xaml.Media.Media3D
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These marshaling helpers serve the runtime class. Native code sees an instance as a pointer
     /// to its default interface, IPerspectiveTransform3D. The helpers are hidden from editor
@@ -78,6 +79,7 @@ namespace ABI.Windows.UI.Xaml.Media.Media3D
 }
 namespace ABI.Windows.UI.Xaml.Media.Imaging
 {
+    using WinRT = global::WinRT;
     /// <summary>
     /// These follow the same contract as the PerspectiveTransform3D helpers, with IBitmapImage as
     /// the interface handed out.
