@@ -18,13 +18,13 @@ namespace GarriTro
     public class Settings
     {
         /// <summary>
-        /// A volume preset; its number is Tag + 1.
+        /// What volume and application presets share: a bound row of the settings window.
         /// </summary>
-        public class VolumeSet : INotifyPropertyChanged
+        public abstract class Preset : INotifyPropertyChanged
         {
             private string _name = "";
             private int _tag;
-            private int _volume = 50;
+            private int _volume;
             private int _kind;
 
             public event PropertyChangedEventHandler? PropertyChanged;
@@ -36,7 +36,7 @@ namespace GarriTro
             }
 
             /// <summary>
-            /// Index in VolumeSets, renumbered after removals.
+            /// Index in its list, renumbered after removals.
             /// </summary>
             [XmlIgnore]
             public int Tag
@@ -66,6 +66,22 @@ namespace GarriTro
 
             public bool IsTrigger => Kind != 0;
 
+            private void OnPropertyChanged(string name)
+            {
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+            }
+        }
+
+        /// <summary>
+        /// A volume preset; its number is Tag + 1.
+        /// </summary>
+        public class VolumeSet : Preset
+        {
+            public VolumeSet()
+            {
+                Volume = 50;
+            }
+
             /// <summary>
             /// Empty until the user types one.
             /// </summary>
@@ -79,32 +95,20 @@ namespace GarriTro
                 get => HotKey.Key;
                 set => SetKey(HotKey, value);
             }
-
-            private void OnPropertyChanged(string name)
-            {
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
-            }
         }
 
         /// <summary>
         /// An application preset; its number is 256 + Tag. Key is "Folder\exe.exe" or
         /// "Folder\exe.exe:Window title" and finds the preset in ApplicationHash.
         /// </summary>
-        public class ApplicationSet : INotifyPropertyChanged
+        public class ApplicationSet : Preset
         {
-            private string _name = "";
-            private int _tag;
-            private int _volume;
-            private int _kind;
-
-            public event PropertyChangedEventHandler? PropertyChanged;
-
             public ApplicationSet(string name, string key, string applicationPath, int volume)
             {
-                _name = name;
+                Name = name;
                 Key = key;
                 ApplicationPath = applicationPath;
-                _volume = volume;
+                Volume = volume;
             }
 
             /// <summary>
@@ -114,44 +118,12 @@ namespace GarriTro
             {
             }
 
-            public string Name
-            {
-                get => _name;
-                set { _name = value; OnPropertyChanged(nameof(Name)); }
-            }
-
-            [XmlIgnore]
-            public int Tag
-            {
-                get => _tag;
-                internal set { _tag = value; OnPropertyChanged(nameof(Tag)); }
-            }
-
-            public int Volume
-            {
-                get => _volume;
-                set { _volume = value; OnPropertyChanged(nameof(Volume)); }
-            }
-
-            public int Kind
-            {
-                get => _kind;
-                set { _kind = value; OnPropertyChanged(nameof(Kind)); OnPropertyChanged(nameof(IsTrigger)); }
-            }
-
-            public bool IsTrigger => Kind != 0;
-
             public string Key { get; set; } = "";
 
             /// <summary>
             /// Full path of the executable (for its icon).
             /// </summary>
             public string ApplicationPath { get; set; } = "";
-
-            private void OnPropertyChanged(string name)
-            {
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
-            }
         }
 
         private const string SETTINGS_FILE = "Settings.xml";
