@@ -375,7 +375,8 @@ namespace GarriTro
                     VolumeSets.Add(volumeSet);
                 }
                 ApplicationSets.Clear();
-                foreach (var applicationSet in loaded.ApplicationSets)
+                // The same limit as AddCurrentApplicationSet: only the first application preset is kept.
+                foreach (var applicationSet in loaded.ApplicationSets.Take(1))
                 {
                     ApplicationSets.Add(applicationSet);
                 }
