@@ -113,8 +113,13 @@ namespace GarriTro
 
             // WPF shows a StartupUri window only if its Visibility was not set, and a never-shown
             // window gets no handle and no Loaded. Showing it once, after the start, runs
-            // SWindow_Loaded, which hides it again.
-            STask.RunOnUIThread(Show);
+            // SWindow_Loaded, which hides it again. That first show leaves the focus where it is.
+            STask.RunOnUIThread(() =>
+            {
+                ShowActivated = false;
+                Show();
+                ShowActivated = true;
+            });
         }
 
         /// <summary>
