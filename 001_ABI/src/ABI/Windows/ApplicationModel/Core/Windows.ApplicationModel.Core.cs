@@ -120,10 +120,17 @@ namespace ABI.Windows.ApplicationModel.Core
         private new static int Do_Abi_remove_Suspending_2(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
 
-            // A token is matched only once, because RemoveEventHandler takes the entry out of the
-            // table. A repeated remove with the same token does nothing.
-            global::Windows.ApplicationModel.Core.ICoreApplication __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Core.ICoreApplication>(thisPtr); if (__this != null && _Suspending_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var handler)) { __this.Suspending -= handler; }
-            return 0;
+            try
+            {
+                // A token is matched only once, because RemoveEventHandler takes the entry out of the
+                // table. A repeated remove with the same token does nothing.
+                global::Windows.ApplicationModel.Core.ICoreApplication __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Core.ICoreApplication>(thisPtr); if (__this != null && _Suspending_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var handler)) { __this.Suspending -= handler; }
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
         }
 
         /// <summary>
@@ -182,26 +189,47 @@ namespace ABI.Windows.ApplicationModel.Core
         private new static int Do_Abi_remove_BackgroundActivated_1(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
 
-            // Like the other remove entries, an unknown token or an object with no table is a
-            // silent success.
-            global::Windows.ApplicationModel.Core.ICoreApplication2 __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Core.ICoreApplication2>(thisPtr); if (__this != null && _BackgroundActivated_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var handler)) { __this.BackgroundActivated -= handler; }
-            return 0;
+            try
+            {
+                // Like the other remove entries, an unknown token or an object with no table is a
+                // silent success.
+                global::Windows.ApplicationModel.Core.ICoreApplication2 __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Core.ICoreApplication2>(thisPtr); if (__this != null && _BackgroundActivated_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var handler)) { __this.BackgroundActivated -= handler; }
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private new static int Do_Abi_remove_EnteredBackground_5(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
 
-            global::Windows.ApplicationModel.Core.ICoreApplication2 __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Core.ICoreApplication2>(thisPtr); if (__this != null && _EnteredBackground_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var handler)) { __this.EnteredBackground -= handler; }
-            return 0;
+            try
+            {
+                global::Windows.ApplicationModel.Core.ICoreApplication2 __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Core.ICoreApplication2>(thisPtr); if (__this != null && _EnteredBackground_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var handler)) { __this.EnteredBackground -= handler; }
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private new static int Do_Abi_remove_LeavingBackground_3(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
 
-            global::Windows.ApplicationModel.Core.ICoreApplication2 __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Core.ICoreApplication2>(thisPtr); if (__this != null && _LeavingBackground_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var handler)) { __this.LeavingBackground -= handler; }
-            return 0;
+            try
+            {
+                global::Windows.ApplicationModel.Core.ICoreApplication2 __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Core.ICoreApplication2>(thisPtr); if (__this != null && _LeavingBackground_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var handler)) { __this.LeavingBackground -= handler; }
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
         }
 
         /// <summary>
@@ -281,8 +309,15 @@ namespace ABI.Windows.ApplicationModel.Core
         private new static int Do_Abi_remove_UnhandledErrorDetected_1(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
 
-            global::Windows.ApplicationModel.Core.ICoreApplicationUnhandledError __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Core.ICoreApplicationUnhandledError>(thisPtr); if (__this != null && _UnhandledErrorDetected_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var handler)) { __this.UnhandledErrorDetected -= handler; }
-            return 0;
+            try
+            {
+                global::Windows.ApplicationModel.Core.ICoreApplicationUnhandledError __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Core.ICoreApplicationUnhandledError>(thisPtr); if (__this != null && _UnhandledErrorDetected_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var handler)) { __this.UnhandledErrorDetected -= handler; }
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
         }
 
         /// <summary>
@@ -394,9 +429,16 @@ namespace ABI.Windows.ApplicationModel.Core
         private new static int Do_Abi_remove_Activated_2(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
 
-            // An unknown token or an object with no Activated table does nothing and returns S_OK.
-            global::Windows.ApplicationModel.Core.ICoreApplicationView __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Core.ICoreApplicationView>(thisPtr); if (__this != null && _Activated_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var handler)) { __this.Activated -= handler; }
-            return 0;
+            try
+            {
+                // An unknown token or an object with no Activated table does nothing and returns S_OK.
+                global::Windows.ApplicationModel.Core.ICoreApplicationView __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.ApplicationModel.Core.ICoreApplicationView>(thisPtr); if (__this != null && _Activated_TokenTables.TryGetValue(__this, out var __table) && __table.RemoveEventHandler(token, out var handler)) { __this.Activated -= handler; }
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
         }
 
         /// <summary>
