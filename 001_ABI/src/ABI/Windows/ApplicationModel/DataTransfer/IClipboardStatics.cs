@@ -77,7 +77,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
         /// One event source per wrapped object, created the first time a handler is added or
         /// removed.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::System.EventHandler<global::System.Object>>> _ContentChanged;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::System.EventHandler<global::System.Object>>> _ContentChanged = new();
         event global::System.EventHandler<global::System.Object> global::Windows.ApplicationModel.DataTransfer.IClipboardStatics.ContentChanged
         {
             // The add and remove accessors use the same factory, so both act on the same event

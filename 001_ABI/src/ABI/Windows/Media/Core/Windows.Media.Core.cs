@@ -122,8 +122,8 @@ namespace ABI.Windows.Media.Core
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr;
 
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Core.ISingleSelectMediaTrackList, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Core.ISingleSelectMediaTrackList, object>>> _SelectedIndexChanged_TokenTables;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Core.ISingleSelectMediaTrackList, object>>> _SelectedIndexChanged;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Media.Core.ISingleSelectMediaTrackList, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Core.ISingleSelectMediaTrackList, object>>> _SelectedIndexChanged_TokenTables = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Core.ISingleSelectMediaTrackList, object>>> _SelectedIndexChanged = new();
 
 #if NET
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]

@@ -403,12 +403,12 @@ namespace ABI.Windows.Networking.NetworkOperators
         /// Keyed weakly by the managed object, so a table of registration tokens never keeps an
         /// eSIM manager alive. The entry goes away when its key is collected.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Networking.NetworkOperators.IESimManagerStatics, WinRT.EventRegistrationTokenTable<EventHandler<object>>> _ServiceInfoChanged_TokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Networking.NetworkOperators.IESimManagerStatics, WinRT.EventRegistrationTokenTable<EventHandler<object>>> _ServiceInfoChanged_TokenTables = new();
         /// <summary>
         /// One event source per projected object, also held weakly. Add and remove must reach the
         /// same source through this table, or an unsubscribe would not match the earlier subscribe.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<WinRT.IWinRTObject, WinRT.EventSource<EventHandler<object>>> _ServiceInfoChanged;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<WinRT.IWinRTObject, WinRT.EventSource<EventHandler<object>>> _ServiceInfoChanged = new();
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_remove_ServiceInfoChanged_3(IntPtr thisPtr, global::WinRT.EventRegistrationToken token)

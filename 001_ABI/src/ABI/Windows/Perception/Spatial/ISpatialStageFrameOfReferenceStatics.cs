@@ -18,12 +18,12 @@ namespace ABI.Windows.Perception.Spatial
         /// remove can find them. The table is keyed weakly, so these entries never keep the statics
         /// object alive.
         /// </summary>
-        private static ConditionalWeakTable<global::Windows.Perception.Spatial.ISpatialStageFrameOfReferenceStatics, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>> _CurrentChanged_TokenTables;
+        private static ConditionalWeakTable<global::Windows.Perception.Spatial.ISpatialStageFrameOfReferenceStatics, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>> _CurrentChanged_TokenTables = new();
         /// <summary>
         /// Holds one event source per wrapper object. The entry goes away when the object is
         /// collected.
         /// </summary>
-        private static ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::System.EventHandler<object>>> _CurrentChanged;
+        private static ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.EventSource<global::System.EventHandler<object>>> _CurrentChanged = new();
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_remove_CurrentChanged_2(IntPtr thisPtr, global::WinRT.EventRegistrationToken cookie)

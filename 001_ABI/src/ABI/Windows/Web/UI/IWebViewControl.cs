@@ -18,23 +18,23 @@ namespace ABI.Windows.Web.UI
         /// still holds, live only as long as the control does. A collected control drops them
         /// without any explicit removal.
         /// </summary>
-        private static System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Web.UI.IWebViewControl, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, object>>> _ContainsFullScreenElementChanged_TokenTables;
+        private static System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Web.UI.IWebViewControl, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, object>>> _ContainsFullScreenElementChanged_TokenTables = new();
         /// <summary>
         /// This table follows the same weak, per-control lifetime as the one above, for
         /// UnsafeContentWarningDisplaying tokens.
         /// </summary>
-        private static System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Web.UI.IWebViewControl, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, object>>> _UnsafeContentWarningDisplaying_TokenTables;
+        private static System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Web.UI.IWebViewControl, WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, object>>> _UnsafeContentWarningDisplaying_TokenTables = new();
         /// <summary>
         /// There is one EventSource per wrapped object. It is created lazily by the event accessors
         /// and goes away with the object. The same object always maps to the same source, which is
         /// what lets a later remove find the handler an earlier add registered.
         /// </summary>
-        private static System.Runtime.CompilerServices.ConditionalWeakTable<WinRT.IWinRTObject, WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, object>>> _ContainsFullScreenElementChanged;
+        private static System.Runtime.CompilerServices.ConditionalWeakTable<WinRT.IWinRTObject, WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, object>>> _ContainsFullScreenElementChanged = new();
         /// <summary>
         /// This table holds the per-object, lazily created EventSource for
         /// UnsafeContentWarningDisplaying, with the same lifetime as the one above.
         /// </summary>
-        private static System.Runtime.CompilerServices.ConditionalWeakTable<WinRT.IWinRTObject, WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, object>>> _UnsafeContentWarningDisplaying;
+        private static System.Runtime.CompilerServices.ConditionalWeakTable<WinRT.IWinRTObject, WinRT.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Web.UI.IWebViewControl, object>>> _UnsafeContentWarningDisplaying = new();
 
         /// <summary>
         /// This is a native entry point. UnmanagedCallersOnly means managed code cannot call it

@@ -19,17 +19,17 @@ public static new nint AbiToProjectionVftablePtr;
         /// subscriber back to the delegate it registered. The weak keys let a table go away with
         /// its flyout.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBase, WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>> _Closed_TokenTables;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBase, WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>> _Opened_TokenTables;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBase, WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>> _Opening_TokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBase, WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>> _Closed_TokenTables = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBase, WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>> _Opened_TokenTables = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.UI.Xaml.Controls.Primitives.IFlyoutBase, WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>> _Opening_TokenTables = new();
         /// <summary>
         /// Holds one event source per native-backed object, created on first use by the Closed
         /// accessors. It bridges managed subscribers to the native event. The weak keys stop this
         /// cache from keeping the object alive.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<WinRT.IWinRTObject, WinRT.EventSource<global::System.EventHandler<object>>> _Closed;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<WinRT.IWinRTObject, WinRT.EventSource<global::System.EventHandler<object>>> _Opened;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<WinRT.IWinRTObject, WinRT.EventSource<global::System.EventHandler<object>>> _Opening;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<WinRT.IWinRTObject, WinRT.EventSource<global::System.EventHandler<object>>> _Closed = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<WinRT.IWinRTObject, WinRT.EventSource<global::System.EventHandler<object>>> _Opened = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<WinRT.IWinRTObject, WinRT.EventSource<global::System.EventHandler<object>>> _Opening = new();
 
         /// <summary>
         /// Native code calls this directly through the function table. An exception must never
