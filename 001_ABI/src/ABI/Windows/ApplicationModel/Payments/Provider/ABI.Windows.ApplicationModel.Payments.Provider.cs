@@ -14,7 +14,7 @@ namespace ABI.Windows.ApplicationModel.Payments.Provider
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("62581DA0-26A5-4E9B-A6EB-66606CF001D3")]
-    internal interface IPaymentTransaction : global::Windows.ApplicationModel.Payments.Provider.IPaymentTransaction
+    internal partial interface IPaymentTransaction : global::Windows.ApplicationModel.Payments.Provider.IPaymentTransaction
     {
         /// <summary>
         /// Set elsewhere to the vtable native callers use; these entry points are only reachable
