@@ -292,8 +292,8 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
                     (value) =>
                     {
                         __target.ValueChanged += value;
-                        // The registration token is derived from the handler's hash code.
-                        return new global::WinRT.EventRegistrationToken(value.GetHashCode());
+                        // The registration token comes from the token table, where remove looks the handler up.
+                        return _ValueChanged_TokenTables.GetOrCreateValue(__target).AddEventHandler(value);
                     },
                     (token) => { __target.ValueChanged -= _ValueChanged_TokenTables.GetOrCreateValue(__target).InvokeHandler(token); });
                 }).Subscribe(value);
@@ -309,7 +309,7 @@ namespace ABI.Windows.Devices.Bluetooth.GenericAttributeProfile
                     (value) =>
                     {
                         __target.ValueChanged += value;
-                        return new global::WinRT.EventRegistrationToken(value.GetHashCode());
+                        return _ValueChanged_TokenTables.GetOrCreateValue(__target).AddEventHandler(value);
                     },
                     (token) => { __target.ValueChanged -= _ValueChanged_TokenTables.GetOrCreateValue(__target).InvokeHandler(token); });
                 }).Unsubscribe(value);
