@@ -22,7 +22,7 @@ namespace ABI.Windows.Perception.People
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvStdcall)})]
         private static unsafe int Do_Abi_TryGetJoints_1(IntPtr thisPtr, IntPtr coordinateSystem, int __jointsSize, IntPtr joints, int __jointPosesSize, IntPtr jointPoses, byte* result)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Perception.People.IHandPose>(thisPtr);
+            global::Windows.Perception.People.IHandPose __this;
             var __joints = WinRT.MarshalBlittable<global::Windows.Perception.People.HandJointKind>.FromAbiArray((__jointsSize, joints));
             var __jointPoses = WinRT.MarshalBlittable<global::Windows.Perception.People.JointPose>.FromAbiArray((__jointPosesSize, jointPoses));
             var __result_local = default(bool);
@@ -32,6 +32,7 @@ namespace ABI.Windows.Perception.People
             try
             {
 
+                __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Perception.People.IHandPose>(thisPtr);
                 // The coordinate system pointer is wrapped on each call through
                 // SpatialCoordinateSystem.FromAbi.
                 __result_local = __this.TryGetJoints(ABI.Windows.Perception.Spatial.SpatialCoordinateSystem.FromAbi(coordinateSystem), __joints, __jointPoses);
