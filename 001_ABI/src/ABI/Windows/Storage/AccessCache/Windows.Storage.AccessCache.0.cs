@@ -67,7 +67,7 @@ namespace ABI.Windows.Storage.AccessCache
 
         /// <summary>
         /// Unlike CreateMarshaler, this creates strings that the receiver must free; DisposeAbi
-        /// here does not free them.
+        /// here frees them.
         /// </summary>
         public static global::ABI.Windows.Storage.AccessCache.AccessListEntry FromManaged(global::Windows.Storage.AccessCache.AccessListEntry arg)
         {
@@ -101,10 +101,12 @@ namespace ABI.Windows.Storage.AccessCache
         }
 
         /// <summary>
-        /// Does nothing; the string handles held in the struct are not released here.
+        /// Releases the string handles held in the struct.
         /// </summary>
         public static void DisposeAbi(global::ABI.Windows.Storage.AccessCache.AccessListEntry abi)
         {
+            WinRT.MarshalString.DisposeAbi(abi.Token);
+            WinRT.MarshalString.DisposeAbi(abi.Metadata);
         }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
