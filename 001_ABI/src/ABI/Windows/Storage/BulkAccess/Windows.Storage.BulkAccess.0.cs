@@ -37,8 +37,8 @@ namespace ABI.Windows.Storage.BulkAccess
         /// Maps each managed implementation to the tokens handed out to native subscribers, so a
         /// later remove call can find the handler to detach.
         /// </summary>
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Storage.BulkAccess.IStorageItemInformation, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Storage.BulkAccess.IStorageItemInformation, object>>> _PropertiesUpdated_TokenTables;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Storage.BulkAccess.IStorageItemInformation, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Storage.BulkAccess.IStorageItemInformation, object>>> _ThumbnailUpdated_TokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Storage.BulkAccess.IStorageItemInformation, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Storage.BulkAccess.IStorageItemInformation, object>>> _PropertiesUpdated_TokenTables = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.Storage.BulkAccess.IStorageItemInformation, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Windows.Storage.BulkAccess.IStorageItemInformation, object>>> _ThumbnailUpdated_TokenTables = new();
 
         /// <summary>
         /// Native unsubscribe: a token that is unknown or already removed is ignored and still
