@@ -77,10 +77,11 @@ namespace ABI.Windows.Storage.Search
         public static void CopyManaged(global::Windows.Storage.Search.SortEntry arg, IntPtr dest) => *(ABI.Windows.Storage.Search.SortEntry*)dest = FromManaged(arg);
         internal static void DisposeMarshaler(ABI.Windows.Storage.Search.SortEntry.Marshaler m) => m.Dispose();
         /// <summary>
-        /// Frees nothing, so the string handle in abi is left untouched.
+        /// Frees the string handle in abi.
         /// </summary>
         public static void DisposeAbi(ABI.Windows.Storage.Search.SortEntry abi)
         {
+            global::WinRT.MarshalString.DisposeAbi(abi.PropertyName);
         }
     }
 }
