@@ -11,10 +11,10 @@ namespace ABI.Windows.UI.Core
         public static global::System.IntPtr AbiToProjectionVftablePtr;
 
         /// <summary>
-        /// The getter goes through the ABI ICoreWindow view of the same object, so it reads the
+        /// The getter goes through the projected ICoreWindow view of the same object, so it reads the
         /// position that ICoreWindow exposes.
         /// </summary>
-        global::Windows.Foundation.Point global::Windows.UI.Core.ICoreWindow2.PointerPosition => ((ICoreWindow) (object) (global::WinRT.IWinRTObject) this).PointerPosition;
+        global::Windows.Foundation.Point global::Windows.UI.Core.ICoreWindow2.PointerPosition => ((global::Windows.UI.Core.ICoreWindow) (object) (global::WinRT.IWinRTObject) this).PointerPosition;
 
         /// <summary>
         /// The Point struct arrives by value and is handed to the managed setter unchanged.
