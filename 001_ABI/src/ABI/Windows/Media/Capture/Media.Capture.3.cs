@@ -30,6 +30,7 @@ namespace ABI.Windows.Media.Capture {
         {
             AbiToProjectionVftable = new global::WinRT.Interop.IDelegateVftbl
             {
+                IUnknownVftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl,
                 // The function-pointer signature (this, sender, args) returning an int HRESULT
                 // must match Do_Abi_Invoke exactly, or native calls will corrupt the stack.
                 Invoke = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_Invoke

@@ -16,6 +16,7 @@ namespace ABI.Windows.UI.Xaml
         /// </summary>
         static readonly unsafe IDelegateVftbl AbiToProjectionVftable = new IDelegateVftbl
         {
+            IUnknownVftbl = IUnknownVftbl.AbiToProjectionVftbl,
             Invoke = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_Invoke
         };
         public static readonly IntPtr AbiToProjectionVftablePtr;

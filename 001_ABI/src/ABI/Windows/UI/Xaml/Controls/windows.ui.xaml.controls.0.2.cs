@@ -180,12 +180,13 @@ namespace ABI.Windows.UI.Xaml.Controls
         /// native code with this vtable.
         /// </summary>
         public static readonly IntPtr AbiToProjectionVftablePtr;
-        static DragItemsStartingEventHandler()
+        static unsafe DragItemsStartingEventHandler()
         {
-            // Only the Invoke slot is set here, and it points native callers at Do_Abi_Invoke.
+            // The IUnknown slots come from the shared vtable, and Invoke points native callers at Do_Abi_Invoke.
             AbiToProjectionVftable = new IDelegateVftbl
             {
-                Invoke = Do_Abi_Invoke
+                IUnknownVftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl,
+                Invoke = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)&Do_Abi_Invoke
             };
             // The vtable has to live in native memory that stays put for as long as the type is
             // loaded, because native callers keep raw pointers into it. A nonzero HRESULT means
