@@ -94,6 +94,8 @@ namespace ABI.Windows.UI.Xaml.Markup
         internal static void DisposeMarshaler(Marshaler m) => m.Dispose();
         public static void DisposeAbi(XmlnsDefinition abi)
         {
+            MarshalString.DisposeAbi(abi.XmlNamespace);
+            MarshalString.DisposeAbi(abi.Namespace);
         }
     }
 }
