@@ -91,6 +91,8 @@ namespace ABI.Windows.Web.Http
         internal static void DisposeMarshaler(Marshaler m) => m.Dispose();
         public static void DisposeAbi(ABI.Windows.Web.Http.HttpProgress abi)
         {
+            WinRT.MarshalInterface<global::System.Nullable<ulong>>.DisposeAbi(abi.TotalBytesToSend);
+            WinRT.MarshalInterface<global::System.Nullable<ulong>>.DisposeAbi(abi.TotalBytesToReceive);
         }
 
         internal struct Marshaler
