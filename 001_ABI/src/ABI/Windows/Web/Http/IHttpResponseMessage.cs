@@ -12,7 +12,7 @@ namespace ABI.Windows.Web.Http
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("FEE200FB-8664-44E0-95D9-42696199BFFC")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
-    internal interface IHttpResponseMessage : global::Windows.Web.Http.IHttpResponseMessage
+    internal partial interface IHttpResponseMessage : global::Windows.Web.Http.IHttpResponseMessage
     {
         public static nint AbiToProjectionVftablePtr;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
