@@ -3,8 +3,7 @@ using Windows.UI.Core;
 
 namespace Windows.ApplicationModel.Core
 {
-    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
-    public static partial class CoreApplication
+    static partial class CoreApplication
     {
         internal partial class _ICoreApplication : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
