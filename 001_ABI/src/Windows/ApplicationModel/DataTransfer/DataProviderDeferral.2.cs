@@ -15,7 +15,7 @@ namespace Windows.ApplicationModel.DataTransfer
     [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
-    public sealed class DataProviderDeferral : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
+    public sealed partial class DataProviderDeferral : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
         private readonly global::WinRT.IObjectReference? _inner;
         private readonly global::System.Lazy<IDataProviderDeferral> _defaultLazy;
