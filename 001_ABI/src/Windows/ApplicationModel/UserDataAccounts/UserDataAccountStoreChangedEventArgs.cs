@@ -24,7 +24,7 @@ namespace Windows.ApplicationModel.UserDataAccounts
         {
             // Equality compares native pointers rather than managed references, so two wrappers
             // around one native object are equal.
-            return ((null != x ? x.ThisPtr : System.IntPtr.Zero) == (null != y ? y.ThisPtr : System.IntPtr.Zero));
+            return ((null != (object)x ? x.ThisPtr : System.IntPtr.Zero) == (null != (object)y ? y.ThisPtr : System.IntPtr.Zero));
         }
         public static bool operator !=(UserDataAccountStoreChangedEventArgs x, UserDataAccountStoreChangedEventArgs y)
         {
