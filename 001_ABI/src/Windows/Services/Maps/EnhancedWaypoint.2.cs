@@ -41,7 +41,7 @@ namespace Windows.Services.Maps
         /// Equality compares native pointers, not wrappers, so two wrappers over one native object
         /// are equal; a null side counts as IntPtr.Zero, so null == null is true.
         /// </summary>
-        public static bool operator==(EnhancedWaypoint x, EnhancedWaypoint y) => (x!=null ? x.ThisPtr : IntPtr.Zero) == (y!=null ? y.ThisPtr : IntPtr.Zero);
+        public static bool operator==(EnhancedWaypoint x, EnhancedWaypoint y) => (!ReferenceEquals(x, null) ? x.ThisPtr : IntPtr.Zero) == (!ReferenceEquals(y, null) ? y.ThisPtr : IntPtr.Zero);
         public static bool operator !=(EnhancedWaypoint x, EnhancedWaypoint y) => !(x==y);
         public bool Equals(EnhancedWaypoint other) => this == other;
         public override bool Equals(object obj) => obj is EnhancedWaypoint o && this == o;
