@@ -24,7 +24,7 @@ namespace Windows.Services.Maps
         /// side counts as IntPtr.Zero. GetHashCode uses the same pointer, which keeps it consistent
         /// with Equals.
         /// </summary>
-        public static bool operator==(ManeuverWarning x, ManeuverWarning y) => (x!=null ? x.ThisPtr : IntPtr.Zero) == (y!=null ? y.ThisPtr : IntPtr.Zero);
+        public static bool operator==(ManeuverWarning x, ManeuverWarning y) => ((object)x!=null ? x.ThisPtr : IntPtr.Zero) == ((object)y!=null ? y.ThisPtr : IntPtr.Zero);
         public static bool operator !=(ManeuverWarning x, ManeuverWarning y) => !(x==y);
         public bool Equals(ManeuverWarning other) => this == other;
         public override bool Equals(object obj) => obj is ManeuverWarning o && this == o;

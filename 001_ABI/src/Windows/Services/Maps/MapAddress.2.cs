@@ -20,7 +20,7 @@ namespace Windows.Services.Maps
         /// Equality and hashing both use the native pointer, so wrappers over the same native
         /// address are equal and hash alike; null counts as IntPtr.Zero.
         /// </summary>
-        public static bool operator==(MapAddress x, MapAddress y) => (x!=null ? x.ThisPtr : IntPtr.Zero) == (y!=null ? y.ThisPtr : IntPtr.Zero);
+        public static bool operator==(MapAddress x, MapAddress y) => ((object)x!=null ? x.ThisPtr : IntPtr.Zero) == ((object)y!=null ? y.ThisPtr : IntPtr.Zero);
         public static bool operator !=(MapAddress x, MapAddress y) => !(x==y);
         public bool Equals(MapAddress other) => this == other;
         public override bool Equals(object obj) => obj is MapAddress o && this == o;

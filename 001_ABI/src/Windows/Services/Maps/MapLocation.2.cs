@@ -24,7 +24,7 @@ namespace Windows.Services.Maps
         /// Compares native pointers, so two wrappers over one native location are equal, and
         /// GetHashCode agrees; null counts as IntPtr.Zero.
         /// </summary>
-        public static bool operator==(MapLocation x, MapLocation y) => (x!=null ? x.ThisPtr : IntPtr.Zero) == (y!=null ? y.ThisPtr : IntPtr.Zero);
+        public static bool operator==(MapLocation x, MapLocation y) => (!(x is null) ? x.ThisPtr : IntPtr.Zero) == (!(y is null) ? y.ThisPtr : IntPtr.Zero);
         public static bool operator !=(MapLocation x, MapLocation y) => !(x==y);
         public bool Equals(MapLocation other) => this == other;
         public override bool Equals(object obj) => obj is MapLocation o && this == o;

@@ -24,7 +24,7 @@ namespace Windows.ApplicationModel.UserDataAccounts.Provider
         {
             // Two wrappers count as equal when they hold the same native pointer, even if they are
             // different managed instances.
-            return ((null != x ? x.ThisPtr : System.IntPtr.Zero) == (null != y ? y.ThisPtr : System.IntPtr.Zero));
+            return ((null != (object)x ? x.ThisPtr : System.IntPtr.Zero) == (null != (object)y ? y.ThisPtr : System.IntPtr.Zero));
         }
         public static bool operator !=(UserDataAccountPartnerAccountInfo x, UserDataAccountPartnerAccountInfo y)
         {
