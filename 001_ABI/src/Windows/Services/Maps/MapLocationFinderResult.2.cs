@@ -23,7 +23,7 @@ namespace Windows.Services.Maps
         /// Equality is by native pointer: two wrappers over one native result are equal and hash
         /// alike, and null counts as IntPtr.Zero.
         /// </summary>
-        public static bool operator==(MapLocationFinderResult x, MapLocationFinderResult y) => (x!=null ? x.ThisPtr : IntPtr.Zero) == (y!=null ? y.ThisPtr : IntPtr.Zero);
+        public static bool operator==(MapLocationFinderResult x, MapLocationFinderResult y) => (!(x is null) ? x.ThisPtr : IntPtr.Zero) == (!(y is null) ? y.ThisPtr : IntPtr.Zero);
         public static bool operator !=(MapLocationFinderResult x, MapLocationFinderResult y) => !(x==y);
         public bool Equals(MapLocationFinderResult other) => this == other;
         public override bool Equals(object obj) => obj is MapLocationFinderResult o && this == o;
