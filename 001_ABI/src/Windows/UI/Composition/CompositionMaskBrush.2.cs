@@ -16,7 +16,7 @@ namespace Windows.UI.Composition
     [ObjectReferenceWrapper(nameof(_inner))]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
-    public sealed class CompositionMaskBrush : global::Windows.UI.Composition.CompositionBrush, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
+    public sealed partial class CompositionMaskBrush : global::Windows.UI.Composition.CompositionBrush, ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable
     {
         /// <summary>
         /// This pointer defines identity: ==, Equals and GetHashCode all compare or hash it.
