@@ -201,7 +201,7 @@ namespace Windows.UI.Xaml.Automation.Peers
 
         /// <summary>
         /// Members from here to RaiseStructureChangedEvent use IAutomationPeer3, built on first use
-        /// from the lazy table.
+        /// from the lazy table, except ShowContextMenu and GetControlledPeers, which use IAutomationPeer2.
         /// </summary>
         public global::System.Object Navigate(global::Windows.UI.Xaml.Automation.Peers.AutomationNavigationDirection direction) => AsInternal(default(InterfaceTag<IAutomationPeer3>)).Navigate(direction);
 
@@ -209,9 +209,9 @@ namespace Windows.UI.Xaml.Automation.Peers
 
         public global::System.Object GetFocusedElement() => AsInternal(default(InterfaceTag<IAutomationPeer3>)).GetFocusedElement();
 
-        public void ShowContextMenu() => AsInternal(default(InterfaceTag<IAutomationPeer3>)).ShowContextMenu();
+        public void ShowContextMenu() => AsInternal(default(InterfaceTag<IAutomationPeer2>)).ShowContextMenu();
 
-        public global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer> GetControlledPeers() => AsInternal(default(InterfaceTag<IAutomationPeer3>)).GetControlledPeers();
+        public global::System.Collections.Generic.IReadOnlyList<global::Windows.UI.Xaml.Automation.Peers.AutomationPeer> GetControlledPeers() => AsInternal(default(InterfaceTag<IAutomationPeer2>)).GetControlledPeers();
 
         public global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Automation.Peers.AutomationPeerAnnotation> GetAnnotations() => AsInternal(default(InterfaceTag<IAutomationPeer3>)).GetAnnotations();
 
