@@ -34,7 +34,7 @@ namespace Windows.UI.Xaml.Automation.Peers
                 global::WinRT.ComWrappersHelper.Init(GetType() != typeof(RatingControlAutomationPeer), this, __composed, __inner, out _inner);
                 // The default interface is wrapped only on first use, and always over _inner as
                 // set by Init.
-                _defaultLazy = new System.Lazy<IRatingControlAutomationPeer>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRatingControlAutomationPeer), _inner));
+                _defaultLazy = new System.Lazy<IRatingControlAutomationPeer>(() => (IRatingControlAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRatingControlAutomationPeer), _inner));
                 // This peer exposes no extra interfaces, so the cache starts empty.
                 _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
@@ -58,7 +58,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // As queries the native object for the default interface IID, so _inner always refers
             // to that interface, whatever interface objRef held.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IRatingControlAutomationPeer))));
-            _defaultLazy = new System.Lazy<IRatingControlAutomationPeer>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRatingControlAutomationPeer), _inner));
+            _defaultLazy = new System.Lazy<IRatingControlAutomationPeer>(() => (IRatingControlAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRatingControlAutomationPeer), _inner));
             _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
@@ -81,7 +81,7 @@ namespace Windows.UI.Xaml.Automation.Peers
         {
             // The lambda reads NativeObject on first use, not during construction; this
             // constructor never assigns _inner, so nothing here may touch it eagerly.
-            _defaultLazy = new System.Lazy<IRatingControlAutomationPeer>(() => new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
+            _defaultLazy = new System.Lazy<IRatingControlAutomationPeer>(() => (IRatingControlAutomationPeer)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
             _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
@@ -165,11 +165,11 @@ namespace Windows.UI.Xaml.Automation.Peers
             {
                 // The aggregation flag must agree with the choice made for __this.
                 global::WinRT.ComWrappersHelper.Init(GetType() != typeof(RepeatButtonAutomationPeer), this, __composed, __inner, out _inner);
-                _defaultLazy = new System.Lazy<IRepeatButtonAutomationPeer>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRepeatButtonAutomationPeer), _inner));
+                _defaultLazy = new System.Lazy<IRepeatButtonAutomationPeer>(() => (IRepeatButtonAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRepeatButtonAutomationPeer), _inner));
                 // IInvokeProvider is registered under its own type key in every constructor, so
                 // the cast lookup in AsInternal always finds an entry; a new constructor must add
                 // the same entry.
-                _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>() { [typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider)] = new System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) }
+                _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>() { [typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider)] = new System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) }
 ;
             }
             finally
@@ -187,10 +187,10 @@ namespace Windows.UI.Xaml.Automation.Peers
         {
             // _inner is narrowed to the default interface IID before any lazy wrapper can read it.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IRepeatButtonAutomationPeer))));
-            _defaultLazy = new System.Lazy<IRepeatButtonAutomationPeer>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRepeatButtonAutomationPeer), _inner));
+            _defaultLazy = new System.Lazy<IRepeatButtonAutomationPeer>(() => (IRepeatButtonAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRepeatButtonAutomationPeer), _inner));
             // IInvokeProvider is registered here too, so Invoke works on peers built from an
             // existing native object.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>() { [typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider)] = new System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) }
+            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>() { [typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider)] = new System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) }
 ;
         }
         /// <summary>
@@ -209,10 +209,10 @@ namespace Windows.UI.Xaml.Automation.Peers
         /// <param name="_">unused</param>
         protected RepeatButtonAutomationPeer(global::WinRT.DerivedComposed _) : base(_)
         {
-            _defaultLazy = new System.Lazy<IRepeatButtonAutomationPeer>(() => new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
+            _defaultLazy = new System.Lazy<IRepeatButtonAutomationPeer>(() => (IRepeatButtonAutomationPeer)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
             // _inner is not set by this constructor, so the null-coalescing fallback to
             // NativeObject is what the lazy IInvokeProvider relies on when it is first read.
-            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>() { [typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider)] = new System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) }
+            _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>() { [typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider)] = new System.Lazy<global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider>(() => (global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Provider.IInvokeProvider), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) }
 ;
         }
         /// <summary>
@@ -300,7 +300,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             {
                 // The aggregation flag must match the choice made for __this.
                 global::WinRT.ComWrappersHelper.Init(GetType() != typeof(RichEditBoxAutomationPeer), this, __composed, __inner, out _inner);
-                _defaultLazy = new System.Lazy<IRichEditBoxAutomationPeer>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRichEditBoxAutomationPeer), _inner));
+                _defaultLazy = new System.Lazy<IRichEditBoxAutomationPeer>(() => (IRichEditBoxAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRichEditBoxAutomationPeer), _inner));
                 // No extra interfaces are cached for this peer.
                 _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
@@ -319,7 +319,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             // Narrowed to the default interface IID so the lazy default wrapper always sees that
             // interface.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IRichEditBoxAutomationPeer))));
-            _defaultLazy = new System.Lazy<IRichEditBoxAutomationPeer>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRichEditBoxAutomationPeer), _inner));
+            _defaultLazy = new System.Lazy<IRichEditBoxAutomationPeer>(() => (IRichEditBoxAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IRichEditBoxAutomationPeer), _inner));
             _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
@@ -339,7 +339,7 @@ namespace Windows.UI.Xaml.Automation.Peers
         protected RichEditBoxAutomationPeer(global::WinRT.DerivedComposed _) : base(_)
         {
             // NativeObject is read on first use, since this constructor leaves _inner unset.
-            _defaultLazy = new System.Lazy<IRichEditBoxAutomationPeer>(() => new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
+            _defaultLazy = new System.Lazy<IRichEditBoxAutomationPeer>(() => (IRichEditBoxAutomationPeer)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
             _lazyInterfaces = new System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>

@@ -21,7 +21,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             try
             {
                 global::WinRT.ComWrappersHelper.Init(hasInner, this, ifacePtr, inner, out _inner);
-                _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer), _inner));
+                _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
 			}
 			finally
@@ -41,7 +41,7 @@ namespace Windows.UI.Xaml.Automation.Peers
         protected internal FlipViewAutomationPeer(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer), _inner));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer), _inner));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         public static bool operator ==(FlipViewAutomationPeer x, FlipViewAutomationPeer y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
@@ -52,7 +52,7 @@ namespace Windows.UI.Xaml.Automation.Peers
         public override int GetHashCode() => ThisPtr.GetHashCode();
         protected FlipViewAutomationPeer(global::WinRT.DerivedComposed derived) : base(derived)
         {
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer>(() => new global::WinRT.IInspectable(((global::WinRT.IWinRTObject) this).NativeObject));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IFlipViewAutomationPeer)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject) this).NativeObject));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 

@@ -21,7 +21,7 @@ namespace Windows.UI.Xaml.Automation.Peers
             try
             {
                 global::WinRT.ComWrappersHelper.Init(hasInner, this, ifacePtr, inner, out _inner);
-                _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer), _inner));
+                _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
 			}
 			finally
@@ -41,7 +41,7 @@ namespace Windows.UI.Xaml.Automation.Peers
         protected internal FlipViewItemAutomationPeer(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer))));
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer), _inner));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer), _inner));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         public static bool operator ==(FlipViewItemAutomationPeer x, FlipViewItemAutomationPeer y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
@@ -52,7 +52,7 @@ namespace Windows.UI.Xaml.Automation.Peers
         public override int GetHashCode() => ThisPtr.GetHashCode();
         protected FlipViewItemAutomationPeer(global::WinRT.DerivedComposed derived) : base(derived)
         {
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer>(() => new global::WinRT.IInspectable(((global::WinRT.IWinRTObject) this).NativeObject));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer>(() => (global::Windows.UI.Xaml.Automation.Peers.IFlipViewItemAutomationPeer)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject) this).NativeObject));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
 
