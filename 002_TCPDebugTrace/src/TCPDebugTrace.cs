@@ -62,6 +62,12 @@ namespace TCPDebugTrace
 
 		public bool SendMessage(string application, string message)
 		{
+			lock (_lock)
+			{
+				_isAuthorized = false;
+				_errorMessage = null;
+				_done = false;
+			}
 			_client.Connect(HOST, 50000);
 
 			var cp = new APacket("PAddNoLicenseDebugTrace");
@@ -163,6 +169,12 @@ namespace TCPDebugTrace
 				return true;
 			}
 
+			lock (_lock)
+			{
+				_isAuthorized = false;
+				_errorMessage = null;
+				_done = false;
+			}
 			_client.Connect(HOST, 50000);
 
 			var cp = new APacket("PIncrementNInstall");

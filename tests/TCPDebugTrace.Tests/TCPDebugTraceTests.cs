@@ -63,6 +63,14 @@ namespace TCPDebugTraceTests
 			Assert.False(ok);
 			Assert.Equal("A network erro has been occurred.", error);
 			Assert.False(trace.WaitForDone()); // returns at once after a failed connection
+
+			// The same client, as GarriTro keeps it, starts each report afresh: the next one reaches the server.
+			var refused = new ConcurrentQueue<string>();
+			using (StartServer(refused))
+			{
+				Assert.Equal((false, "Failed to authorize."), SendCrashReport(trace));
+				Assert.Equal(new[] { "License-Server" }, refused);
+			}
 		}
 
 		[Fact]
