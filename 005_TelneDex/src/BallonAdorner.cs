@@ -30,6 +30,7 @@ public class BallonAdorner : AdornerBase
         _content.Children.Add(_path);
         // The path sits below the content, which gets z-index 1.
         Canvas.SetZIndex(_path, -1);
+        AddVisualChild(_content);
     }
     public Brush BorderBrush
     {
