@@ -65,8 +65,11 @@ namespace TelneDex
 
 		private void CustomControlPanelBase_Loaded(object sender, RoutedEventArgs e)
 		{
-			AddVisualChild(_border);		// 描画ツリーに追加している.
-			AddLogicalChild(_border);		// 論理ツリーに追加している.
+			if(VisualTreeHelper.GetParent(_border)==null)
+			{
+				AddVisualChild(_border);		// 描画ツリーに追加している.
+				AddLogicalChild(_border);		// 論理ツリーに追加している.
+			}
 
 			SetBorderThickness();
 
@@ -148,8 +151,8 @@ namespace TelneDex
 			// All sides take Top. A side next to a visible scroll bar gets 0, e.g. thickness 1
 			// with a vertical bar gives (1,1,0,1).
 			var thickness=new Thickness(bt.Top);
-			if(HorizontalScrollBar.Visibility==Visibility.Visible){ thickness.Bottom=0; }
-			if(VerticalScrollBar.Visibility==Visibility.Visible){ thickness.Right=0; }
+			if(HorizontalScrollBar!=null && HorizontalScrollBar.Visibility==Visibility.Visible){ thickness.Bottom=0; }
+			if(VerticalScrollBar!=null && VerticalScrollBar.Visibility==Visibility.Visible){ thickness.Right=0; }
 			_border.BorderThickness=thickness;
 		}
 	}
