@@ -75,7 +75,7 @@ namespace TelneDex
             int iX = (int)w;
             int iY = (int)h;
             var guide = new GuidelineSet();
-            guide.GuidelinesY.Add(iX + (0.5));
+            guide.GuidelinesX.Add(iX + (0.5));
             guide.GuidelinesY.Add(iY + (0.5));
             _dc.PushGuidelineSet(guide);
         }
@@ -184,6 +184,8 @@ namespace TelneDex
         public Size MeasureText(string text)
         {
             var ft = new FormattedText(text, _cultureInfo, FlowDirection.LeftToRight, _fontFace, FontSize, Brushes.White, SWindow.Dip);
+            ft.SetFontStyle(_fontStyle);
+            ft.SetFontWeight(_fontWeight);
             if (MaxTextWidth.HasValue) ft.MaxTextWidth = MaxTextWidth.Value;
             if (MaxTextHeight.HasValue) ft.MaxTextHeight = MaxTextHeight.Value;
             // 後端一文字のスペースなどを幅に含める
