@@ -172,7 +172,7 @@ namespace TelneDex
 		public string RawPassword
 		{
 			get{ return _password;}
-			set{ Text=_password;_password=value;}
+			set{ Text=value;_password=value;}
 		}
 
 		protected string _password=string.Empty;
