@@ -94,7 +94,7 @@ namespace TelneDex
 		{
 			get
 			{
-				return Width / IconWidth;
+				return IconWidth == 0 ? 0 : Width / IconWidth;
 			}
 		}
 
