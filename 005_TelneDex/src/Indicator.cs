@@ -29,6 +29,14 @@ namespace TelneDex
 				double radius=((double)e.NewValue+BallRadius)*2;
 				box.Width=radius;
 				box.Height=radius;
+				double r=(double)e.NewValue;
+				for(int i=0;i<BallCount;i++)
+				{
+					var b=box._balls[i];
+					double radian=(double)i*Math.PI*2.0/(double)BallCount;
+					b.pos=new Point(r+BallRadius+Math.Cos(radian)*r,r+BallRadius+Math.Sin(radian)*r);
+					b.ellipse.Arrange(new Rect(new Point(b.pos.X-b.size*0.5,b.pos.Y-b.size*0.5),new Size(b.size,b.size)));
+				}
 			}
 		}
 
