@@ -15,6 +15,7 @@ using System.Windows.Media;
 public static class SClipboard
 {
     private const Int32 CF_TEXT=1;
+    private const Int32 CF_UNICODETEXT=13;
     private const UInt32 GHND=0x0042;
 
     [DllImport("user32.dll")]
@@ -64,9 +65,9 @@ public static class SClipboard
     {
         var src = PresentationSource.FromVisual(v) as HwndSource;
         if ( src == null ) return;
-        var buff=Encoding.GetEncoding("UTF-8").GetBytes(text);
-        // One extra byte holds the terminating zero that readers stop at.
-        var buffs=new byte[buff.Length+1];
+        var buff=Encoding.Unicode.GetBytes(text);
+        // Two extra bytes hold the terminating zero character that readers stop at.
+        var buffs=new byte[buff.Length+2];
         Array.Copy(buff, buffs, buff.Length);
         buffs[buff.Length]=0; // Null終端
         // GHND requests movable, zero-initialised memory, the kind SetClipboardData expects.
@@ -79,7 +80,7 @@ public static class SClipboard
         // this window the owner.
         EmptyClipboard();
         // Once this call succeeds, the handle belongs to the system and must not be freed here.
-        SetClipboardData(CF_TEXT, ptr);
+        SetClipboardData(CF_UNICODETEXT, ptr);
         CloseClipboard();
     }
 }
