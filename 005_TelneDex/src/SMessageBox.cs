@@ -153,9 +153,9 @@ namespace TelneDex
         {
             Result result = new Result();
             var r = mes.ShowDialog();
-            // true maps to OK and false to Cancel. null maps to Other, with the button tag in
-            // ResultString.
-            if ( r.HasValue )
+            // true maps to OK and false to Cancel. A click on any other tagged button maps to
+            // Other, with the button tag in ResultString.
+            if ( r.HasValue && mes.ResultString.Length == 0 )
             {
                 if ( r.Value )
                     result.code = ResultCode.OK;
@@ -330,7 +330,7 @@ namespace TelneDex
             else
             {
                 _result = tag;
-                DialogResult = null;
+                Close();
             }
         }
         #endregion private function
