@@ -245,7 +245,7 @@ namespace TelneDex
 
         public double ToGrayScaleDouble()
         {
-            return (R * 0.3 + G * 0.59 + B * 0.11) / 3;
+            return R * 0.3 + G * 0.59 + B * 0.11;
         }
 
         public static explicit operator int(SRGBA s)
@@ -384,7 +384,7 @@ namespace TelneDex
         {
             if (s.A != null && d.A != null)
             {
-                return new SRGBA(d.R > 0 ? (int)((s.R / 255.0) / (d.R / 255.0) * 255) : 0, d.G > 0 ? (int)((s.G / 255.0) / (d.G / 255.0) * 255) : 0, d.B > 0 ? (int)((s.B / 255.0) / (d.B / 255.0) * 255) : 0, d.A.Value > 0 ? (int)((s.A.Value / 255.0) * (d.A.Value / 255.0) * 255) : (int?)null); ;
+                return new SRGBA(d.R > 0 ? (int)((s.R / 255.0) / (d.R / 255.0) * 255) : 0, d.G > 0 ? (int)((s.G / 255.0) / (d.G / 255.0) * 255) : 0, d.B > 0 ? (int)((s.B / 255.0) / (d.B / 255.0) * 255) : 0, d.A.Value > 0 ? (int)((s.A.Value / 255.0) / (d.A.Value / 255.0) * 255) : (int?)null); ;
             }
             if (s.A == null)
             {
@@ -413,7 +413,7 @@ namespace TelneDex
         {
             if (s.A != null)
             {
-                return new SRGBA(d > 0 ? (int)((s.R / 255.0) / d * 255) : 0, d > 0 ? (int)((s.G / 255.0) / d * 255) : 0, d > 0 ? (int)((s.B / 255.0) / d * 255) : 0, d > 0 ? (int)((s.A.Value / 255.0) * d * 255) : (int?)null); ;
+                return new SRGBA(d > 0 ? (int)((s.R / 255.0) / d * 255) : 0, d > 0 ? (int)((s.G / 255.0) / d * 255) : 0, d > 0 ? (int)((s.B / 255.0) / d * 255) : 0, d > 0 ? (int)((s.A.Value / 255.0) / d * 255) : (int?)null); ;
             }
             return new SRGBA(d > 0 ? (int)((s.R / 255.0) / d * 255) : 0, d > 0 ? (int)((s.G / 255.0) / d * 255) : 0, d > 0 ? (int)((s.B / 255.0) / d * 255) : 0);
         }
