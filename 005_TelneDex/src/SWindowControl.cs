@@ -441,8 +441,9 @@ namespace TelneDex {
                             }
 
                             t.X += dx;
-                            Position = t;
                             this.Width = _startWinSize.Width - dx;
+                            UpdateLayout();
+                            Position = t;
                         } else if (_resizeDragMode == ResizeDrag.Right || _resizeDragMode == ResizeDrag.RightBottom) {
                             // 右の境界線のリサイズ
                             double dx = _resizeDrag.MoveX;
