@@ -200,7 +200,7 @@ namespace TelneDex
 			public EventObject Event
 			{
 				get { return _event; }
-				set { if (_event != value) { _event = value; OnPropertyChanged("Event"); } }
+				set { if (_event != value) { _event = value; OnPropertyChanged("Event"); OnPropertyChanged("Underline"); } }
 			}
 
 			public virtual bool Underline
@@ -327,6 +327,10 @@ namespace TelneDex
 				// 既存行に上書き
 				_endLine.Text = line;
 				_endLine.Color = color;
+				if (evt != null || cra.Length > 1)
+				{
+					_endLine.Event = evt;
+				}
 			}
 			// Trimmed after every line, so one long Out never holds more than MaxLineCount lines
 			// for long.
