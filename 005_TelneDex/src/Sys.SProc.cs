@@ -25,16 +25,20 @@ namespace TelneDex
                 _process.StartInfo.UseShellExecute = false;
                 _process.StartInfo.RedirectStandardOutput = true;
                 _process.EnableRaisingEvents = true;
-                // The handler is added on every call, so reusing one instance adds another Exited
-                // subscription each time.
+                // The handler is removed before it is added, so reusing one instance keeps a single
+                // Exited subscription.
+                _process.Exited -= OnExited;
                 _process.Exited += OnExited;
 
                 try
                 {
+                    // The flag is set before the process starts, so an early exit always clears it.
+                    _isRunning = true;
                     _process.Start();
                 }
                 catch (System.InvalidOperationException)
                 {
+                    _isRunning = false;
                     return false;
                 }
                 // The stream is captured before the reader task starts so the reader always works
@@ -44,13 +48,11 @@ namespace TelneDex
                 if (StandardOutput != null)
                     STask.TaskStart(OutputReaderThread);
 
-                // The flag is set only after the reader task is started, so the reader loop can
-                // see it still false and exit at once without reading.
-                _isRunning = true;
                 return true;
             }
             catch (System.Exception)
             {
+                _isRunning = false;
                 return false;
             }
         }
@@ -68,9 +70,9 @@ namespace TelneDex
         private void OutputReaderThread(STask task)
         {
             var sr = _stream;
-            // The loop stops when the process exits even if unread output remains, so trailing
-            // lines may never be delivered.
-            while (_isRunning && !sr.EndOfStream)
+            // The loop runs until the output stream ends, so trailing lines are delivered even
+            // after the process exits.
+            while (!sr.EndOfStream)
             {
                 string? line = sr.ReadLine();
                 STask.RunOnUIThread(new System.Action(() =>
@@ -125,15 +127,17 @@ namespace TelneDex
                     standardError = string.Empty;
                     return null;
                 }
-                // Standard output is read to the end before standard error; a process that fills
-                // the error pipe first can block until its output is fully read.
+                // Standard error is read on a separate task while standard output is read, so
+                // neither pipe can fill and block the process.
+                var errorTask = p.StandardError.ReadToEndAsync();
                 standardOut = p.StandardOutput.ReadToEnd();
-                standardError = p.StandardError.ReadToEnd();
+                standardError = errorTask.Result;
 
                 // Line endings are normalised to "\n" so callers can split output the same way on
                 // every platform.
                 standardOut = standardOut.Replace("\r\n", "\n");
                 standardError = standardError.Replace("\r\n", "\n");
+                p.WaitForExit();
                 return p.ExitCode;
             }
             catch (System.Exception)
@@ -176,16 +180,33 @@ namespace TelneDex
                 }
 
                 // Lines are forwarded as they become available rather than read to the end, so the
-                // callback sees output while the process is still running; standard output is
-                // drained before standard error.
-                while (!p.StandardOutput.EndOfStream || !p.StandardError.EndOfStream)
+                // callback sees output while the process is still running; both streams are read
+                // on their own threads and forwarded on this thread.
+                var lines = new System.Collections.Concurrent.BlockingCollection<System.Tuple<string, bool>>();
+                int open = 2;
+                System.Action<System.IO.StreamReader, bool> pump = (reader, isError) =>
                 {
-                    if (p.StandardOutput.Peek() >= 0)
-                        outputCallback(p.StandardOutput.ReadLine(), false);
-                    else if (p.StandardError.Peek() > 0)
-                        outputCallback(p.StandardError.ReadLine(), true);
-                }
+                    try
+                    {
+                        string? line;
+                        while ((line = reader.ReadLine()) != null)
+                            lines.Add(System.Tuple.Create(line, isError));
+                    }
+                    catch (System.Exception)
+                    {
+                    }
+                    finally
+                    {
+                        if (Interlocked.Decrement(ref open) == 0)
+                            lines.CompleteAdding();
+                    }
+                };
+                new System.Threading.Thread(() => pump(p.StandardOutput, false)).Start();
+                new System.Threading.Thread(() => pump(p.StandardError, true)).Start();
+                foreach (var item in lines.GetConsumingEnumerable())
+                    outputCallback(item.Item1, item.Item2);
 
+                p.WaitForExit();
                 return p.ExitCode;
             }
             catch (System.Exception)
