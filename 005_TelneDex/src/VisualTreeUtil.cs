@@ -155,8 +155,8 @@ namespace TelneDex
             // obj must be a FrameworkElement, or this throws InvalidOperationException.
             if (objectVisual == null) throw new InvalidOperationException("ビジュアルがFrameworkElementに変換できませんでした。");
 
-            // Descendant bounds are in the element's own coordinates, so only the location is
-            // translated below. The size is kept as it is.
+            // Descendant bounds are in the element's own coordinates, so both corners are
+            // translated below and the size follows from them.
             Rect rectBounds = VisualTreeHelper.GetDescendantBounds(obj);
 
             // An element with no rendered content has empty descendant bounds, so its layout size
@@ -179,11 +179,11 @@ namespace TelneDex
             {
                 if (relativeToVisual == null)
                 {
-                    rectBounds.Location = objectVisual.PointToScreen(rectBounds.Location);
+                    rectBounds = new Rect(objectVisual.PointToScreen(rectBounds.TopLeft), objectVisual.PointToScreen(rectBounds.BottomRight));
                 }
                 else
                 {
-                    rectBounds.Location = objectVisual.TranslatePoint(rectBounds.Location, relativeToVisual);
+                    rectBounds = new Rect(objectVisual.TranslatePoint(rectBounds.TopLeft, relativeToVisual), objectVisual.TranslatePoint(rectBounds.BottomRight, relativeToVisual));
                 }
             }
             catch(Exception)
