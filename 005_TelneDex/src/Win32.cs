@@ -40,7 +40,7 @@ namespace TelneDex
 			Point ptt = new Point( (int)(pt.X / dx), (int)(pt.Y / dy) );
 			// With a null visual the scaled screen position is returned unchanged.
 			if ( v == null ) return ptt;
-			return v.PointFromScreen( ptt );
+			return v.PointFromScreen( new Point( pt.X, pt.Y ) );
 		}
 	}
 	public static class Win32
@@ -343,7 +343,7 @@ namespace TelneDex
 		/// <param name="e"></param>
 		void OnMouseLeftButtonDown( object sender, System.Windows.Input.MouseButtonEventArgs e )
 		{
-			StartDrag( e.GetPosition( _relativePointElement ) );
+			StartDrag( CursorInfo.GetNowPosition( _relativePointElement ) );
 		}
 
 		void OnMouseMove( object sender, System.Windows.Input.MouseEventArgs e )
@@ -380,7 +380,7 @@ namespace TelneDex
 				{
 					// Dropped is reported only for a confirmed drag. EndDrag still clears a press
 					// that never moved.
-					if ( _dragElement != null ) CallActionEvent( _dragElement, Action.Dropped, e.GetPosition( _relativePointElement ) );
+					if ( _dragElement != null ) CallActionEvent( _dragElement, Action.Dropped, CursorInfo.GetNowPosition( _relativePointElement ) );
 				}
 				EndDrag();
 			}
@@ -393,7 +393,7 @@ namespace TelneDex
 				{
 					// Right button cancels: Canceled is reported, then EndDrag leads to
 					// DragDispose.
-					CallActionEvent( _dragElement, Action.Canceled, e.GetPosition( _relativePointElement ) );
+					CallActionEvent( _dragElement, Action.Canceled, CursorInfo.GetNowPosition( _relativePointElement ) );
 				}
 				EndDrag();
 			}
