@@ -57,7 +57,7 @@ namespace TelneDex {
           return null;
         }
       }
-      return (T)visual;
+      return visual as T;
     }
 
     public static T LoadXamlControlTemplate<T>(string exUri, string key, object binding = null)
