@@ -190,16 +190,24 @@ public class App : System.Windows.Application
             }
 
             System.Drawing.Icon? icoOld = _self!._notifyIcon!.Icon;
+            IntPtr hOld = icoOld?.Handle ?? IntPtr.Zero;
             _self._notifyIcon!.Icon = System.Drawing.Icon.FromHandle(
                 baseIcon.GetHicon()
                 );
 
             icoOld?.Dispose();
+            if (hOld != IntPtr.Zero) { DestroyIcon(hOld); }
             baseIcon.Dispose();
 
             _self._iconUpdate = false;
         });
     }
+
+    /// <summary>
+    /// compatible
+    /// </summary>
+    [System.Runtime.InteropServices.DllImport("user32.dll")]
+    private static extern bool DestroyIcon(IntPtr hIcon);
     #endregion
 
     #region Override_BasicMethod
