@@ -193,6 +193,10 @@ namespace GarriTro
                         _key = s_normalKeys[s2];
                         isKeySet = true;
                     }
+                    else if (s2.Length > 0)
+                    {
+                        return false;
+                    }
                 }
             }
             // A string made only of modifiers, such as "ctrl+alt", fails because a main key is
