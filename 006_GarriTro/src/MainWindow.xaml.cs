@@ -558,12 +558,12 @@ namespace GarriTro
         {
             new Thread(() =>
             {
-                var dlg = new Microsoft.Win32.SaveFileDialog();
+                var dlg = Dispatcher.Invoke(() => new Microsoft.Win32.SaveFileDialog());
                 {
                     dlg.DefaultExt = ".txt";
                     dlg.Title = GarriTro.Settings.GetString("Export the settings", "設定をエクスポート");
                     dlg.Filter = GarriTro.Settings.GetString("The settings file (*.set)", "設定ファイル (*.set)") + "|*.set";
-                    if (dlg.ShowDialog() == true)
+                    if (Dispatcher.Invoke(() => dlg.ShowDialog()) == true)
                     {
                         string outPath = dlg.FileName;
                         Process proc = new Process();
@@ -608,12 +608,12 @@ namespace GarriTro
         {
             new Thread(() =>
             {
-                var dlg = new Microsoft.Win32.OpenFileDialog();
+                var dlg = Dispatcher.Invoke(() => new Microsoft.Win32.OpenFileDialog());
                 {
                     dlg.DefaultExt = ".txt";
                     dlg.Title = GarriTro.Settings.GetString("Import the settings", "設定をインポート");
                     dlg.Filter = GarriTro.Settings.GetString("The settings file (*.set)", "設定ファイル (*.set)") + "|*.set";
-                    if (dlg.ShowDialog() == true)
+                    if (Dispatcher.Invoke(() => dlg.ShowDialog()) == true)
                     {
                         string inPath = dlg.FileName;
                         Process proc = new Process();
