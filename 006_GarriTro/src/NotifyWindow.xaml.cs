@@ -163,7 +163,7 @@ namespace GarriTro
 			double offset = _current.Select(v => {
 				return ((0 < index++) ? (4) : (0)) + v.Height;
 			}).Sum() * 0.5;
-			double space = Screen.PrimaryScreen.Bounds.Height * 0.5 - offset;
+			double space = SystemParameters.PrimaryScreenHeight * 0.5 - offset;
 			// Walked newest first, so the newest notice ends up at the top of the stack and the
 			// oldest at the bottom.
 			foreach (var i in _current.AsEnumerable().Reverse()) {
