@@ -208,7 +208,7 @@ namespace TCPDebugTrace
 					CreateSubKey("IXLETO", true).
 					CreateSubKey("AppsIntall", true))
 				{
-					rk.SetValue(applicationCode, (int)1, RegistryValueKind.DWord);
+					rk.SetValue(applicationCode, 1, RegistryValueKind.DWord);
 				}
 
 				lock (_lock)
