@@ -119,7 +119,7 @@ public class AdornerBase : Adorner
                 To       = 0.0,
                 Duration = new Duration(System.TimeSpan.FromMilliseconds(AnimDuration))
             };
-            anim.Completed += myDoubleAnimation_Completed; ;
+            anim.Completed += FadeOutAnimation_Completed; ;
             var story = new Storyboard();
             story.Children.Add(anim);
             Storyboard.SetTarget(story, this);
@@ -142,7 +142,7 @@ public class AdornerBase : Adorner
         UpdatePosition();
     }
 
-    private void myDoubleAnimation_Completed(object sender,EventArgs e)
+    private void FadeOutAnimation_Completed(object sender,EventArgs e)
     {
         // A Show between the start and end of the fade sets _isShown again, and then the adorner
         // stays.

@@ -28,12 +28,12 @@ public class DragAdorner : Adorner, IDisposable
             Width   = bd.Width,
             Height  = bd.Height,
         };
-        var myPoint=new Point(0,0);
-        myPoint=adornElement.TranslatePoint(myPoint, owner);
+        var elementPos=new Point(0,0);
+        elementPos=adornElement.TranslatePoint(elementPos, owner);
         // Keeps the grab point under the pointer. An element at (50,30) dragged from (60,45) gets
         // an offset of (-10,-15), so Position (200,100) places it at (190,85).
-        _offsetX=(int)(myPoint.X- dragPos.X);
-        _offsetY=(int)(myPoint.Y- dragPos.Y);
+        _offsetX=(int)(elementPos.X- dragPos.X);
+        _offsetY=(int)(elementPos.Y- dragPos.Y);
         rect.Fill=vb;
         _child=rect;
         // The owner must already have an adorner layer, or the Add below fails.
