@@ -32,16 +32,16 @@ namespace TelneDex
 		/// </summary>
 		public static void SourceChangedHandler(DependencyObject sender, DependencyPropertyChangedEventArgs e)
 		{
-			ImageList son = sender as ImageList;
-			if (son != null)
+			ImageList imageList = sender as ImageList;
+			if (imageList != null)
 			{
 				if (e.NewValue != null)
 				{
 					SUri uri = (SUri)e.NewValue;
 					if (uri.IsAvarable)
 					{
-						son._image = new BitmapImage(uri.Uri);
-						son.IconWidth = (int)son._image.Height;
+						imageList._image = new BitmapImage(uri.Uri);
+						imageList.IconWidth = (int)imageList._image.Height;
 					}
 				}
 			}
@@ -189,7 +189,7 @@ namespace TelneDex
 			}
 
 			ImageBrush ib = new ImageBrush(_image);
-			double iw = (double)Width;
+			double iw = Width;
 			double ix = (double)iconNo * IconWidth;
 			double iiw = IconWidth;
 			// The Viewbox is in relative units. Icon 2 of width 16 in a 160-wide strip gives (0.2,
