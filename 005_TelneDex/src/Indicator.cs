@@ -26,14 +26,14 @@ namespace TelneDex
 			if(box!=null)
 			{
 				// Radius plus the ball radius on each side, e.g. 12 gives (12+4)*2 = 32.
-				double radius=((double)e.NewValue+BallRadius)*2;
-				box.Width=radius;
-				box.Height=radius;
+				double diameter=((double)e.NewValue+BallRadius)*2;
+				box.Width=diameter;
+				box.Height=diameter;
 				double r=(double)e.NewValue;
 				for(int i=0;i<BallCount;i++)
 				{
 					var b=box._balls[i];
-					double radian=(double)i*Math.PI*2.0/(double)BallCount;
+					double radian=i*Math.PI*2.0/BallCount;
 					b.pos=new Point(r+BallRadius+Math.Cos(radian)*r,r+BallRadius+Math.Sin(radian)*r);
 					b.ellipse.Arrange(new Rect(new Point(b.pos.X-b.size*0.5,b.pos.Y-b.size*0.5),new Size(b.size,b.size)));
 				}
@@ -58,9 +58,9 @@ namespace TelneDex
 		public Indicator()
 		{
 			CreateBall();
-			var rad=(Radius+BallRadius)*2;
-			Width=rad;
-			Height=rad;
+			var diameter=(Radius+BallRadius)*2;
+			Width=diameter;
+			Height=diameter;
 			// Runs from construction; Dispose stops it.
 			_timer=new STimer(OnTimer,0.01,true);
 			_timer.Start();
@@ -98,8 +98,8 @@ namespace TelneDex
 
 		protected override Size MeasureOverride(Size constraint)
 		{
-			var radius=(Radius+BallRadius)*2;
-			return new Size(radius,radius);
+			var diameter=(Radius+BallRadius)*2;
+			return new Size(diameter,diameter);
 		}
 
 		protected void OnTimer(object sender, EventArgs e)
@@ -124,8 +124,8 @@ namespace TelneDex
 			if(b.cnt>0)
 			{
 				int cnt=b.cnt;
-				double s=(double)cnt;
-				double size=(double)BallCount;	//ふつうのサイズ.
+				double s=cnt;
+				double size=BallCount;	//ふつうのサイズ.
 				// cnt 1-23 shrinks from 8 toward 0 and 24-48 grows back, e.g. 12 gives (1-12/24)*8
 				// = 4. At 49 cnt resets to 0 and the ball stays at its last size.
 				if(cnt<BallCount*3)
@@ -164,16 +164,16 @@ namespace TelneDex
 				var b= new Ball{ellipse=ball,cnt=0,size=6};
 				_balls[i]=b;
 				Children.Add(ball);
-				var sizex=radius;
-				var sizey=radius;
+				var x=radius;
+				var y=radius;
 				b.size=BallCount;
 				// e.g. i=2 is 90 degrees: with Radius 12 the centre is (16, 28).
-				double radian=(double)i*Math.PI*2.0/(double)BallCount;
-				sizex+=Math.Cos(radian)*Radius;
-				sizey+=Math.Sin(radian)*Radius;
-				b.pos=new Point(sizex,sizey);
-				sizex-=4;sizey-=4;
-				b.ellipse.Arrange(new Rect(sizex,sizey,radius,radius));
+				double radian=i*Math.PI*2.0/BallCount;
+				x+=Math.Cos(radian)*Radius;
+				y+=Math.Sin(radian)*Radius;
+				b.pos=new Point(x,y);
+				x-=BallRadius;y-=BallRadius;
+				b.ellipse.Arrange(new Rect(x,y,radius,radius));
 			}
 		}
 	}
