@@ -211,15 +211,13 @@ namespace TelneDex
 
 		private void ScrollBar_IsEnabledChanged(object sender, DependencyPropertyChangedEventArgs e)
 		{
-			var lay=new RectangleGeometry(new Rect(RenderSize));
-			Clip=lay;
+			Clip=new RectangleGeometry(new Rect(RenderSize));
 			InvalidateVisual();
 		}
 
 		protected virtual void OnSizeChanded()
 		{
-			var lay=new RectangleGeometry(new Rect(RenderSize));
-			Clip=lay;
+			Clip=new RectangleGeometry(new Rect(RenderSize));
 		}
 
 		/// <summary>

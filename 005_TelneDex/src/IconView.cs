@@ -11,7 +11,7 @@ namespace TelneDex;
 public class IconView : FrameworkElement
 {
     public static DependencyProperty SourceProperty
-        =DependencyProperty.Register("Source", typeof(ImageList), typeof(IconView), new PropertyMetadata((ImageList)null,new PropertyChangedCallback(SourceChangeHandler)));
+        =DependencyProperty.Register("Source", typeof(ImageList), typeof(IconView), new PropertyMetadata(null,new PropertyChangedCallback(SourceChangeHandler)));
     public static void SourceChangeHandler(object sender, DependencyPropertyChangedEventArgs e)
     {
         var iv = sender as IconView;

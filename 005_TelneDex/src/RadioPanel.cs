@@ -53,8 +53,7 @@ public class RadioPanel : WrapPanel
     {
         // Buttons are collected once, at load. Buttons added later are neither wired up nor
         // updated.
-        var vss=VisualTreeUtil.EnumAllChildren(this, typeof(RadioButton));
-        _list=vss.Select(x=>(RadioButton)x).ToList();;
+        _list=VisualTreeUtil.EnumAllChildren(this, typeof(RadioButton)).Select(x=>(RadioButton)x).ToList();;
         foreach ( var child in _list ) {
             // A shared GroupName keeps the buttons mutually exclusive.
             child.GroupName=Group;
