@@ -329,7 +329,7 @@ public class App : System.Windows.Application
                 {
                     if (GarriTro.MainWindow.Self != null)
                     {
-                        GarriTro.MainWindow.Self.Command = 2;
+                        GarriTro.MainWindow.Self.Command = (int)GarriTro.Command.OPTION_SWITCH;
                     }
                     else
                     {
@@ -356,7 +356,7 @@ public class App : System.Windows.Application
             {
                 if (GarriTro.MainWindow.Self != null)
                 {
-                    GarriTro.MainWindow.Self.Command = 3;
+                    GarriTro.MainWindow.Self.Command = (int)GarriTro.Command.MUTE_SWITCH;
                 }
                 _lastMuteTime = Environment.TickCount64 + 500; //今の数値＋0.5秒
             }
@@ -373,7 +373,7 @@ public class App : System.Windows.Application
         {
             if (GarriTro.MainWindow.Self != null)
             {
-                GarriTro.MainWindow.Self.Command = 10;
+                GarriTro.MainWindow.Self.Command = (int)GarriTro.Command.EXIT;
             }
         });
     }

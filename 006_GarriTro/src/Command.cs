@@ -2,7 +2,7 @@ namespace GarriTro
 {
     /// <summary>
     /// Commands posted to the main window with PostWindowMessage (which accepts 0 to 49) and handled
-    /// in MainWindow.OnWindowCommand. App sends the raw numbers 2, 3 and 10.
+    /// in MainWindow.OnWindowCommand.
     /// </summary>
     public enum Command
     {
