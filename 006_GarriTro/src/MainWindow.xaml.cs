@@ -567,11 +567,11 @@ namespace GarriTro
                     {
                         string outPath = dlg.FileName;
                         Process proc = new Process();
-                        string settings = Assembly.GetEntryAssembly().Location;
-                        settings = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(settings), "SettingsPacker.exe");
+                        string settingsPacker = Assembly.GetEntryAssembly().Location;
+                        settingsPacker = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(settingsPacker), "SettingsPacker.exe");
                         try
                         {
-                            proc.StartInfo.FileName = settings;
+                            proc.StartInfo.FileName = settingsPacker;
                             // SettingsPacker arguments are: mode, tag, source, destination. Export
                             // packs the settings folder into the chosen file.
                             proc.StartInfo.Arguments = $"pack SXVL \"{Settings.SettingsDir}\" \"{outPath}\"";
@@ -617,11 +617,11 @@ namespace GarriTro
                     {
                         string inPath = dlg.FileName;
                         Process proc = new Process();
-                        string settings = Assembly.GetEntryAssembly().Location;
-                        settings = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(settings), "SettingsPacker.exe");
+                        string settingsPacker = Assembly.GetEntryAssembly().Location;
+                        settingsPacker = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(settingsPacker), "SettingsPacker.exe");
                         try
                         {
-                            proc.StartInfo.FileName = settings;
+                            proc.StartInfo.FileName = settingsPacker;
                             // Unpack writes the chosen file into the settings folder, so the
                             // settings are reloaded afterwards.
                             proc.StartInfo.Arguments = $"unpack SXVL \"{inPath}\" \"{Settings.SettingsDir}\"";
@@ -702,9 +702,8 @@ namespace GarriTro
                 return;
             }
             var slider = (sender as Slider);
-            var tag = slider.Tag;
             // Tag holds the item's index in VolumeSets.
-            var volumeSet = _settings.VolumeSets[(int)tag];
+            var volumeSet = _settings.VolumeSets[(int)slider.Tag];
             volumeSet.Volume = (int)e.NewValue;
 
             _tempVolumeCount = 2;
@@ -714,8 +713,7 @@ namespace GarriTro
         private void VolumeSetKind_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             var comboBox = (sender as ComboBox);
-            var tag = comboBox.Tag;
-            var volumeSet = _settings.VolumeSets[(int)tag];
+            var volumeSet = _settings.VolumeSets[(int)comboBox.Tag];
             // Kind follows the combo box order: 0 one shot, 1 trigger, 2 trigger restored by
             // input.
             volumeSet.Kind = comboBox.SelectedIndex;
@@ -736,8 +734,7 @@ namespace GarriTro
         private void ApplicationSetKind_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             var comboBox = (sender as ComboBox);
-            var tag = comboBox.Tag;
-            var applicationSet = _settings.ApplicationSets[(int)tag];
+            var applicationSet = _settings.ApplicationSets[(int)comboBox.Tag];
             applicationSet.Kind = comboBox.SelectedIndex;
             e.Handled = true;
         }
@@ -1001,8 +998,7 @@ namespace GarriTro
         private void AppName_TextChanged(object sender, TextChangedEventArgs e)
         {
             var name = sender as TextBox;
-            var tag = name.Tag;
-            var index = (int)tag;
+            var index = (int)name.Tag;
             // Tag holds the item's index in ApplicationSets.
             _settings.ApplicationSets[index].Name = name.Text;
         }
@@ -1010,8 +1006,7 @@ namespace GarriTro
         private void AppVolume_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
         {
             var slider = (sender as Slider);
-            var tag = slider.Tag;
-            var index = (int)tag;
+            var index = (int)slider.Tag;
 
             var volumeSet = _settings.ApplicationSets[index];
             volumeSet.Volume = (int)e.NewValue;
@@ -1434,8 +1429,7 @@ namespace GarriTro
                     bool isMute = IsMute;
                     if (_settings.CurrentVolumeSet == 0)
                     {
-                        int volume = Volume;
-                        _settings.SavedMasterVolume = volume;
+                        _settings.SavedMasterVolume = Volume;
                         _settings.SavedMasterMute = isMute;
                     }
                     if (_settings.CurrentApplicationSet != volumeSetNo)
@@ -1542,8 +1536,7 @@ namespace GarriTro
                     {
                         if (_isShow)
                         {
-                            var dpiXScale = PresentationSource.FromVisual(this).CompositionTarget.TransformToDevice;
-                            var dpiScale = dpiXScale.M22;
+                            var dpiScale = PresentationSource.FromVisual(this).CompositionTarget.TransformToDevice.M22;
                             // Physical screen height decides the layout: 768 * 1.25 = 960 uses the
                             // tall layout, 720 * 1.0 = 720 the compact one.
                             if (SystemParameters.PrimaryScreenHeight * dpiScale >= 880)
@@ -1972,28 +1965,28 @@ namespace GarriTro
             Dictionary<HotKey, string> hotkeys = new();
             {
                 {
-                    string checked1 = CheckAddHotkey(hotkeys, _volumeKey.Text, _volumeKeyP.Content as string);
-                    if(checked1 != null)
+                    string errorMessage = CheckAddHotkey(hotkeys, _volumeKey.Text, _volumeKeyP.Content as string);
+                    if(errorMessage != null)
                     {
-                        return checked1;
+                        return errorMessage;
 
                     }
-                    checked1 = CheckAddHotkey(hotkeys, _muteKey.Text, _muteKeyP.Content as string);
-                    if (checked1 != null)
+                    errorMessage = CheckAddHotkey(hotkeys, _muteKey.Text, _muteKeyP.Content as string);
+                    if (errorMessage != null)
                     {
-                        return checked1;
+                        return errorMessage;
 
                     }
-                    checked1 = CheckAddHotkey(hotkeys, _appKey.Text, _appKeyP.Content as string);
-                    if (checked1 != null)
+                    errorMessage = CheckAddHotkey(hotkeys, _appKey.Text, _appKeyP.Content as string);
+                    if (errorMessage != null)
                     {
-                        return checked1;
+                        return errorMessage;
 
                     }
-                    checked1 = CheckAddHotkey(hotkeys, _appKeyTitle.Text, _appKeyTitleP.Content as string);
-                    if (checked1 != null)
+                    errorMessage = CheckAddHotkey(hotkeys, _appKeyTitle.Text, _appKeyTitleP.Content as string);
+                    if (errorMessage != null)
                     {
-                        return checked1;
+                        return errorMessage;
 
                     }
                     foreach (var item in _settings.VolumeSets)
@@ -2001,10 +1994,10 @@ namespace GarriTro
                         var keyControl = TelneDex.VisualTreeUtil.FindListBoxItemVisual(_volumeSetList, item, "volumeKey") as ExTextBox;
                         if (keyControl != null)
                         {
-                            checked1 = CheckAddHotkey(hotkeys, keyControl.Text, Settings.GetString("Volume preset '" + item.Name + "'", "ボリュームセット '" + item.Name + "'"));
-                            if (checked1 != null)
+                            errorMessage = CheckAddHotkey(hotkeys, keyControl.Text, Settings.GetString("Volume preset '" + item.Name + "'", "ボリュームセット '" + item.Name + "'"));
+                            if (errorMessage != null)
                             {
-                                return checked1;
+                                return errorMessage;
                             }
                         }
                     }
@@ -2024,7 +2017,7 @@ namespace GarriTro
                 var hk = new HotKey(hotkey, true);
                 if (hotkeys.ContainsKey(hk))
                 {
-                    var dupTitle = hotkeys[hk] as string;
+                    var dupTitle = hotkeys[hk];
                     return Settings.GetString("There are duplicate hotkeys below.\n", "以下に重複したホットキーがあります。\n") + dupTitle + "\n" + title;
                 }
                 hotkeys.Add(hk, title);
