@@ -121,7 +121,7 @@ namespace GarriTro
 				// fraction is the share of the next bar left unlit. For example, 55% gives count
 				// 13 (1320/100) and fraction 1 - (0.55 - 13/24)·24 = 0.8.
 				var count = this._volumeValue * BAR_COUNT / 100;
-				var fraction = 1.0 - (this._volumeValue * 0.01 - (count / (double)BAR_COUNT)) / (1.0 / (double)BAR_COUNT);
+				var fraction = 1.0 - (this._volumeValue * 0.01 - (count / (double)BAR_COUNT)) / (1.0 / BAR_COUNT);
 
 				STask.RunOnUIThread(() =>
 					{
@@ -156,7 +156,7 @@ namespace GarriTro
 			// The colour runs from green at the bottom to red at the top, with blue peaking
 			// mid-way. For example, i=0 gives (0,255,0), i=12 gives (127,127,230) and i=24 gives
 			// (255,0,0).
-			return SRGBA.FromRGB(i * 255 / BAR_COUNT, (BAR_COUNT - i) * 255 / BAR_COUNT, (int)(Math.Sin(Math.PI * i / (double)BAR_COUNT) * BLUE_VALUE));
+			return SRGBA.FromRGB(i * 255 / BAR_COUNT, (BAR_COUNT - i) * 255 / BAR_COUNT, (int)(Math.Sin(Math.PI * i / BAR_COUNT) * BLUE_VALUE));
 		}
 
 		/// <summary>
@@ -176,7 +176,7 @@ namespace GarriTro
 			// than milliseconds, and every UI change goes through STask.RunOnUIThread.
 			this._count++;
 
-			var rate = (double)this._count / (double)this._time;
+			var rate = (double)this._count / this._time;
 
 			if (rate >= 0.75)
 			{
