@@ -59,8 +59,7 @@ namespace GarriTro
             _info.Text = at.Copyright + " All Right Reserved.\n"+ "Version " + productVersion;
             // NOTICE.txt is read from the module directory, so it has to be deployed beside the
             // executable.
-            string text = SFiles.ReadTextFile(Path.Combine(StringUtil.GetModuleDir(), "NOTICE.txt"));
-            _notice.Text = text;
+            _notice.Text = SFiles.ReadTextFile(Path.Combine(StringUtil.GetModuleDir(), "NOTICE.txt"));
         }
 
         /// <summary>
