@@ -115,8 +115,7 @@ namespace GarriTro
 
 			// Position 0 pins to the left edge and 2 to the right edge of the work area; other
 			// values keep the centred placement.
-			int position = MainWindow.Self.Settings.NotifyPosition;
-			switch (position) {
+			switch (MainWindow.Self.Settings.NotifyPosition) {
 			case 0:
 				this.Left = 0;
 				break;
