@@ -1,5 +1,5 @@
 // TCPServerClient: the maker's client library, written for this project from its one caller
-// (002_TCPDebugTrace). The wire protocol is described at the top of AESChannel.cs.
+// (TCPDebugTrace). The wire protocol is described at the top of AESChannel.cs.
 using System;
 using System.Collections.Generic;
 using System.IO;

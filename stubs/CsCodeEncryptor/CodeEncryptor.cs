@@ -1,4 +1,4 @@
-// Stand-in for CsCodeEncryptor, written for this project from its callers (002_TCPDebugTrace).
+// Stand-in for CsCodeEncryptor, written for this project from its callers (TCPDebugTrace).
 // The real decoder recovers credentials that the code hides on purpose; this project does not decode
 // them, so both methods hand the encoded text back unchanged.
 namespace CsCodeEncryptor

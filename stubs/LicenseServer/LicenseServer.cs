@@ -1,5 +1,5 @@
 // Stand-in for the trace server ("License-Server" at www.tracehost.example, port 50000), written for this
-// project from its callers (002_TCPDebugTrace). It speaks TCPServerClient's protocol and ALWAYS refuses the
+// project from its callers (TCPDebugTrace). It speaks TCPServerClient's protocol and ALWAYS refuses the
 // login, as a licence server does for credentials it can't check; so it never receives a trace.
 // Start: dotnet run --project stubs/LicenseServer -- [port]   (port defaults to 50000)
 using System;
