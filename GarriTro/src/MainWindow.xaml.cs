@@ -551,8 +551,8 @@ namespace GarriTro
         }
 
         /// <summary>
-        /// The dialog and the external packer run on a worker thread, and WaitForExit runs there,
-        /// so the UI does not block; messages go back through the UI thread.
+        /// The external packer runs on a worker thread, and WaitForExit runs there, so the UI does
+        /// not block; the dialog and the messages go through the UI thread.
         /// </summary>
         private void ExportSettingsButton_Click(object sender, RoutedEventArgs e)
         {
