@@ -60,7 +60,10 @@ namespace TCPDebugTrace
 		}
 
 
-		public bool SendMessage(string application, string message)
+		/// <summary>
+		/// Each request starts afresh, so an earlier request's result doesn't end this one's waits.
+		/// </summary>
+		private void ResetState()
 		{
 			lock (_lock)
 			{
@@ -68,6 +71,11 @@ namespace TCPDebugTrace
 				_errorMessage = null;
 				_done = false;
 			}
+		}
+
+		public bool SendMessage(string application, string message)
+		{
+			ResetState();
 			_client.Connect(HOST, 50000);
 
 			var cp = new APacket("PAddNoLicenseDebugTrace");
@@ -169,12 +177,7 @@ namespace TCPDebugTrace
 				return true;
 			}
 
-			lock (_lock)
-			{
-				_isAuthorized = false;
-				_errorMessage = null;
-				_done = false;
-			}
+			ResetState();
 			_client.Connect(HOST, 50000);
 
 			var cp = new APacket("PIncrementNInstall");
