@@ -366,35 +366,36 @@ namespace TelneDex
         }
 
         /// <summary>
-        /// Scales every channel, alpha included, and truncates the result toward zero.
+        /// Scales every channel, alpha included, caps it at 255 and truncates the result toward zero.
         /// </summary>
         public static SRGBA operator *(SRGBA s, double d)
         {
             if (s.A != null)
             {
-                return new SRGBA((int)((s.R / 255.0) * d * 255), (int)((s.G / 255.0) * d * 255), (int)((s.B / 255.0) * d * 255), (int)((s.A.Value / 255.0) * d * 255)); ;
+                return new SRGBA((int)Math.Min((s.R / 255.0) * d * 255, 255), (int)Math.Min((s.G / 255.0) * d * 255, 255), (int)Math.Min((s.B / 255.0) * d * 255, 255), (int)Math.Min((s.A.Value / 255.0) * d * 255, 255)); ;
             }
-            return new SRGBA((int)((s.R / 255.0) * d * 255), (int)((s.G / 255.0) * d * 255), (int)((s.B / 255.0) * d * 255));
+            return new SRGBA((int)Math.Min((s.R / 255.0) * d * 255, 255), (int)Math.Min((s.G / 255.0) * d * 255, 255), (int)Math.Min((s.B / 255.0) * d * 255, 255));
         }
 
         /// <summary>
-        /// A zero channel in d yields 0 for that channel instead of dividing by zero.
+        /// A zero channel in d yields 0 for that channel instead of dividing by zero, and a result
+        /// above 255 is capped, so 200 / 100 gives 255.
         /// </summary>
         public static SRGBA operator /(SRGBA s, SRGBA d)
         {
             if (s.A != null && d.A != null)
             {
-                return new SRGBA(d.R > 0 ? (int)((s.R / 255.0) / (d.R / 255.0) * 255) : 0, d.G > 0 ? (int)((s.G / 255.0) / (d.G / 255.0) * 255) : 0, d.B > 0 ? (int)((s.B / 255.0) / (d.B / 255.0) * 255) : 0, d.A.Value > 0 ? (int)((s.A.Value / 255.0) / (d.A.Value / 255.0) * 255) : (int?)null); ;
+                return new SRGBA(d.R > 0 ? (int)Math.Min((s.R / 255.0) / (d.R / 255.0) * 255, 255) : 0, d.G > 0 ? (int)Math.Min((s.G / 255.0) / (d.G / 255.0) * 255, 255) : 0, d.B > 0 ? (int)Math.Min((s.B / 255.0) / (d.B / 255.0) * 255, 255) : 0, d.A.Value > 0 ? (int)Math.Min((s.A.Value / 255.0) / (d.A.Value / 255.0) * 255, 255) : (int?)null); ;
             }
             if (s.A == null)
             {
-                return new SRGBA(d.R > 0 ? (int)((s.R / 255.0) / (d.R / 255.0) * 255) : 0, d.G > 0 ? (int)((s.G / 255.0) / (d.G / 255.0) * 255) : 0, d.B > 0 ? (int)((s.B / 255.0) / (d.B / 255.0) * 255) : 0, d.A.HasValue && d.A.Value > 0 ? (int)(1 / (d.A.Value / 255.0) * 255) : (int?)null);
+                return new SRGBA(d.R > 0 ? (int)Math.Min((s.R / 255.0) / (d.R / 255.0) * 255, 255) : 0, d.G > 0 ? (int)Math.Min((s.G / 255.0) / (d.G / 255.0) * 255, 255) : 0, d.B > 0 ? (int)Math.Min((s.B / 255.0) / (d.B / 255.0) * 255, 255) : 0, d.A.HasValue && d.A.Value > 0 ? (int)Math.Min(1 / (d.A.Value / 255.0) * 255, 255) : (int?)null);
             }
             if (d.A == null)
             {
-                return new SRGBA(d.R > 0 ? (int)((s.R / 255.0) / (d.R / 255.0) * 255) : 0, d.G > 0 ? (int)((s.G / 255.0) / (d.G / 255.0) * 255) : 0, d.B > 0 ? (int)((s.B / 255.0) / (d.B / 255.0) * 255) : 0, s.A.Value);
+                return new SRGBA(d.R > 0 ? (int)Math.Min((s.R / 255.0) / (d.R / 255.0) * 255, 255) : 0, d.G > 0 ? (int)Math.Min((s.G / 255.0) / (d.G / 255.0) * 255, 255) : 0, d.B > 0 ? (int)Math.Min((s.B / 255.0) / (d.B / 255.0) * 255, 255) : 0, s.A.Value);
             }
-            return new SRGBA(d.R > 0 ? (int)((s.R / 255.0) / (d.R / 255.0) * 255) : 0, d.G > 0 ? (int)((s.G / 255.0) / (d.G / 255.0) * 255) : 0, d.B > 0 ? (int)((s.B / 255.0) / (d.B / 255.0) * 255) : 0);
+            return new SRGBA(d.R > 0 ? (int)Math.Min((s.R / 255.0) / (d.R / 255.0) * 255, 255) : 0, d.G > 0 ? (int)Math.Min((s.G / 255.0) / (d.G / 255.0) * 255, 255) : 0, d.B > 0 ? (int)Math.Min((s.B / 255.0) / (d.B / 255.0) * 255, 255) : 0);
         }
 
         /// <summary>
@@ -413,9 +414,9 @@ namespace TelneDex
         {
             if (s.A != null)
             {
-                return new SRGBA(d > 0 ? (int)((s.R / 255.0) / d * 255) : 0, d > 0 ? (int)((s.G / 255.0) / d * 255) : 0, d > 0 ? (int)((s.B / 255.0) / d * 255) : 0, d > 0 ? (int)((s.A.Value / 255.0) / d * 255) : (int?)null); ;
+                return new SRGBA(d > 0 ? (int)Math.Min((s.R / 255.0) / d * 255, 255) : 0, d > 0 ? (int)Math.Min((s.G / 255.0) / d * 255, 255) : 0, d > 0 ? (int)Math.Min((s.B / 255.0) / d * 255, 255) : 0, d > 0 ? (int)Math.Min((s.A.Value / 255.0) / d * 255, 255) : (int?)null); ;
             }
-            return new SRGBA(d > 0 ? (int)((s.R / 255.0) / d * 255) : 0, d > 0 ? (int)((s.G / 255.0) / d * 255) : 0, d > 0 ? (int)((s.B / 255.0) / d * 255) : 0);
+            return new SRGBA(d > 0 ? (int)Math.Min((s.R / 255.0) / d * 255, 255) : 0, d > 0 ? (int)Math.Min((s.G / 255.0) / d * 255, 255) : 0, d > 0 ? (int)Math.Min((s.B / 255.0) / d * 255, 255) : 0);
         }
 
         #endregion

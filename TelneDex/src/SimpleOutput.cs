@@ -132,9 +132,9 @@ namespace TelneDex
 			public int Line { get; set; }
 		}
 
-		public void Out(string color, string format, params object[] args)
+		public void Out(System.Windows.Media.Color color, string format, params object[] args)
 		{
-			OutputImplement(string.Format(format, args), color);
+			OutputImplement(string.Format(format, args), color.ToString());
 		}
 
 		public void Out(string format, params object[] args)
